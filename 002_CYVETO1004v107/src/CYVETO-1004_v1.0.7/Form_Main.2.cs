@@ -1,0 +1,1208 @@
+using System;
+using System.Text;
+using System.Windows.Forms;
+using System.Data;
+using System.IO;
+using System.ComponentModel;
+
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Security.Permissions;
+
+
+using System.Data.SqlClient;
+
+
+
+using System.Drawing;
+
+using System.Drawing.Imaging;
+
+
+using iTextSharp.text;
+using iTextSharp.text.pdf;
+using iTextSharp.text.xml;
+using PdfHeadersFooters;
+
+using IXTANIX_Communication_Winusb_Library;
+using IXTANIX_Communication_Modbus_Library;
+using IXTANIX_Access_Library;
+
+using System.Security.Cryptography;
+
+namespace RENLEVIA
+{
+    public partial class Form_Main : Form
+    {
+         private void panelEventos_SaveFile_Click(object sender, EventArgs e)
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
+
+            // Always put your call to save file in a Try/Catch
+            // This function can generate I/O exceptions if the file is in use by another resource
+            // and also a FileNotFound exception
+            try
+            {
+                String fecha = DateTime.Now.ToString("yyyy/MM/dd");
+                String hora = DateTime.Now.ToString("HH:mm");
+
+                //ponemos en la ventana las carpetas donde buscaremos el archivo pdf
+                saveFileDialogEventos.InitialDirectory = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), "eventos");
+                saveFileDialogEventos.Filter = "PDF Files|*.pdf";
+                saveFileDialogEventos.ShowDialog();
+
+                // Create the FileStream to write with.
+                FileStream stream = new FileStream(saveFileDialogEventos.FileName, FileMode.Create);
+
+                //creamos el documento
+                iTextSharp.text.Document document = new iTextSharp.text.Document();
+
+                //escribimos en el docuento
+                iTextSharp.text.pdf.PdfWriter.GetInstance(document, stream);
+
+                //abrimos el pdf
+                document.Open();
+
+                PdfPTable tablaTitulo;
+                PdfPCell titulo;
+
+
+                tablaTitulo = new PdfPTable(1);
+
+                titulo = new PdfPCell(new Phrase(panel_eventos.eventosOcurridos_text));
+                titulo.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+                titulo.Colspan = 1;//ocupara el ancho de toda la tabla
+                titulo.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+                tablaTitulo.AddCell(titulo);
+
+                document.Add(tablaTitulo);
+
+                document.Add(new Paragraph(" "));
+
+
+                //Creamos la imagen
+
+                if (path != null)
+                {
+                    iTextSharp.text.Image imagen = iTextSharp.text.Image.GetInstance(path);
+
+                    //Lo agregamos
+                    document.Add(imagen);
+                    document.Add(new Paragraph(" "));
+                }
+
+                PdfPTable tabla;
+                tabla = new PdfPTable(3);
+                tabla.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+                tabla.SetWidthPercentage(new float[] { 90f, 80f, 430f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+
+                tabla.AddCell(panel_eventos.fechaDocumento_text);
+                tabla.AddCell(panel_eventos.horaDocumento_text);
+                tabla.AddCell(panel_eventos.identificador_text);
+                tabla.AddCell(fecha);
+                tabla.AddCell(hora);
+                tabla.AddCell(panel_eventos.tB_identificador.Text );
+                document.Add(tabla);
+
+
+
+                document.Add(new Paragraph(" "));
+
+
+                PdfPTable tablaDatos;
+                tablaDatos = new PdfPTable(2);
+                tablaDatos.SetWidthPercentage(new float[] { 150f, 450f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+                tablaDatos.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+
+                PdfPCell usuario = new PdfPCell(new Phrase(panel_eventos.nombreEmpresa_text));
+                PdfPCell user = new PdfPCell(new Phrase(panel_eventos.tB_nombreEmpresa.Text));
+
+                PdfPCell quien = new PdfPCell(new Phrase(panel_eventos.nombreUsuario_text));
+                PdfPCell nombre = new PdfPCell(new Phrase(panel_eventos.tB_nombreUsuario.Text));
+
+                PdfPCell descript = new PdfPCell(new Phrase(panel_eventos.observaciones_text));
+                PdfPCell descripcion = new PdfPCell(new Phrase(panel_eventos.tB_observaciones.Text));
+
+                usuario.UseVariableBorders = true;
+                usuario.BorderColorBottom = iTextSharp.text.BaseColor.WHITE;
+                usuario.BorderColorLeft = iTextSharp.text.BaseColor.BLACK;
+                usuario.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
+                usuario.BorderColorTop = iTextSharp.text.BaseColor.BLACK;
+
+                user.UseVariableBorders = true;
+                user.BorderColorBottom = iTextSharp.text.BaseColor.WHITE;
+                user.BorderColorLeft = iTextSharp.text.BaseColor.WHITE;
+                user.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
+                user.BorderColorTop = iTextSharp.text.BaseColor.BLACK;
+
+                quien.UseVariableBorders = true;
+                quien.BorderColorBottom = iTextSharp.text.BaseColor.WHITE;
+                quien.BorderColorLeft = iTextSharp.text.BaseColor.BLACK;
+                quien.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
+                quien.BorderColorTop = iTextSharp.text.BaseColor.WHITE;
+
+                nombre.UseVariableBorders = true;
+                nombre.BorderColorBottom = iTextSharp.text.BaseColor.WHITE;
+                nombre.BorderColorLeft = iTextSharp.text.BaseColor.WHITE;
+                nombre.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
+                nombre.BorderColorTop = iTextSharp.text.BaseColor.WHITE;
+
+                descript.UseVariableBorders = true;
+                descript.BorderColorBottom = iTextSharp.text.BaseColor.BLACK;
+                descript.BorderColorLeft = iTextSharp.text.BaseColor.BLACK;
+                descript.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
+                descript.BorderColorTop = iTextSharp.text.BaseColor.WHITE;
+
+                descripcion.UseVariableBorders = true;
+                descripcion.BorderColorBottom = iTextSharp.text.BaseColor.BLACK;
+                descripcion.BorderColorLeft = iTextSharp.text.BaseColor.WHITE;
+                descripcion.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
+                descripcion.BorderColorTop = iTextSharp.text.BaseColor.WHITE;
+
+                tablaDatos.AddCell(usuario);
+                tablaDatos.AddCell(user);
+                tablaDatos.AddCell(quien);
+                tablaDatos.AddCell(nombre);
+                tablaDatos.AddCell(descript);
+                tablaDatos.AddCell(descripcion);
+                document.Add(tablaDatos);
+
+                document.Add(new Paragraph(" "));
+
+                btnMonitorizacion_Clicked(null, null);
+                datos.ReadParamMonitorizacion();
+
+
+                #region RENLEVIA
+
+                if (this.idEquipo == 7)
+                {
+                    panel_monitorizacion.Datos = datos.ParamMonitorizacion;
+
+                    //tabla de titulo
+                    PdfPTable tablaTituloMonitorizacion;
+                    PdfPCell tituloMonitorizacion;
+
+                    tablaTituloMonitorizacion = new PdfPTable(1);
+                    tablaTituloMonitorizacion.WidthPercentage = 100;//ocupara el 100% de la hoja
+
+                    tituloMonitorizacion = new PdfPCell(new Phrase(panel_monitorizacion.label_titulo_text));
+                    tituloMonitorizacion.Colspan = 1;//ocupara el ancho de toda la tabla
+                    tituloMonitorizacion.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+                    tablaTituloMonitorizacion.AddCell(tituloMonitorizacion);
+
+                    #region titulos
+                    PdfPCell emptyR_1C = new PdfPCell(new Phrase(panel_monitorizacion.label_demandaBP_text));
+			
+			        emptyR_1C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+		
+			        PdfPCell emptyR_2C = new PdfPCell(new Phrase(panel_monitorizacion.label_modoPrincipal_text));
+			
+			        emptyR_2C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell emptyR_3C = new PdfPCell(new Phrase(panel_monitorizacion.label_estado_text));
+			
+			        emptyR_3C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_4C = new PdfPCell(new Phrase(panel_monitorizacion.label_PresionSistema_text));
+			
+			        emptyR_4C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_5C = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteBP_text));
+			
+			        emptyR_5C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell emptyR_6C = new PdfPCell(new Phrase(panel_monitorizacion.label_PotenciaBP_text));
+			
+			        emptyR_6C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_7C = new PdfPCell(new Phrase(panel_monitorizacion.label_PFbp_text));
+			
+			        emptyR_7C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_8C = new PdfPCell(new Phrase(panel_monitorizacion.label_HorasFuncionamiento_text));
+			
+			        emptyR_8C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_9C = new PdfPCell(new Phrase(panel_monitorizacion.label_numArranques_text));
+			
+			        emptyR_9C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_10C = new PdfPCell(new Phrase(panel_monitorizacion.label_VR_S_text));
+			
+			        emptyR_10C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_11C = new PdfPCell(new Phrase(panel_monitorizacion.label_VS_T_text));
+			
+			        emptyR_11C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_12C = new PdfPCell(new Phrase(panel_monitorizacion.label_VT_R_text));
+			
+			        emptyR_12C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_13C = new PdfPCell(new Phrase(panel_monitorizacion.label_SecuenciaFase_text));
+			
+			        emptyR_13C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_14C = new PdfPCell(new Phrase(panel_monitorizacion.label_frecuencia_text));
+			
+			        emptyR_14C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell emptyR_15C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionControl_text));
+			
+			        emptyR_15C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_16C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionBateria_text));
+			
+			        emptyR_16C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_17C = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteCargaBateria_text));
+			
+			        emptyR_17C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_18C = new PdfPCell(new Phrase(panel_monitorizacion.label_EstadoCarga_text));
+			
+			        emptyR_18C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell emptyR_19C = new PdfPCell(new Phrase(" "));
+			
+			        emptyR_19C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell emptyR_20C = new PdfPCell(new Phrase(panel_monitorizacion.label_unidad10.Text));
+        	
+			        emptyR_20C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell emptyR_30C = new PdfPCell(new Phrase("A"));
+			
+			        emptyR_30C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell emptyR_40C = new PdfPCell(new Phrase("KW"));
+
+                    emptyR_40C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+
+			        PdfPCell emptyR_50C = new PdfPCell(new Phrase("h"));
+			
+			        emptyR_50C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell emptyR_60C = new PdfPCell(new Phrase("V"));
+			
+			        emptyR_60C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell emptyR_70C = new PdfPCell(new Phrase("Hz"));
+			
+			        emptyR_70C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell emptyR_80C = new PdfPCell(new Phrase("mA"));
+			
+			        emptyR_80C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        #endregion
+
+                    PdfPCell DatosPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.group_BombaPrincipal_text));
+                    tablaTituloMonitorizacion.AddCell(DatosPrincipal);
+
+
+                    PdfPTable tablaDatosPrincipal;
+                    tablaDatosPrincipal = new PdfPTable(4);
+                    tablaDatosPrincipal.SetWidthPercentage(new float[] { 10f, 80f, 110f, 90f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+
+                    PdfPCell demandaPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_demandaPrincipal.Text));				
+			        demandaPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell modoPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_modoPrincipal.Text));					
+			        modoPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell enmarchaPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_enMarchaPrincipal.Text));				
+			        enmarchaPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+			        PdfPCell PresionPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_presionSistema.Text));					
+			        PresionPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell CorrientePrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_CorrientePrincipal.Text));				
+			        CorrientePrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell PotenciaPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_PotenciaPrincipal.Text));					
+			        PotenciaPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell PFPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_PFprincipal.Text));				
+			        PFPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell HorasFunPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_HorasFunPrincipal.Text));					
+			        HorasFunPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        tablaDatosPrincipal.AddCell(emptyR_19C);
+			        tablaDatosPrincipal.AddCell(emptyR_1C); tablaDatosPrincipal.AddCell(demandaPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C);
+			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_2C); tablaDatosPrincipal.AddCell(modoPrincipal);
+			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_3C);
+			        tablaDatosPrincipal.AddCell(enmarchaPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_19C);
+			        tablaDatosPrincipal.AddCell(emptyR_4C); tablaDatosPrincipal.AddCell(PresionPrincipal); tablaDatosPrincipal.AddCell(emptyR_20C);
+			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_5C); tablaDatosPrincipal.AddCell(CorrientePrincipal);
+			        tablaDatosPrincipal.AddCell(emptyR_30C); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_6C);
+			        tablaDatosPrincipal.AddCell(PotenciaPrincipal); tablaDatosPrincipal.AddCell(emptyR_40C); tablaDatosPrincipal.AddCell(emptyR_19C);
+			        tablaDatosPrincipal.AddCell(emptyR_7C); tablaDatosPrincipal.AddCell(PFPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C);
+			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_8C); tablaDatosPrincipal.AddCell(HorasFunPrincipal);
+			        tablaDatosPrincipal.AddCell(emptyR_50C);
+
+                    tablaTituloMonitorizacion.AddCell(tablaDatosPrincipal);
+
+                    PdfPCell DatosJockey = new PdfPCell(new Phrase(panel_monitorizacion.group_BombaJockey_text));
+                    tablaTituloMonitorizacion.AddCell(DatosJockey);
+
+                    PdfPTable tablaDatosJockey;
+                    tablaDatosJockey = new PdfPTable(4);
+                    tablaDatosJockey.SetWidthPercentage(new float[] { 10f, 80f, 110f, 90f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+
+                    PdfPCell demandaJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_demandaJockey.Text));					
+			        demandaJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell modoJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_modoJockey.Text));					
+			        modoJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell enmarchaJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_enMarchaJockey.Text));					
+			        enmarchaJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+			        PdfPCell PresionJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_presionSistema.Text));				
+			        PresionJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell CorrienteJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_corrienteJockey.Text));					
+			        CorrienteJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell PotenciaJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_potenciaJockey.Text));					
+			        PotenciaJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell PFJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_PFjockey.Text));					
+			        PFJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell PArranquesJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_numArranquesJockey.Text));				
+			        PArranquesJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell HorasFunNomPrincipalB1 = new PdfPCell(new Phrase(panel_monitorizacion.tB_HorasFuncJockey.Text));		
+			        HorasFunNomPrincipalB1.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        tablaDatosJockey.AddCell(emptyR_19C);
+			        tablaDatosJockey.AddCell(emptyR_1C); tablaDatosJockey.AddCell(demandaJockey); tablaDatosJockey.AddCell(emptyR_19C);
+			        tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_2C); tablaDatosJockey.AddCell(modoJockey);
+			        tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_3C);
+			        tablaDatosJockey.AddCell(enmarchaJockey); tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_19C);
+			        tablaDatosJockey.AddCell(emptyR_4C); tablaDatosJockey.AddCell(PresionJockey); tablaDatosJockey.AddCell(emptyR_20C);
+			        tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_5C); tablaDatosJockey.AddCell(CorrienteJockey);
+			        tablaDatosJockey.AddCell(emptyR_30C); tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_6C);
+			        tablaDatosJockey.AddCell(PotenciaJockey); tablaDatosJockey.AddCell(emptyR_40C); tablaDatosJockey.AddCell(emptyR_19C);
+			        tablaDatosJockey.AddCell(emptyR_7C); tablaDatosJockey.AddCell(PFJockey); tablaDatosJockey.AddCell(emptyR_19C);
+			        tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_9C); tablaDatosJockey.AddCell(PArranquesJockey);
+			        tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_8C);
+			        tablaDatosJockey.AddCell(HorasFunNomPrincipalB1); tablaDatosJockey.AddCell(emptyR_19C);
+
+                    tablaTituloMonitorizacion.AddCell(tablaDatosJockey);
+
+                    PdfPCell TensRed = new PdfPCell(new Phrase(panel_monitorizacion.group_TensionRed_text));
+                    tablaTituloMonitorizacion.AddCell(TensRed);
+
+                    PdfPTable tablaTensionRed;
+                    tablaTensionRed = new PdfPTable(4);
+                    tablaTensionRed.SetWidthPercentage(new float[] { 10f, 80f, 110f, 90f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+ 			
+			        PdfPCell TensRed_RS = new PdfPCell(new Phrase(panel_monitorizacion.tB_VR_S.Text));					
+			        TensRed_RS.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell TensRed_ST = new PdfPCell(new Phrase(panel_monitorizacion.tB_VS_T.Text));					
+			        TensRed_ST.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell TensRed_TR = new PdfPCell(new Phrase(panel_monitorizacion.tB_VT_R.Text));					
+			        TensRed_TR.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell frecuencia = new PdfPCell(new Phrase(panel_monitorizacion.tB_frecuencia.Text));				
+			        frecuencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell secFases = new PdfPCell(new Phrase(panel_monitorizacion.tB_secuenciaFase.Text));					
+			        secFases.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        tablaTensionRed.AddCell(emptyR_19C);
+			        tablaTensionRed.AddCell(emptyR_10C); tablaTensionRed.AddCell(TensRed_RS); tablaTensionRed.AddCell(emptyR_60C);
+			        tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_11C); tablaTensionRed.AddCell(TensRed_ST);
+			        tablaTensionRed.AddCell(emptyR_60C); tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_12C);
+			        tablaTensionRed.AddCell(TensRed_TR); tablaTensionRed.AddCell(emptyR_60C); tablaTensionRed.AddCell(emptyR_19C);
+			        tablaTensionRed.AddCell(emptyR_14C); tablaTensionRed.AddCell(frecuencia); tablaTensionRed.AddCell(emptyR_70C);
+			        tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_13C); tablaTensionRed.AddCell(secFases);
+			        tablaTensionRed.AddCell(emptyR_19C);
+
+                    tablaTituloMonitorizacion.AddCell(tablaTensionRed);
+
+                    PdfPCell ControlBat = new PdfPCell(new Phrase(panel_monitorizacion.group_ControlBateria_text));
+                    tablaTituloMonitorizacion.AddCell(ControlBat);
+
+                    PdfPTable tablaControlBateria;
+                    tablaControlBateria = new PdfPTable(4);
+                    tablaControlBateria.SetWidthPercentage(new float[] { 10f, 80f, 110f, 90f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+			
+			        PdfPCell tensionControl = new PdfPCell(new Phrase(panel_monitorizacion.tB_TensionControl.Text));					
+			        tensionControl.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell tensionBateria = new PdfPCell(new Phrase(panel_monitorizacion.tB_TensionBateria.Text));					
+			        tensionBateria.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+	
+			        PdfPCell CorrienteCargaBat = new PdfPCell(new Phrase(panel_monitorizacion.tB_corrienteCargaBateria.Text));					
+			        CorrienteCargaBat.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell estadoCargaBat = new PdfPCell(new Phrase(panel_monitorizacion.tB_estadoCarga.Text));					
+			        estadoCargaBat.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        tablaControlBateria.AddCell(emptyR_19C);
+			        tablaControlBateria.AddCell(emptyR_15C); tablaControlBateria.AddCell(tensionControl); tablaControlBateria.AddCell(emptyR_60C);
+			        tablaControlBateria.AddCell(emptyR_19C); tablaControlBateria.AddCell(emptyR_16C); tablaControlBateria.AddCell(tensionBateria);
+			        tablaControlBateria.AddCell(emptyR_60C); tablaControlBateria.AddCell(emptyR_19C); tablaControlBateria.AddCell(emptyR_17C);
+			        tablaControlBateria.AddCell(CorrienteCargaBat); tablaControlBateria.AddCell(emptyR_80C); tablaControlBateria.AddCell(emptyR_19C);
+			        tablaControlBateria.AddCell(emptyR_18C); tablaControlBateria.AddCell(estadoCargaBat); tablaControlBateria.AddCell(emptyR_19C);
+
+                    tablaTituloMonitorizacion.AddCell(tablaControlBateria);
+                    document.Add(tablaTituloMonitorizacion);
+                }
+                #endregion
+                #region SSK-1007
+                else if (this.idEquipo == 8)
+                {
+                    panel_monitorizacion.Datos = datos.ParamMonitorizacion;
+                    //tabla de titulo
+                    PdfPTable tablaTituloMonitorizacion;
+                    PdfPCell tituloMonitorizacion;
+
+
+                    tablaTituloMonitorizacion = new PdfPTable(1);
+                    tablaTituloMonitorizacion.WidthPercentage = 100;//ocupara el 100% de la hoja
+		
+			        tituloMonitorizacion = new PdfPCell(new Phrase(panel_monitorizacion.label_titulo_text));
+			        tituloMonitorizacion.Colspan = 1;//ocupara el ancho de toda la tabla
+			        tituloMonitorizacion.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+			        tablaTituloMonitorizacion.AddCell(tituloMonitorizacion);
+			
+			        #region titulos
+			        PdfPCell emptyR_1C = new PdfPCell(new Phrase(panel_monitorizacion.label_demandaBP_text));			
+			        emptyR_1C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_2C = new PdfPCell(new Phrase(panel_monitorizacion.label_modoPrincipal_text));			
+			        emptyR_2C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_3C = new PdfPCell(new Phrase(panel_monitorizacion.label_estado_text));			
+			        emptyR_3C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_4C = new PdfPCell(new Phrase(panel_monitorizacion.label_PresionSistema_text));			
+			        emptyR_4C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_5C = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteBP_text));			
+			        emptyR_5C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_6C = new PdfPCell(new Phrase(panel_monitorizacion.label_PotenciaBP_text));			
+			        emptyR_6C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_7C = new PdfPCell(new Phrase(panel_monitorizacion.label_PFbp_text));			
+			        emptyR_7C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_8C = new PdfPCell(new Phrase(panel_monitorizacion.label_HorasFuncionamiento_text));			
+			        emptyR_8C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_10C = new PdfPCell(new Phrase(panel_monitorizacion.label_VR_S_text));			
+			        emptyR_10C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_11C = new PdfPCell(new Phrase(panel_monitorizacion.label_VS_T_text));			
+			        emptyR_11C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_12C = new PdfPCell(new Phrase(panel_monitorizacion.label_VT_R_text));			
+			        emptyR_12C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_13C = new PdfPCell(new Phrase(panel_monitorizacion.label_SecuenciaFase_text));			
+			        emptyR_13C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_14C = new PdfPCell(new Phrase(panel_monitorizacion.label_frecuencia_text));			
+			        emptyR_14C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_15C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionControl_text));			
+			        emptyR_15C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_16C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionBateria_text));			
+			        emptyR_16C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_17C = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteCargaBateria_text));			
+			        emptyR_17C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_18C = new PdfPCell(new Phrase(panel_monitorizacion.label_EstadoCarga_text));			
+			        emptyR_18C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_19C = new PdfPCell(new Phrase(" "));			
+			        emptyR_19C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_20C = new PdfPCell(new Phrase(panel_monitorizacion.label_unidad10.Text));			
+			        emptyR_20C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_30C = new PdfPCell(new Phrase("A"));			
+			        emptyR_30C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_40C = new PdfPCell(new Phrase("KW"));  
+			        emptyR_40C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_50C = new PdfPCell(new Phrase("h"));			
+			        emptyR_50C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_60C = new PdfPCell(new Phrase("V"));			
+			        emptyR_60C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_70C = new PdfPCell(new Phrase("Hz"));			
+			        emptyR_70C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_80C = new PdfPCell(new Phrase("mA"));			
+			        emptyR_80C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        #endregion
+			
+			        PdfPCell DatosPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.group_BombaPrincipal_text));			
+			        tablaTituloMonitorizacion.AddCell(DatosPrincipal);			
+			        
+			
+			        PdfPTable tablaDatosPrincipal;
+                    tablaDatosPrincipal = new PdfPTable(4);
+                    tablaDatosPrincipal.SetWidthPercentage(new float[] { 10f, 80f, 110f, 90f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+
+                    #region valores principal
+                    PdfPCell demandaPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_demandaPrincipal.Text));				
+			        demandaPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell modoPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_modoPrincipal.Text));					
+			        modoPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell enmarchaPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_enMarchaPrincipal.Text));				
+			        enmarchaPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+			        PdfPCell PresionPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_presionSistema.Text));					
+			        PresionPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell CorrientePrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_CorrientePrincipal.Text));				
+			        CorrientePrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell PotenciaPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_PotenciaPrincipal.Text));					
+			        PotenciaPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell PFPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_PFprincipal.Text));				
+			        PFPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell HorasFunPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_HorasFunPrincipal.Text));					
+			        HorasFunPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        tablaDatosPrincipal.AddCell(emptyR_19C);
+			        tablaDatosPrincipal.AddCell(emptyR_1C); tablaDatosPrincipal.AddCell(demandaPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C);
+			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_2C); tablaDatosPrincipal.AddCell(modoPrincipal);
+			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_3C);
+			        tablaDatosPrincipal.AddCell(enmarchaPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_19C);
+			        tablaDatosPrincipal.AddCell(emptyR_4C); tablaDatosPrincipal.AddCell(PresionPrincipal); tablaDatosPrincipal.AddCell(emptyR_20C);
+			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_5C); tablaDatosPrincipal.AddCell(CorrientePrincipal);
+			        tablaDatosPrincipal.AddCell(emptyR_30C); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_6C);
+			        tablaDatosPrincipal.AddCell(PotenciaPrincipal); tablaDatosPrincipal.AddCell(emptyR_40C); tablaDatosPrincipal.AddCell(emptyR_19C);
+			        tablaDatosPrincipal.AddCell(emptyR_7C); tablaDatosPrincipal.AddCell(PFPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C);
+			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_8C); tablaDatosPrincipal.AddCell(HorasFunPrincipal);
+			        tablaDatosPrincipal.AddCell(emptyR_50C);
+                    #endregion
+
+			        tablaTituloMonitorizacion.AddCell(tablaDatosPrincipal);
+
+                    PdfPCell TensRed = new PdfPCell(new Phrase(panel_monitorizacion.group_TensionRed_text));
+                    tablaTituloMonitorizacion.AddCell(TensRed);
+
+
+                    PdfPTable tablaTensionRed;
+                    tablaTensionRed = new PdfPTable(4);
+                    tablaTensionRed.SetWidthPercentage(new float[] { 10f, 80f, 110f, 90f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+			
+			        PdfPCell TensRed_RS = new PdfPCell(new Phrase(panel_monitorizacion.tB_VR_S.Text));					
+			        TensRed_RS.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell TensRed_ST = new PdfPCell(new Phrase(panel_monitorizacion.tB_VS_T.Text));					
+			        TensRed_ST.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell TensRed_TR = new PdfPCell(new Phrase(panel_monitorizacion.tB_VT_R.Text));					
+			        TensRed_TR.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell frecuencia = new PdfPCell(new Phrase(panel_monitorizacion.tB_frecuencia.Text));				
+			        frecuencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell secFases = new PdfPCell(new Phrase(panel_monitorizacion.tB_secuenciaFase.Text));					
+			        secFases.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        tablaTensionRed.AddCell(emptyR_19C);
+		            tablaTensionRed.AddCell(emptyR_10C); tablaTensionRed.AddCell(TensRed_RS); tablaTensionRed.AddCell(emptyR_60C);
+		            tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_11C); tablaTensionRed.AddCell(TensRed_ST);
+		            tablaTensionRed.AddCell(emptyR_60C); tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_12C);
+		            tablaTensionRed.AddCell(TensRed_TR); tablaTensionRed.AddCell(emptyR_60C); tablaTensionRed.AddCell(emptyR_19C);
+		            tablaTensionRed.AddCell(emptyR_14C); tablaTensionRed.AddCell(frecuencia); tablaTensionRed.AddCell(emptyR_70C);
+		            tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_13C); tablaTensionRed.AddCell(secFases);
+		            tablaTensionRed.AddCell(emptyR_19C);
+			
+			        tablaTituloMonitorizacion.AddCell(tablaTensionRed);
+			
+			        PdfPCell ControlBat = new PdfPCell(new Phrase(panel_monitorizacion.group_ControlBateria_text));
+                    tablaTituloMonitorizacion.AddCell(ControlBat);
+
+                    PdfPTable tablaControlBateria;
+                    tablaControlBateria = new PdfPTable(4);
+                    tablaControlBateria.SetWidthPercentage(new float[] { 10f, 80f, 110f, 90f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+        			
+			        PdfPCell tensionControl = new PdfPCell(new Phrase(panel_monitorizacion.tB_TensionControl.Text));					
+			        tensionControl.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell tensionBateria = new PdfPCell(new Phrase(panel_monitorizacion.tB_TensionBateria.Text));					
+			        tensionBateria.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell CorrienteCargaBat = new PdfPCell(new Phrase(panel_monitorizacion.tB_corrienteCargaBateria.Text));					
+			        CorrienteCargaBat.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell estadoCargaBat = new PdfPCell(new Phrase(panel_monitorizacion.tB_estadoCarga.Text));					
+			        estadoCargaBat.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        tablaControlBateria.AddCell(emptyR_19C);
+                    tablaControlBateria.AddCell(emptyR_15C); tablaControlBateria.AddCell(tensionControl); tablaControlBateria.AddCell(emptyR_60C);
+                    tablaControlBateria.AddCell(emptyR_19C); tablaControlBateria.AddCell(emptyR_16C); tablaControlBateria.AddCell(tensionBateria);
+                    tablaControlBateria.AddCell(emptyR_60C); tablaControlBateria.AddCell(emptyR_19C); tablaControlBateria.AddCell(emptyR_17C);
+                    tablaControlBateria.AddCell(CorrienteCargaBat); tablaControlBateria.AddCell(emptyR_80C); tablaControlBateria.AddCell(emptyR_19C);
+                    tablaControlBateria.AddCell(emptyR_18C); tablaControlBateria.AddCell(estadoCargaBat); tablaControlBateria.AddCell(emptyR_19C);
+
+			        tablaTituloMonitorizacion.AddCell(tablaControlBateria);
+			        document.Add(tablaTituloMonitorizacion);
+                }
+                #endregion
+                #region SSK-1008
+                else if (this.idEquipo == 12 || this.idEquipo == 22)
+                {
+                    panel_monitorizacion.Datos = datos.ParamMonitorizacion;
+                    //tabla de titulo
+                    PdfPTable tablaTituloMonitorizacion;
+                    PdfPCell tituloMonitorizacion;
+
+
+                    tablaTituloMonitorizacion = new PdfPTable(1);
+                    tablaTituloMonitorizacion.WidthPercentage = 100;//ocupara el 100% de la hoja
+		
+			        tituloMonitorizacion = new PdfPCell(new Phrase(panel_monitorizacion.label_titulo_text));
+			        tituloMonitorizacion.Colspan = 1;//ocupara el ancho de toda la tabla
+			        tituloMonitorizacion.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+			        tablaTituloMonitorizacion.AddCell(tituloMonitorizacion);
+			
+			        #region titulos
+			        PdfPCell emptyR_1C = new PdfPCell(new Phrase(panel_monitorizacion.label_demandaBP_text));			
+			        emptyR_1C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_2C = new PdfPCell(new Phrase(panel_monitorizacion.label_modoPrincipal_text));			
+			        emptyR_2C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_3C = new PdfPCell(new Phrase(panel_monitorizacion.label_estado_text));			
+			        emptyR_3C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_4C = new PdfPCell(new Phrase(panel_monitorizacion.label_PresionSistema_text));			
+			        emptyR_4C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_5C = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteBP_text));			
+			        emptyR_5C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_6C = new PdfPCell(new Phrase(panel_monitorizacion.label_PotenciaBP_text));			
+			        emptyR_6C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_7C = new PdfPCell(new Phrase(panel_monitorizacion.label_PFbp_text));			
+			        emptyR_7C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_8C = new PdfPCell(new Phrase(panel_monitorizacion.label_HorasFuncionamiento_text));			
+			        emptyR_8C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_9C = new PdfPCell(new Phrase(panel_monitorizacion.label_numArranques_text));			
+			        emptyR_9C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_10C = new PdfPCell(new Phrase(panel_monitorizacion.label_VR_S_text));			
+			        emptyR_10C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_11C = new PdfPCell(new Phrase(panel_monitorizacion.label_VS_T_text));			
+			        emptyR_11C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_12C = new PdfPCell(new Phrase(panel_monitorizacion.label_VT_R_text));			
+			        emptyR_12C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_13C = new PdfPCell(new Phrase(panel_monitorizacion.label_SecuenciaFase_text));			
+			        emptyR_13C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_14C = new PdfPCell(new Phrase(panel_monitorizacion.label_frecuencia_text));			
+			        emptyR_14C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_15C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionControl_text));			
+			        emptyR_15C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_16C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionBateria_text));			
+			        emptyR_16C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_17C = new PdfPCell(new Phrase(panel_monitorizacion.label_EstadoCarga_text));			
+			        emptyR_17C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_18C = new PdfPCell(new Phrase(" "));			
+			        emptyR_18C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_19C = new PdfPCell(new Phrase(panel_monitorizacion.label_unidad10.Text));			
+			        emptyR_19C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_20C = new PdfPCell(new Phrase("A"));			
+			        emptyR_20C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_30C = new PdfPCell(new Phrase("KW"));			
+			        emptyR_30C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_40C = new PdfPCell(new Phrase("h"));			
+			        emptyR_40C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_50C = new PdfPCell(new Phrase("V"));			
+			        emptyR_50C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_60C = new PdfPCell(new Phrase("Hz"));			
+			        emptyR_60C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_70C = new PdfPCell(new Phrase("mA"));
+
+                    emptyR_70C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        #endregion
+			
+			        if (this.idEquipo == 12)
+			        {
+                        PdfPCell DatosPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.group_BombaPrincipal_text));			
+                        tablaTituloMonitorizacion.AddCell(DatosPrincipal);
+				        #region bomba principal1	
+				        PdfPTable tablaDatosPrincipal;
+                        tablaDatosPrincipal = new PdfPTable(4);
+                        tablaDatosPrincipal.SetWidthPercentage(new float[] { 10f, 80f, 110f, 90f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+  								
+				        #region valores principal
+				        PdfPCell demandaPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_demandaPrincipal.Text));				
+				        demandaPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+				        PdfPCell modoPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_modoPrincipal.Text));					
+				        modoPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+				        PdfPCell enmarchaPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_enMarchaPrincipal.Text));				
+				        enmarchaPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+					
+				        PdfPCell PresionPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_presionSistema.Text));					
+				        PresionPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+				        PdfPCell CorrientePrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_CorrientePrincipal.Text));				
+				        CorrientePrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+				        PdfPCell PotenciaPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_PotenciaPrincipal.Text));					
+				        PotenciaPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+				        PdfPCell PFPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_PFprincipal.Text));				
+				        PFPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+				        PdfPCell HorasFunPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_HorasFunPrincipal.Text));					
+				        HorasFunPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				        #endregion
+				
+				        tablaDatosPrincipal.AddCell(emptyR_18C);
+				        tablaDatosPrincipal.AddCell(emptyR_1C); tablaDatosPrincipal.AddCell(demandaPrincipal); tablaDatosPrincipal.AddCell(emptyR_18C);
+				        tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(emptyR_2C); tablaDatosPrincipal.AddCell(modoPrincipal);
+				        tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(emptyR_3C);
+				        tablaDatosPrincipal.AddCell(enmarchaPrincipal); tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(emptyR_18C);
+				        tablaDatosPrincipal.AddCell(emptyR_4C); tablaDatosPrincipal.AddCell(PresionPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C);
+				        tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(emptyR_5C); tablaDatosPrincipal.AddCell(CorrientePrincipal);
+				        tablaDatosPrincipal.AddCell(emptyR_20C); tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(emptyR_6C);
+				        tablaDatosPrincipal.AddCell(PotenciaPrincipal); tablaDatosPrincipal.AddCell(emptyR_30C); tablaDatosPrincipal.AddCell(emptyR_18C);
+				        tablaDatosPrincipal.AddCell(emptyR_7C); tablaDatosPrincipal.AddCell(PFPrincipal); tablaDatosPrincipal.AddCell(emptyR_18C);
+				        tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(emptyR_8C); tablaDatosPrincipal.AddCell(HorasFunPrincipal);
+				        tablaDatosPrincipal.AddCell(emptyR_40C);
+
+				        tablaTituloMonitorizacion.AddCell(tablaDatosPrincipal);
+				        #endregion
+			        }
+			
+			        PdfPCell DatosJockey = new PdfPCell(new Phrase(panel_monitorizacion.group_BombaJockey_text));
+                    tablaTituloMonitorizacion.AddCell(DatosJockey);
+
+                    PdfPTable tablaDatosJockey;
+                    tablaDatosJockey = new PdfPTable(4);
+             		tablaDatosJockey.SetWidthPercentage(new float[] { 10f, 80f, 110f, 90f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+
+			        #region valores Jockey
+			        PdfPCell demandaJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_demandaJockey.Text));					
+			        demandaJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell modoJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_modoJockey.Text));					
+			        modoJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell enmarchaJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_enMarchaJockey.Text));					
+			        enmarchaJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+			        PdfPCell PresionJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_presionSistema.Text));				
+			        PresionJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell CorrienteJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_corrienteJockey.Text));					
+			        CorrienteJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell PotenciaJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_potenciaJockey.Text));					
+			        PotenciaJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell PFJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_PFjockey.Text));					
+			        PFJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell PArranquesJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_numArranquesJockey.Text));				
+			        PArranquesJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        #endregion
+			
+			        tablaDatosJockey.AddCell(emptyR_18C);
+			        tablaDatosJockey.AddCell(emptyR_1C); tablaDatosJockey.AddCell(demandaJockey); tablaDatosJockey.AddCell(emptyR_18C);
+			        tablaDatosJockey.AddCell(emptyR_18C); tablaDatosJockey.AddCell(emptyR_2C); tablaDatosJockey.AddCell(modoJockey);
+			        tablaDatosJockey.AddCell(emptyR_18C); tablaDatosJockey.AddCell(emptyR_18C); tablaDatosJockey.AddCell(emptyR_3C);
+			        tablaDatosJockey.AddCell(enmarchaJockey); tablaDatosJockey.AddCell(emptyR_18C); tablaDatosJockey.AddCell(emptyR_18C);
+			        tablaDatosJockey.AddCell(emptyR_4C); tablaDatosJockey.AddCell(PresionJockey); tablaDatosJockey.AddCell(emptyR_19C);
+			        tablaDatosJockey.AddCell(emptyR_18C); tablaDatosJockey.AddCell(emptyR_5C); tablaDatosJockey.AddCell(CorrienteJockey);
+			        tablaDatosJockey.AddCell(emptyR_20C); tablaDatosJockey.AddCell(emptyR_18C); tablaDatosJockey.AddCell(emptyR_6C);
+			        tablaDatosJockey.AddCell(PotenciaJockey); tablaDatosJockey.AddCell(emptyR_30C); tablaDatosJockey.AddCell(emptyR_18C);
+			        tablaDatosJockey.AddCell(emptyR_7C); tablaDatosJockey.AddCell(PFJockey); tablaDatosJockey.AddCell(emptyR_18C);
+			        tablaDatosJockey.AddCell(emptyR_18C); tablaDatosJockey.AddCell(emptyR_9C); tablaDatosJockey.AddCell(PArranquesJockey);
+			        tablaDatosJockey.AddCell(emptyR_18C);
+
+                    tablaTituloMonitorizacion.AddCell(tablaDatosJockey);
+			
+			        PdfPCell TensRed = new PdfPCell(new Phrase(panel_monitorizacion.group_TensionRed_text));
+                    tablaTituloMonitorizacion.AddCell(TensRed);
+			
+			        PdfPTable tablaTensionRed;
+                    tablaTensionRed = new PdfPTable(4);
+			        tablaTensionRed.SetWidthPercentage(new float[] { 10f, 80f, 110f, 90f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+			
+			        #region valores redTension
+			        PdfPCell TensRed_RS = new PdfPCell(new Phrase(panel_monitorizacion.tB_VR_S.Text));					
+			        TensRed_RS.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell TensRed_ST = new PdfPCell(new Phrase(panel_monitorizacion.tB_VS_T.Text));					
+			        TensRed_ST.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell TensRed_TR = new PdfPCell(new Phrase(panel_monitorizacion.tB_VT_R.Text));					
+			        TensRed_TR.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell frecuencia = new PdfPCell(new Phrase(panel_monitorizacion.tB_frecuencia.Text));				
+			        frecuencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell secFases = new PdfPCell(new Phrase(panel_monitorizacion.tB_secuenciaFase.Text));					
+			        secFases.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        #endregion
+			
+			
+			
+			        tablaTensionRed.AddCell(emptyR_18C);
+			        tablaTensionRed.AddCell(emptyR_10C); tablaTensionRed.AddCell(TensRed_RS); tablaTensionRed.AddCell(emptyR_50C);
+			        tablaTensionRed.AddCell(emptyR_18C); tablaTensionRed.AddCell(emptyR_11C); tablaTensionRed.AddCell(TensRed_ST);
+			        tablaTensionRed.AddCell(emptyR_50C); tablaTensionRed.AddCell(emptyR_18C); tablaTensionRed.AddCell(emptyR_12C);
+			        tablaTensionRed.AddCell(TensRed_TR); tablaTensionRed.AddCell(emptyR_50C); tablaTensionRed.AddCell(emptyR_18C);
+			        tablaTensionRed.AddCell(emptyR_14C); tablaTensionRed.AddCell(frecuencia); tablaTensionRed.AddCell(emptyR_60C);
+			        tablaTensionRed.AddCell(emptyR_18C); tablaTensionRed.AddCell(emptyR_13C); tablaTensionRed.AddCell(secFases);
+			        tablaTensionRed.AddCell(emptyR_18C);
+
+                    tablaTituloMonitorizacion.AddCell(tablaTensionRed);
+			
+			        PdfPCell ControlBat = new PdfPCell(new Phrase(panel_monitorizacion.group_ControlBateria_text));
+                    tablaTituloMonitorizacion.AddCell(ControlBat);
+			
+			        PdfPTable tablaControlBateria;
+                    tablaControlBateria = new PdfPTable(4);
+                    tablaControlBateria.SetWidthPercentage(new float[] { 10f, 80f, 110f, 90f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+			
+			        #region valores bateria
+			        PdfPCell tensionControl = new PdfPCell(new Phrase(panel_monitorizacion.tB_TensionControl.Text));					
+			        tensionControl.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell tensionBateria = new PdfPCell(new Phrase(panel_monitorizacion.tB_TensionBateria.Text));					
+			        tensionBateria.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell estadoCargaBat = new PdfPCell(new Phrase(panel_monitorizacion.tB_estadoCarga.Text));					
+			        estadoCargaBat.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        #endregion
+			
+			        tablaControlBateria.AddCell(emptyR_18C);
+                    tablaControlBateria.AddCell(emptyR_15C); tablaControlBateria.AddCell(tensionControl); tablaControlBateria.AddCell(emptyR_50C);
+                    tablaControlBateria.AddCell(emptyR_18C); tablaControlBateria.AddCell(emptyR_16C); tablaControlBateria.AddCell(tensionBateria);
+                    tablaControlBateria.AddCell(emptyR_50C); tablaControlBateria.AddCell(emptyR_18C); tablaControlBateria.AddCell(emptyR_17C);
+                    tablaControlBateria.AddCell(estadoCargaBat); tablaControlBateria.AddCell(emptyR_18C);
+
+			        tablaTituloMonitorizacion.AddCell(tablaControlBateria);
+			        document.Add(tablaTituloMonitorizacion);
+                }
+                #endregion
+                #region SSK-1009
+                else if (this.idEquipo == 13)
+                {
+                    panel_monitorizacion.Datos = datos.ParamMonitorizacion;
+                    //tabla de titulo
+                    PdfPTable tablaTituloMonitorizacion;
+                    PdfPCell tituloMonitorizacion;
+
+                    tablaTituloMonitorizacion = new PdfPTable(1);
+                    tablaTituloMonitorizacion.WidthPercentage = 100;//ocupara el 100% de la hoja
+			
+			        tituloMonitorizacion = new PdfPCell(new Phrase(panel_monitorizacion.label_titulo_text));
+			        tituloMonitorizacion.Colspan = 1;//ocupara el ancho de toda la tabla
+			        tituloMonitorizacion.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+			        tablaTituloMonitorizacion.AddCell(tituloMonitorizacion);
+			
+			        #region titulos
+			        PdfPCell emptyR_1C = new PdfPCell(new Phrase(panel_monitorizacion.label_demandaBP_text));			
+			        emptyR_1C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_2C = new PdfPCell(new Phrase(panel_monitorizacion.label_modoPrincipal_text));			
+			        emptyR_2C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_3C = new PdfPCell(new Phrase(panel_monitorizacion.label_estado_text));			
+			        emptyR_3C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_5C = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteBP_text));			
+			        emptyR_5C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_6C = new PdfPCell(new Phrase(panel_monitorizacion.label_PotenciaBP_text));			
+			        emptyR_6C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_7C = new PdfPCell(new Phrase(panel_monitorizacion.label_PFbp_text));			
+			        emptyR_7C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_8C = new PdfPCell(new Phrase(panel_monitorizacion.label_HorasFuncionamiento_text));			
+			        emptyR_8C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+
+			        PdfPCell emptyR_10C = new PdfPCell(new Phrase(panel_monitorizacion.label_VR_S_text));			
+			        emptyR_10C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_11C = new PdfPCell(new Phrase(panel_monitorizacion.label_VS_T_text));			
+			        emptyR_11C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_12C = new PdfPCell(new Phrase(panel_monitorizacion.label_VT_R_text));			
+			        emptyR_12C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_13C = new PdfPCell(new Phrase(panel_monitorizacion.label_SecuenciaFase_text));			
+			        emptyR_13C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_14C = new PdfPCell(new Phrase(panel_monitorizacion.label_frecuencia_text));			
+			        emptyR_14C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_15C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionControl_text));			
+			        emptyR_15C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_16C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionBateria_text));			
+			        emptyR_16C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_17C = new PdfPCell(new Phrase(panel_monitorizacion.label_EstadoCarga_text));			
+			        emptyR_17C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			
+		             PdfPCell emptyR_18C = new PdfPCell(new Phrase(panel_monitorizacion.label_PresionSistema_text));			
+		             emptyR_18C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_19C = new PdfPCell(new Phrase(" "));			
+			        emptyR_19C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_20C = new PdfPCell(new Phrase(panel_monitorizacion.label_unidad10.Text));			
+			        emptyR_20C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_30C = new PdfPCell(new Phrase("A"));			
+			        emptyR_30C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_40C = new PdfPCell(new Phrase("KW"));			
+			        emptyR_40C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_50C = new PdfPCell(new Phrase("h"));			
+			        emptyR_50C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_60C = new PdfPCell(new Phrase("V"));			
+			        emptyR_60C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_70C = new PdfPCell(new Phrase("Hz"));			
+			        emptyR_70C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell emptyR_80C = new PdfPCell(new Phrase("mA"));			
+			        emptyR_80C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        #endregion
+			
+			
+				        PdfPCell DatosPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.group_BombaPrincipal_text));			
+				        tablaTituloMonitorizacion.AddCell(DatosPrincipal);	
+				        #region bomba principal1	
+				        PdfPTable tablaDatosPrincipal;
+                        tablaDatosPrincipal = new PdfPTable(4);
+			            tablaDatosPrincipal.SetWidthPercentage(new float[] { 10f, 80f, 110f, 90f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+  								
+				        #region valores principal
+				        PdfPCell demandaPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_demandaPrincipal.Text));				
+				        demandaPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+				        PdfPCell modoPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_modoPrincipal.Text));					
+				        modoPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+				        PdfPCell enmarchaPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_enMarchaPrincipal.Text));				
+				        enmarchaPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+					
+				        PdfPCell PresionPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_presionSistema.Text));					
+				        PresionPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+				        PdfPCell CorrientePrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_CorrientePrincipal.Text));				
+				        CorrientePrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+				        PdfPCell PotenciaPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_PotenciaPrincipal.Text));					
+				        PotenciaPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+				        PdfPCell PFPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_PFprincipal.Text));				
+				        PFPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				
+				        PdfPCell HorasFunPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_HorasFunPrincipal.Text));					
+				        HorasFunPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+				        #endregion
+				
+				        tablaDatosPrincipal.AddCell(emptyR_19C);
+				        tablaDatosPrincipal.AddCell(emptyR_1C); tablaDatosPrincipal.AddCell(demandaPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C);
+				        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_2C); tablaDatosPrincipal.AddCell(modoPrincipal);
+				        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_3C);
+				        tablaDatosPrincipal.AddCell(enmarchaPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_19C);
+				        tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(PresionPrincipal); tablaDatosPrincipal.AddCell(emptyR_20C);
+				        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_5C); tablaDatosPrincipal.AddCell(CorrientePrincipal);
+				        tablaDatosPrincipal.AddCell(emptyR_30C); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_6C);
+				        tablaDatosPrincipal.AddCell(PotenciaPrincipal); tablaDatosPrincipal.AddCell(emptyR_40C); tablaDatosPrincipal.AddCell(emptyR_19C);
+				        tablaDatosPrincipal.AddCell(emptyR_7C); tablaDatosPrincipal.AddCell(PFPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C);
+				        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_8C); tablaDatosPrincipal.AddCell(HorasFunPrincipal);
+				        tablaDatosPrincipal.AddCell(emptyR_50C);
+
+				        tablaTituloMonitorizacion.AddCell(tablaDatosPrincipal);
+				        #endregion
+			
+			        PdfPCell TensRed = new PdfPCell(new Phrase(panel_monitorizacion.group_TensionRed_text));
+                    tablaTituloMonitorizacion.AddCell(TensRed);
+			
+			        PdfPTable tablaTensionRed;
+                    tablaTensionRed = new PdfPTable(4);
+                    tablaTensionRed.SetWidthPercentage(new float[] { 10f, 80f, 110f, 90f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+			
+			        #region valores redTension
+			        PdfPCell TensRed_RS = new PdfPCell(new Phrase(panel_monitorizacion.tB_VR_S.Text));					
+			        TensRed_RS.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell TensRed_ST = new PdfPCell(new Phrase(panel_monitorizacion.tB_VS_T.Text));					
+			        TensRed_ST.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell TensRed_TR = new PdfPCell(new Phrase(panel_monitorizacion.tB_VT_R.Text));					
+			        TensRed_TR.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell frecuencia = new PdfPCell(new Phrase(panel_monitorizacion.tB_frecuencia.Text));				
+			        frecuencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell secFases = new PdfPCell(new Phrase(panel_monitorizacion.tB_secuenciaFase.Text));					
+			        secFases.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        #endregion
+			
+			
+			
+			        tablaTensionRed.AddCell(emptyR_19C);
+			        tablaTensionRed.AddCell(emptyR_10C); tablaTensionRed.AddCell(TensRed_RS); tablaTensionRed.AddCell(emptyR_60C);
+			        tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_11C); tablaTensionRed.AddCell(TensRed_ST);
+			        tablaTensionRed.AddCell(emptyR_60C); tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_12C);
+			        tablaTensionRed.AddCell(TensRed_TR); tablaTensionRed.AddCell(emptyR_60C); tablaTensionRed.AddCell(emptyR_19C);
+			        tablaTensionRed.AddCell(emptyR_14C); tablaTensionRed.AddCell(frecuencia); tablaTensionRed.AddCell(emptyR_70C);
+			        tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_13C); tablaTensionRed.AddCell(secFases);
+			        tablaTensionRed.AddCell(emptyR_19C);
+
+                    tablaTituloMonitorizacion.AddCell(tablaTensionRed);
+			
+			        PdfPCell ControlBat = new PdfPCell(new Phrase(panel_monitorizacion.group_ControlBateria_text));
+                    tablaTituloMonitorizacion.AddCell(ControlBat);
+			
+			        PdfPTable tablaControlBateria;
+                    tablaControlBateria = new PdfPTable(4);
+                    tablaControlBateria.SetWidthPercentage(new float[] { 10f, 80f, 110f, 90f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
+			
+			        #region valores bateria
+			        PdfPCell tensionControl = new PdfPCell(new Phrase(panel_monitorizacion.tB_TensionControl.Text));					
+			        tensionControl.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell tensionBateria = new PdfPCell(new Phrase(panel_monitorizacion.tB_TensionBateria.Text));					
+			        tensionBateria.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			
+			        PdfPCell estadoCargaBat = new PdfPCell(new Phrase(panel_monitorizacion.tB_estadoCarga.Text));					
+			        estadoCargaBat.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        #endregion
+			
+			        tablaControlBateria.AddCell(emptyR_19C);
+                    tablaControlBateria.AddCell(emptyR_15C); tablaControlBateria.AddCell(tensionControl); tablaControlBateria.AddCell(emptyR_60C);
+                    tablaControlBateria.AddCell(emptyR_19C); tablaControlBateria.AddCell(emptyR_16C); tablaControlBateria.AddCell(tensionBateria);
+                    tablaControlBateria.AddCell(emptyR_60C); tablaControlBateria.AddCell(emptyR_19C); tablaControlBateria.AddCell(emptyR_17C);
+                    tablaControlBateria.AddCell(estadoCargaBat); tablaControlBateria.AddCell(emptyR_19C);
+
+			        tablaTituloMonitorizacion.AddCell(tablaControlBateria);
+			        document.Add(tablaTituloMonitorizacion);
+                }
+                #endregion
+
+
+                //eventos pdf....
+                btnEventos_Clicked(null, null);
+
+                document.Add(new Paragraph(" "));
+                //añadimos eventos...
+                PdfPTable tablaEventos;
+                PdfPCell eventos;
+
+                tablaEventos = new PdfPTable(1);
+                //para añadir un subtitulo
+
+                eventos = new PdfPCell(new Phrase(panel_eventos.eventosOcurridos_text));
+                eventos.Colspan = 1;//ocupara el ancho de toda la tabla
+                eventos.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+                tablaEventos.WidthPercentage = 100;//ocupara el 100% de la hoja
+                tablaEventos.AddCell(eventos);
+
+
+                int print_a_line = panel_eventos.textBox_Eventos.Lines.Length;
+
+                for (int AddLine = 0; AddLine < panel_eventos.textBox_Eventos.Lines.Length; AddLine++)
+                {
+
+                    PdfPCell eventosOcurridosCell = new PdfPCell(new Phrase(panel_eventos.textBox_Eventos.Lines[AddLine]));
+
+                    if (AddLine == print_a_line - 1)
+                    {
+                        eventosOcurridosCell.UseVariableBorders = true;
+                        eventosOcurridosCell.BorderColorLeft = iTextSharp.text.BaseColor.BLACK;
+                        eventosOcurridosCell.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
+                        eventosOcurridosCell.BorderColorTop = iTextSharp.text.BaseColor.WHITE;
+                        eventosOcurridosCell.BorderColorBottom = iTextSharp.text.BaseColor.BLACK;
+                        tablaEventos.AddCell(eventosOcurridosCell);
+
+                    }
+                    else if (AddLine == 0)
+                    {
+                        eventosOcurridosCell.UseVariableBorders = true;
+                        eventosOcurridosCell.BorderColorLeft = iTextSharp.text.BaseColor.BLACK;
+                        eventosOcurridosCell.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
+                        eventosOcurridosCell.BorderColorTop = iTextSharp.text.BaseColor.BLACK;
+                        eventosOcurridosCell.BorderColorBottom = iTextSharp.text.BaseColor.WHITE;
+                        tablaEventos.AddCell(eventosOcurridosCell);
+
+                    }
+                    else
+                    {
+                        eventosOcurridosCell.UseVariableBorders = true;
+                        eventosOcurridosCell.BorderColorLeft = iTextSharp.text.BaseColor.BLACK;
+                        eventosOcurridosCell.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
+                        eventosOcurridosCell.BorderColorTop = iTextSharp.text.BaseColor.WHITE;
+                        eventosOcurridosCell.BorderColorBottom = iTextSharp.text.BaseColor.WHITE;
+                        tablaEventos.AddCell(eventosOcurridosCell);
+
+                    }
+
+                }
+
+                document.Add(tablaEventos);
+                document.Close();
+            }
+            catch 
+            {
+                MessageBox.Show(resources.GetString("str_ErrorEscrituraFichero"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+
+            saveFileDialogEventos.Reset();
+
+            panel_eventos.textBox_imagen.Enabled = true;
+            panel_eventos.textBox_imagen.Text = " ";
+
+        }
+
+    }
+}
