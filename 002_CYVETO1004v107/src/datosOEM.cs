@@ -265,7 +265,7 @@ namespace IXTANIX.SCF830E
             //Generamos los dos mensajes para grabar los datos en la Eeprom del dispositivo
             if (mDevice == null) throw (new NoDeviceConnectedException());
 
-            if (mDevice.GetConnectionMode() == DeviceIXTANIX.ConnectionMode.UsbMode)
+            if (mDevice.GetConnectionMode() == DeviceIXTANIX.ConnectionMode.USB)
             {
 
                 GrabarEEpromUSB();
@@ -290,7 +290,7 @@ namespace IXTANIX.SCF830E
             if (mDevice == null) throw (new NoDeviceConnectedException());
 
             // Si es el dispositivo USB
-            if (mDevice.GetConnectionMode() == DeviceIXTANIX.ConnectionMode.UsbMode)
+            if (mDevice.GetConnectionMode() == DeviceIXTANIX.ConnectionMode.USB)
             {
                 clave = ReadClaveUSB();
             }
@@ -310,11 +310,11 @@ namespace IXTANIX.SCF830E
             if (mDevice == null) throw (new NoDeviceConnectedException());
 
             // Si es el dispositivo USB
-            if (mDevice.GetConnectionMode() == DeviceIXTANIX.ConnectionMode.UsbMode)
+            if (mDevice.GetConnectionMode() == DeviceIXTANIX.ConnectionMode.USB)
             {
                 ParamConfiguracionOEM = ReadParamConfiguracionUSB();
             }
-            else if (mDevice.GetConnectionMode() == DeviceIXTANIX.ConnectionMode.ModBusMode || mDevice.GetConnectionMode() == DeviceIXTANIX.ConnectionMode.ModBusTCPMode)
+            else if (mDevice.GetConnectionMode() == DeviceIXTANIX.ConnectionMode.RTU || mDevice.GetConnectionMode() == DeviceIXTANIX.ConnectionMode.TCP)
             {
                 ParamConfiguracionOEM = ReadParamConfiguracionModBus();
             }
@@ -539,7 +539,7 @@ namespace IXTANIX.SCF830E
             if (mDevice == null) throw (new NoDeviceConnectedException());
 
             // Si es el dispositivo USB
-            if (mDevice.GetConnectionMode() == DeviceIXTANIX.ConnectionMode.UsbMode)
+            if (mDevice.GetConnectionMode() == DeviceIXTANIX.ConnectionMode.USB)
             {
                 WriteParamConfiguracionOEMUSB(this.ParamConfiguracionOEM);
                 GrabarEEprom();

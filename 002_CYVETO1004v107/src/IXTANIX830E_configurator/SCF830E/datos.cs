@@ -9,18 +9,10 @@ using System.Threading;
 using IXTANIX.Communication.WinUsb;
 using IXTANIX.Communication.ModbusRTU;
 using IXTANIX.Communication.ModbusTCP;
-using IXTANIX.Files;
-using IXTANIX.Access;
-using IXTANIX.ToolStrips.MainToolStrip;
 
 using System.Windows.Forms.DataVisualization.Charting;
 
 
-using iTextSharp.text.pdf;
-using iTextSharp.text;
-using iTextSharp.text.xml;
-using iTextSharp.text.html;
-using iTextSharp.text.html.simpleparser;
 
 
 
@@ -817,7 +809,7 @@ namespace IXTANIX.SCF830E
             {
                 GrabarEEpromUSB();
             }
-            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_TCP)) //Modo MODBUS
+            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.TCP)) //Modo MODBUS
             {
                 GrabarEEpromModBus();
             }
@@ -905,7 +897,7 @@ namespace IXTANIX.SCF830E
             {
                 FechaHora = ReadFechaHoraUSB();
             }
-            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_TCP)) //Modo MODBUS
+            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.TCP)) //Modo MODBUS
             {
                 FechaHora = ReadFechaHoraModBus();
             }
@@ -953,7 +945,7 @@ namespace IXTANIX.SCF830E
             {
                 WriteFechaHoraUSB(FechaHora);
             }
-            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_TCP)) //Modo MODBUS
+            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.TCP)) //Modo MODBUS
             {
                 WriteFechaHoraModBus(FechaHora);
             }
@@ -998,7 +990,7 @@ namespace IXTANIX.SCF830E
             {
                 clave = ReadClaveUSB();
             }
-            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_TCP)) //Modo MODBUS
+            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.TCP)) //Modo MODBUS
             {
                 clave = ReadClaveModBus();
             }
@@ -1117,7 +1109,7 @@ namespace IXTANIX.SCF830E
             {
                 ParamMonitorizacion = ReadParamMonitorizacionUSB();
             }
-            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_TCP)) //Modo MODBUS
+            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.TCP)) //Modo MODBUS
             {
                 ParamMonitorizacion = ReadParamMonitorizacionModBus();
             }
@@ -1333,7 +1325,7 @@ namespace IXTANIX.SCF830E
             {
                 ParamAlarmas = ReadAlarmasUSB();
             }
-            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_TCP)) //Modo MODBUS
+            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.TCP)) //Modo MODBUS
             {
                 ParamAlarmas = ReadAlarmasModBus();
             }
@@ -1527,7 +1519,7 @@ namespace IXTANIX.SCF830E
             {
                 ParamConfiguracion = ReadParamConfiguracionUSB();
             }
-            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_TCP)) //Modo MODBUS
+            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.TCP)) //Modo MODBUS
             {
                 ParamConfiguracion = ReadParamConfiguracionModBus();
             }
@@ -1971,7 +1963,7 @@ namespace IXTANIX.SCF830E
                 WriteParamConfiguracionUSB(ParamConfiguracion);
                 ReadParamConfiguracionUSB();
             }
-            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_TCP)) //Modo MODBUS
+            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.TCP)) //Modo MODBUS
             {
                 WriteParamConfiguracionModBus(ParamConfiguracion);
             }
@@ -2781,7 +2773,7 @@ namespace IXTANIX.SCF830E
             {
                 ParamEventos = ReadEventosUSB();
             }
-            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_TCP)) //Modo MODBUS
+            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.RTU) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.TCP)) //Modo MODBUS
             {
                 ParamEventos = ReadEventosModBus();
             }
@@ -3159,7 +3151,7 @@ namespace IXTANIX.SCF830E
             {
                 ParamHistPresiones = ReadHistPresionesUSB();
             }
-            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_TCP) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.MODBUS_RTU)) //Modo MODBUS
+            else if ((mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.TCP) || (mDevice.GetConnectionMode() == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.RTU)) //Modo MODBUS
             {
                 ParamHistPresiones = ReadHistPresionesModBus();
             }

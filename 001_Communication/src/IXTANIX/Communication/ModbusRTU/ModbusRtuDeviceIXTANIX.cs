@@ -1,0 +1,113 @@
+using System;
+using System.IO;
+using System.IO.Ports;
+
+namespace IXTANIX.Communication.ModbusRTU
+{
+    /// <summary>
+    /// Equipo IXTANIX conectado por RS485 Modbus RTU (id de esclavo + PDU + CRC-16).
+    /// </summary>
+    public class ModbusRtuDeviceIXTANIX : ModbusDeviceIXTANIX
+    {
+        //Modos de la pantalla de conexión (0-3): velocidad y paridad del puerto serie
+        private static readonly int[] velocidades = { 9600, 19200, 9600, 19200 };
+        private static readonly Parity[] paridades = { Parity.None, Parity.None, Parity.Even, Parity.Even };
+
+        private string puerto;
+        private byte idEsclavo;
+        private int modo;
+        private SerialPort puertoSerie;
+
+        public ModbusRtuDeviceIXTANIX()
+        {
+            Mode = ConnectionMode.RTU;
+            DefaultSetup();
+        }
+
+        public override void DefaultSetup()
+        {
+            idEsclavo = 1;
+            modo = 0;
+        }
+
+        public void Setup(string port, byte id, int mode)
+        {
+            puerto = port;
+            idEsclavo = id;
+            modo = mode;
+        }
+
+        protected override void Connect()
+        {
+            Disconnect();
+            puertoSerie = new SerialPort(puerto, velocidades[modo], paridades[modo], 8, StopBits.One);
+            puertoSerie.ReadTimeout = 1000;
+            puertoSerie.WriteTimeout = 1000;
+            puertoSerie.Open();
+        }
+
+        protected override void Disconnect()
+        {
+            if (puertoSerie != null)
+            {
+                puertoSerie.Close();
+            }
+            puertoSerie = null;
+        }
+
+        protected override byte[] Transaccion(byte[] pdu)
+        {
+            if (puertoSerie == null)
+            {
+                throw new IOException("Equipo no conectado");
+            }
+            byte[] trama = new byte[pdu.Length + 3];
+            trama[0] = idEsclavo;
+            Array.Copy(pdu, 0, trama, 1, pdu.Length);
+            ushort crc = Crc16(trama, trama.Length - 2);
+            trama[trama.Length - 2] = (byte)crc;
+            trama[trama.Length - 1] = (byte)(crc >> 8);
+            puertoSerie.DiscardInBuffer();
+            puertoSerie.Write(trama, 0, trama.Length);
+
+            byte[] cabecera = Leer(3);
+            int longitudPdu = LongitudRespuesta(cabecera[1], cabecera[2]);
+            byte[] respuesta = new byte[1 + longitudPdu + 2];
+            Array.Copy(cabecera, respuesta, 3);
+            Array.Copy(Leer(respuesta.Length - 3), 0, respuesta, 3, respuesta.Length - 3);
+            crc = Crc16(respuesta, respuesta.Length - 2);
+            if (respuesta[0] != idEsclavo || respuesta[respuesta.Length - 2] != (byte)crc || respuesta[respuesta.Length - 1] != (byte)(crc >> 8))
+            {
+                throw new IOException("Trama Modbus RTU no válida");
+            }
+            byte[] respuestaPdu = new byte[longitudPdu];
+            Array.Copy(respuesta, 1, respuestaPdu, 0, longitudPdu);
+            return respuestaPdu;
+        }
+
+        private byte[] Leer(int cantidad)
+        {
+            byte[] buffer = new byte[cantidad];
+            int leidos = 0;
+            while (leidos < cantidad)
+            {
+                leidos += puertoSerie.Read(buffer, leidos, cantidad - leidos);
+            }
+            return buffer;
+        }
+
+        private static ushort Crc16(byte[] datos, int longitud)
+        {
+            ushort crc = 0xFFFF;
+            for (int i = 0; i < longitud; i++)
+            {
+                crc ^= datos[i];
+                for (int bit = 0; bit < 8; bit++)
+                {
+                    crc = (ushort)((crc & 1) != 0 ? (crc >> 1) ^ 0xA001 : crc >> 1);
+                }
+            }
+            return crc;
+        }
+    }
+}
