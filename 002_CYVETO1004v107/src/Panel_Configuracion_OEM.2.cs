@@ -153,7 +153,7 @@ namespace IXTANIX.SCF830E.UI
                 comboBox_c642.Items.Remove("RS-33 Inhibición de bombas");
                 comboBox_c641.Items.Remove("RS-33 Inhibición de bombas");
 
-                if (conStatus == IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.CONFIGURED || conStatus == IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.SEARCHING)
+                if (conStatus == IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.CONNECTED || conStatus == IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.CONNECTING)
                 {
                     if (versionDatosConfi < 14 && versionDatosConfi != 0)
                     {
@@ -648,10 +648,10 @@ namespace IXTANIX.SCF830E.UI
 
         private void EnableButtons()
         {
-            if (conStatus == IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.CONFIGURED)
+            if (conStatus == IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.CONNECTED)
             {
                     Button_HwPcOEM.Enabled = true;
-                    if (accMode == Access.AccessMode.ADMIN)
+                    if (accMode == Access.AccessMode.CONFIGURATION_OEM)
                     {
                         Button_PcHwOEM.Enabled = true;
                         label_acceso.Visible = false;
@@ -686,7 +686,7 @@ namespace IXTANIX.SCF830E.UI
                 label_guardarParametrosOEM.Visible = false;
             }
 
-            if (conStatus == IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.SEARCHING)
+            if (conStatus == IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.CONNECTING)
             {
                 label_guardarParametrosOEM.Visible = false;
             }

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using RENLEVIA;
-using IXTANIX.Communication.DeviceIXTANIX;
+using static IXTANIX.Communication.DeviceIXTANIX;
 
 namespace IXTANIX.SCF830E.UI
 {
@@ -20,7 +20,7 @@ namespace IXTANIX.SCF830E.UI
 
         private Form_Main fMain;
         private int Idioma = 1;
-        private ConnectionStatus conStatus = ConnectionStatus.Invalid;
+        private ConnectionStatus conStatus = ConnectionStatus.DISCONNECTED;
 
         private int idEquipoConfi;
         private int versionDatosConfi;

@@ -114,7 +114,7 @@ namespace IXTANIX.SCF830E.UI
 			get { return conStatus; }
 			set { conStatus = value; }
 		}
-		private DeviceIXTANIX.ConnectionStatus conStatus = DeviceIXTANIX.ConnectionStatus.Disconnected;
+		private DeviceIXTANIX.ConnectionStatus conStatus = DeviceIXTANIX.ConnectionStatus.DISCONNECTED;
 
 		[Category("_Etiquetas Parametros")]
 		[Browsable(true)]

@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 using IXTANIX.Access;
 using IXTANIX.SCF830E.UI;
-using IXTANIX.Common; 
 
 #endregion
 

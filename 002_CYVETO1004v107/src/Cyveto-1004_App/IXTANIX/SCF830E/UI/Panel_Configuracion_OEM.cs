@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using datosOEM;
+using static IXTANIX.SCF830E.datosOEM;
 using RENLEVIA;
 
 namespace IXTANIX.SCF830E.UI
