@@ -20,12 +20,10 @@ using System.Drawing.Imaging;
 
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using iTextSharp.text.xml;
-using PdfHeadersFooters;
 
-using IXTANIX_Communication_Winusb_Library;
-using IXTANIX_Communication_Modbus_Library;
-using IXTANIX_Access_Library;
+using IXTANIX.Communication.WinUsb;
+using IXTANIX.Communication.ModbusRTU;
+using IXTANIX.Access;
 
 using System.Security.Cryptography;
 

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using IXTANIX.Common;
 using Microsoft.Win32.SafeHandles;
 using System.IO;
 using IXTANIX.Access;

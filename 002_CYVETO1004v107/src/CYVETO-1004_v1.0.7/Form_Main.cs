@@ -10,7 +10,6 @@ using System.Threading;
 using System.Globalization;
 
 
-using IXTANIX.Common;
 
 using iTextSharp.text;
 using iTextSharp.text.pdf;
@@ -18,7 +17,6 @@ using iTextSharp.text.pdf;
 using IXTANIX.SCF830E;
 using IXTANIX.SCF830E.UI;
 
-using IXTANIX.SCF830D;
 using IXTANIX.SCF830D.UI;
 
 using System.Data.OleDb;
@@ -100,7 +98,7 @@ namespace RENLEVIA
         private IXTANIX.SCF830E.datos datos;
         private IXTANIX.SCF830E.datosOEM datosOEM;
         
-        private IXTANIX.Access deviceAccess;
+        private IXTANIX.Access.Access deviceAccess;
         private DeviceIXTANIX device;
         private UsbDeviceIXTANIX deviceUSB;
         private ModbusRtuDeviceIXTANIX deviceRTU;
@@ -190,7 +188,7 @@ namespace RENLEVIA
             deviceRTU = new ModbusRtuDeviceIXTANIX();
             deviceTCP = new ModbusTcpDeviceIXTANIX();
 
-            deviceAccess = new IXTANIX.Access();
+            deviceAccess = new IXTANIX.Access.Access();
 
             device = deviceUSB;
         }
@@ -223,41 +221,9 @@ namespace RENLEVIA
 
 		private void Form_Main_FormClosing(object sender, FormClosingEventArgs e)
 		{		
-			if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONECTADO_SCF830D)
+			if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONNECTED)
 			{
 				if(idEquipo == 7 || idEquipo == 8 || idEquipo == 12 || idEquipo == 13 || idEquipo == 22)
-				{
-					if (panel_configuracion.label_guardarParametrosConfig.Visible)
-					{
-						mensajeDatosNoGrabados(null, e);
-					}
-
-					if (panel_configuracion_OEM.label_guardarParametrosOEM.Visible)
-					{
-						mensajeDatosNoGrabados(null, e);
-					}
-				}
-			}
-
-			if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.RTU_EQUIPOS)
-			{
-				if (idEquipo == 7 || idEquipo == 8 || idEquipo == 12 || idEquipo == 13 || idEquipo == 22)
-				{
-					if (panel_configuracion.label_guardarParametrosConfig.Visible)
-					{
-						mensajeDatosNoGrabados(null, e);
-					}
-
-					if (panel_configuracion_OEM.label_guardarParametrosOEM.Visible)
-					{
-						mensajeDatosNoGrabados(null, e);
-					}
-				}
-			}
-
-			if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.TCPIP_EQUIPOS)
-			{
-				if (idEquipo == 7 || idEquipo == 8 || idEquipo == 12 || idEquipo == 13 || idEquipo == 22)
 				{
 					if (panel_configuracion.label_guardarParametrosConfig.Visible)
 					{
@@ -501,7 +467,7 @@ namespace RENLEVIA
             nuevoEquipoDetectado = 0;
             panel_modoConexion.setConetado(true);
 
-            device.SetEstadoConexion((byte)DeviceIXTANIX.ConnectionStatus.NO_CONECTADO);
+            device.SetEstadoConexion(0); // 0: DISCONNECTED (códigos de SetEstadoConexion: 1 CONNECTED, 2 CONNECTING, 3 RECONNECTING, otro DISCONNECTED)
             mainToolStrip.Hide();
             mainToolStrip.Show();
             mainToolStrip.ModoConexion_Visible = true;
@@ -538,7 +504,7 @@ namespace RENLEVIA
             desactivarTimerPruebaBomba();
             desactivarTimerHistoricoPresiones();
 
-            if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONECTADO || device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.RTU_EQUIPOS)
+            if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONNECTED)
             {
                 desconectado = false;
             }
@@ -598,7 +564,7 @@ namespace RENLEVIA
             {
                 lecturaMonitorizacion();
 
-                if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONECTADO_SCF830D)
+                if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONNECTED)
                 {
                     
                     contMonitorizacion = 0;
@@ -613,7 +579,7 @@ namespace RENLEVIA
                     desactivarTimerAlarmas();
                     activarTimerMonitorizacion();
                     contMonitorizacion = contMonitorizacion + 1;
-                    if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONECTADO)
+                    if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONNECTED)
                     {
                         panel_monitorizacion.Controls.Remove(panel_alarmas);
                         MessageBox.Show(resources.GetString("str_ErrorLecturaMonitorizacion"), "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

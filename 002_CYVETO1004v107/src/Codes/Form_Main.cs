@@ -4,21 +4,17 @@ using System.IO;
 using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;
-using RENLEVIA.Properties;
 using System.Media;
 
 using IXTANIX.Communication;
-using IXTANIX.Communication.GPRS;
-using IXTANIX.Communication.Modbus;
-using IXTANIX.Communication.SerialPort;
-using IXTANIX.Communication.Winusb;
-using IXTANIX.Communication.Winusb.Wusb;
+using IXTANIX.Communication.ModbusRTU;
+using IXTANIX.Communication.WinUsb;
 using IXTANIX.Files;
 using IXTANIX.SCF830D.UI;
 using IXTANIX.SCF830E;
 using IXTANIX.SCF830E.UI;
-using IXTANIX.UI.Buttons.CloseButton;
-using IXTANIX.UI.StatusStrips.MainStatusStrip;
+using IXTANIX.UI.Buttons;
+using IXTANIX.UI.StatusStrips;
 
 namespace RENLEVIA
 {
@@ -93,7 +89,7 @@ namespace RENLEVIA
 			panel_pruebaBomba.Dock = DockStyle.Fill;
 			panel_pruebaBomba.Visible = true;
 
-			if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.Connecting || device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.NotConnected)
+			if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONNECTING || device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.DISCONNECTED)
             {
 				panel_pruebaBomba.tablaResultados.Enabled = false;
 				panel_pruebaBomba.panel_fondoInformacion.Enabled = false;
@@ -149,7 +145,7 @@ namespace RENLEVIA
 
 					panel_pruebaBomba.comboBox_PruebaBomba.SelectedIndex = 0;
 
-					if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.Connected)
+					if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONNECTED)
                     {
 						contPruebaBomba = 0;
 						panel_pruebaBomba.tablaResultados.Enabled = true;
@@ -163,7 +159,7 @@ namespace RENLEVIA
 				}
                 catch
                 {
-					if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.Connecting || device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.NotConnected)
+					if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONNECTING || device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.DISCONNECTED)
 					{
 						panel_pruebaBomba.tablaResultados.Enabled = false;
 						panel_pruebaBomba.panel_fondoInformacion.Enabled = false;
@@ -179,7 +175,7 @@ namespace RENLEVIA
 						}
 
 					}
-					if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.Disconnected)
+					if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.DISCONNECTED)
 					{
 						panel_pruebaBomba.tablaResultados.Enabled = false;
 						panel_pruebaBomba.panel_fondoInformacion.Enabled = false;
@@ -196,7 +192,7 @@ namespace RENLEVIA
 
 					}
 
-					if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.Connecting)
+					if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONNECTING)
 					{
 						panel_pruebaBomba.tablaResultados.Enabled = false;
 						panel_pruebaBomba.panel_fondoInformacion.Enabled = false;
@@ -333,7 +329,7 @@ namespace RENLEVIA
 				{
 
 					contAdverPresiones = contPresiones + 1;
-					if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.Connecting || device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.Disconnected)
+					if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONNECTING || device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.DISCONNECTED)
 					{
 						desactivarTimerHistoricoPresiones();
 						if (panel_modoConexion.getModConexion() != 0)

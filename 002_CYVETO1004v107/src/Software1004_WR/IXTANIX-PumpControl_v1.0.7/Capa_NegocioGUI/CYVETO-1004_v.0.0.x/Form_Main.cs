@@ -321,7 +321,7 @@ namespace RENLEVIA
                     this.mainStatusStrip.Location = new System.Drawing.Point(5, 505);
                     this.mainStatusStrip.Size = new System.Drawing.Size(908, 25);
 
-                    mainStatusStrip.ConnectionMode_Value = DeviceIXTANIX.ConnectionMode.SinConexion;
+                    mainStatusStrip.ConnectionMode_Value = DeviceIXTANIX.ConnectionMode.NO_CONNECTION;
                     mainStatusStrip.label_ControllerID.Visible = true;
                     mainStatusStrip.ControllerID_Text = panel_modoConexion.getAcabadoEquipo();
                     idEquipo = panel_modoConexion.getIdEquipo();
@@ -341,7 +341,7 @@ namespace RENLEVIA
                     break;
                 case (ushort)Panel_ModoConexion.modoConexion.RS485:
                     device = deviceRTU;
-                    mainStatusStrip.ConnectionMode_Value = DeviceIXTANIX.ConnectionMode.RS485;
+                    mainStatusStrip.ConnectionMode_Value = DeviceIXTANIX.ConnectionMode.RTU;
                     initRS485(panel_modoConexion.portRS485, panel_modoConexion.idRS485, panel_modoConexion.modeRS485);
                     device.Open();
                     setControllerID_Text();
@@ -361,7 +361,7 @@ namespace RENLEVIA
                 case (ushort)Panel_ModoConexion.modoConexion.DESCONECTAR:
                     mainToolStrip.AddIdioma(1); //Restablecer idioma a valor nuevo.
                     device.Close();
-                    mainStatusStrip.ConnectionMode_Value = DeviceIXTANIX.ConnectionMode.SinConexion;
+                    mainStatusStrip.ConnectionMode_Value = DeviceIXTANIX.ConnectionMode.NO_CONNECTION;
                     mainStatusStrip.ControllerID_Text = " ";
                     if (panel_modoConexion.rsPort == false)
                     {
@@ -418,7 +418,7 @@ namespace RENLEVIA
         {
             if (conectado == false)
             {
-                if (device.GetConnectionStatus() != DeviceIXTANIX.ConnectionStatus.Connected)
+                if (device.GetConnectionStatus() != DeviceIXTANIX.ConnectionStatus.CONNECTED)
                 {
                     this.BeginInvoke(new Action(() =>
                     {
@@ -537,7 +537,7 @@ namespace RENLEVIA
                     if (ventana == false)
                     {
                         ventana = true;
-                        device.SetEstadoConexion((byte)DeviceIXTANIX.ConnectionStatus.Error);
+                        device.SetEstadoConexion(0); // 0: DISCONNECTED (códigos de SetEstadoConexion: 1 CONNECTED, 2 CONNECTING, 3 RECONNECTING, otro DISCONNECTED)
                         MessageBox.Show(resources.GetString("str_EquipoIncorrecto"), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         deviceAccess.Reset();
                         panelModoConexion_Desconexion_Click(null, null);
@@ -780,7 +780,7 @@ namespace RENLEVIA
                 panel_configuracion.AccessValue = deviceAccess.Mode;
                 panel_configuracion.ConnectionStatusValue = device.GetConnectionStatus();
 
-                if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.Connected) {
+                if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONNECTED) {
                     try
                     {
                         datos.ReadFechaHora();
@@ -798,7 +798,7 @@ namespace RENLEVIA
                         cont++;
                     }
                 }
-                else if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.Offline) {
+                else if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.RECONNECTING) { // Offline: enlace perdido (no el DISCONNECTED de antes de conectar)
                     if (cont == 5)
                     {
                         timerStatus.Stop();
