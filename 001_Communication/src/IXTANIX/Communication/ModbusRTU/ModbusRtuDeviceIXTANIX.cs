@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.IO.Ports;
+using System.Threading.Tasks;
 
 namespace IXTANIX.Communication.ModbusRTU
 {
@@ -17,6 +18,7 @@ namespace IXTANIX.Communication.ModbusRTU
         private byte idEsclavo;
         private int modo;
         private SerialPort puertoSerie;
+        private Stream flujo;
 
         public ModbusRtuDeviceIXTANIX()
         {
@@ -43,21 +45,35 @@ namespace IXTANIX.Communication.ModbusRTU
             puertoSerie = new SerialPort(puerto, velocidades[modo], paridades[modo], 8, StopBits.One);
             puertoSerie.ReadTimeout = 1000;
             puertoSerie.WriteTimeout = 1000;
-            puertoSerie.Open();
+            try
+            {
+                puertoSerie.Open();
+                flujo = puertoSerie.BaseStream;
+            }
+            catch (IOException)
+            {
+                //Mono no abre un pseudo-terminal (no tiene líneas de módem): se usa como fichero de dispositivo
+                flujo = new FileStream(puerto, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1, false);
+            }
         }
 
         protected override void Disconnect()
         {
+            if (flujo != null)
+            {
+                flujo.Close();
+            }
             if (puertoSerie != null)
             {
                 puertoSerie.Close();
             }
             puertoSerie = null;
+            flujo = null;
         }
 
         protected override byte[] Transaccion(byte[] pdu)
         {
-            if (puertoSerie == null)
+            if (flujo == null)
             {
                 throw new IOException("Equipo no conectado");
             }
@@ -67,8 +83,8 @@ namespace IXTANIX.Communication.ModbusRTU
             ushort crc = Crc16(trama, trama.Length - 2);
             trama[trama.Length - 2] = (byte)crc;
             trama[trama.Length - 1] = (byte)(crc >> 8);
-            puertoSerie.DiscardInBuffer();
-            puertoSerie.Write(trama, 0, trama.Length);
+            flujo.Write(trama, 0, trama.Length);
+            flujo.Flush();
 
             byte[] cabecera = Leer(3);
             int longitudPdu = LongitudRespuesta(cabecera[1], cabecera[2]);
@@ -91,7 +107,14 @@ namespace IXTANIX.Communication.ModbusRTU
             int leidos = 0;
             while (leidos < cantidad)
             {
-                leidos += puertoSerie.Read(buffer, leidos, cantidad - leidos);
+                Task<int> lectura = flujo.ReadAsync(buffer, leidos, cantidad - leidos);
+                if (!lectura.Wait(1000) || lectura.Result == 0)
+                {
+                    //Sin respuesta del esclavo: se cierra el puerto para no mezclar respuestas tardías
+                    Disconnect();
+                    throw new TimeoutException("Sin respuesta Modbus RTU");
+                }
+                leidos += lectura.Result;
             }
             return buffer;
         }
