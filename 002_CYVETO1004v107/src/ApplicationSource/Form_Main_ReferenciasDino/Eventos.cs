@@ -177,7 +177,7 @@ namespace RENLEVIA
             {
                 if(panel_modoConexion.getModConexion() != 0)
                 {
-                    MessageBox.Show(resources.GetString("str_ErrorlecturaFichero"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(resources.GetString("str_ErrorLecturaFichero"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
