@@ -26,6 +26,16 @@ namespace RENLEVIA
             // 
             this.mainToolStrip.Dock = System.Windows.Forms.DockStyle.Top;
             this.mainToolStrip.Name = "mainToolStrip";
+            this.mainToolStrip.ModoConexion_Click += new System.EventHandler(this.btnModoConexion_Clicked);
+            this.mainToolStrip.Monitorizacion_Click += new System.EventHandler(this.btnMonitorizacion_Clicked);
+            this.mainToolStrip.ConfiguracionParametros_Click += new System.EventHandler(this.btnConfParametros_Clicked);
+            this.mainToolStrip.ConfiguracionOEM_Click += new System.EventHandler(this.btnConfOEM_Clicked);
+            this.mainToolStrip.PruebaBomba_Click += new System.EventHandler(this.btnGrafica_Clicked);
+            this.mainToolStrip.Eventos_Click += new System.EventHandler(this.btnEventos_Clicked);
+            this.mainToolStrip.HistoricoPresiones_Click += new System.EventHandler(this.btnHistPresiones_Clicked);
+            this.mainToolStrip.Ayuda_Click += new System.EventHandler(this.btnAyuda_Clicked);
+            this.mainToolStrip.Idioma_Click += new System.EventHandler(this.IdiomaClick);
+            this.mainToolStrip.IdiomaChanged += new System.EventHandler(this.IdiomaChanged_Clicked);
             // 
             // panel_MainFrame
             // 
