@@ -39,6 +39,8 @@ namespace RENLEVIA.Tests
         //Par de pseudo-terminales enlazados con socat (las rutas se crean con el nombre dado)
         public static Process ParPty(string a, string b)
         {
+            File.Delete(a);
+            File.Delete(b);
             Process socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + a + " pty,raw,echo=0,link=" + b) { UseShellExecute = false });
             Esperar(() => File.Exists(a) && File.Exists(b), 5000);
             return socat;
