@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using IXTANIX.Communication;
+
+namespace IXTANIX.SCF830E.UI
+{
+    /// <summary>
+    /// Panel de prueba de bomba (solo USB): lista de pruebas guardadas en el controlador,
+    /// tabla de los cinco puntos de la prueba elegida y gráfica de presión y potencia frente al caudal.
+    /// </summary>
+    public partial class Panel_PruebaBomba : UserControl
+    {
+        public event EventHandler OpenFileLogo_Click;
+        public event EventHandler pruebaBombaChanged;
+        public event EventHandler refrescarDatosPruebaBomba;
+
+        //Ruta del logo para el informe PDF (la pone Form_Main).
+        public string pathImagenCorrecto { get; set; }
+
+        public DeviceIXTANIX.ConnectionStatus ConnectionStatusValue { get; set; } = DeviceIXTANIX.ConnectionStatus.DISCONNECTED;
+
+        private readonly string textoPresion;
+
+        public Panel_PruebaBomba()
+        {
+            InitializeComponent();
+            textoPresion = columna_presion.HeaderText;
+        }
+
+        #region Datos
+
+        //Cabecera de una prueba (lecturas con datos.contPruebaBomba < 50): un elemento más de la lista.
+        [Browsable(false)]
+        public datos.ParamPruebaBombaData datosComboBox
+        {
+            set
+            {
+                //Las posiciones sin prueba no tienen una fecha válida (0xFF o 0).
+                if (value == null || value.dia < 1 || value.dia > 31 || value.mes < 1 || value.mes > 12)
+                    return;
+                byte[] letras = { value.nombre1, value.nombre2, value.nombre3, value.nombre4, value.nombre5 };
+                string nombre = new string(letras.Where(b => b >= 32 && b < 127).Select(b => (char)b).ToArray());
+                comboBox_PruebaBomba.Items.Add(string.Format("{0:00}/{1:00}/{2} {3:00}:{4:00} {5}", value.dia, value.mes, 2000 + value.anno, value.hora, value.minutos, nombre));
+            }
+        }
+
+        //Los cinco puntos de la prueba elegida (lectura con datos.contPruebaBomba == 50).
+        [Browsable(false)]
+        public datos.ParamPruebaBombaData Datos
+        {
+            set
+            {
+                if (value == null)
+                    return;
+                ushort[] presion = { value.presion1_16b, value.presion2_16b, value.presion3_16b, value.presion4_16b, value.presion5_16b };
+                ushort[] caudal = { value.caudal1, value.caudal2, value.caudal3, value.caudal4, value.caudal5 };
+                ushort[] corriente = { value.corriente1, value.corriente2, value.corriente3, value.corriente4, value.corriente5 };
+                ushort[] potencia = { value.potencia1Total, value.potencia2Total, value.potencia3Total, value.potencia4Total, value.potencia5Total };
+                ushort[] tension = { value.tension1, value.tension2, value.tension3, value.tension4, value.tension5 };
+                byte[] frecuencia = { value.frecuencia1, value.frecuencia2, value.frecuencia3, value.frecuencia4, value.frecuencia5 };
+                byte[] frecuenciaDec = { value.frecuenciaDec1, value.frecuenciaDec2, value.frecuenciaDec3, value.frecuenciaDec4, value.frecuenciaDec5 };
+
+                //Presión en décimas de bar y de kgf/cm2; en PSI, mH2O y kPa sin decimales.
+                string[] unidades = { "bar", "PSI", "kgf/cm2", "mH2O", "kPa" };
+                int magnitud = value.magnitudPresion < unidades.Length ? value.magnitudPresion : 4;
+                decimal divisor = (magnitud == 0 || magnitud == 2) ? 10 : 1;
+                columna_presion.HeaderText = textoPresion + " (" + unidades[magnitud] + ")";
+                chart1.ChartAreas[0].AxisY.Title = columna_presion.HeaderText;
+
+                tablaResultados.Rows.Clear();
+                chart1.Series[0].Points.Clear();
+                chart1.Series[1].Points.Clear();
+                for (int i = 0; i < 5; i++)
+                {
+                    string hz = frecuencia[i] + CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + frecuenciaDec[i];
+                    tablaResultados.Rows.Add(i + 1, (presion[i] / divisor).ToString(divisor == 10 ? "0.0" : "0"), caudal[i], (corriente[i] / 10m).ToString("0.0"), (potencia[i] / 10m).ToString("0.0"), tension[i], hz);
+                    chart1.Series[0].Points.AddXY(caudal[i], (double)(presion[i] / divisor));
+                    chart1.Series[1].Points.AddXY(caudal[i], potencia[i] / 10.0);
+                }
+            }
+        }
+
+        #endregion
+
+        #region Eventos
+
+        private void comboBox_PruebaBomba_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            pruebaBombaChanged?.Invoke(this, e);
+        }
+
+        private void btn_refrescar_Click(object sender, EventArgs e)
+        {
+            refrescarDatosPruebaBomba?.Invoke(this, e);
+        }
+
+        private void btn_logo_Click(object sender, EventArgs e)
+        {
+            OpenFileLogo_Click?.Invoke(this, e);
+        }
+
+        private void btn_guardarPDF_Click(object sender, EventArgs e)
+        {
+            guardar("PDF (*.pdf)|*.pdf", exportarPdf);
+        }
+
+        private void btn_guardarExcel_Click(object sender, EventArgs e)
+        {
+            guardar("Excel (*.csv)|*.csv", exportarCsv);
+        }
+
+        #endregion
+
+        #region Informe
+
+        //Pide el fichero y escribe en él la prueba elegida: título y prueba, luego la tabla con su cabecera.
+        private void guardar(string filtro, Action<string, string[], List<string[]>> exportar)
+        {
+            using (SaveFileDialog dialogo = new SaveFileDialog { Filter = filtro })
+            {
+                if (dialogo.ShowDialog() != DialogResult.OK)
+                    return;
+                string[] cabecera = { label_titulo.Text, comboBox_PruebaBomba.Text };
+                List<string[]> filas = new List<string[]> { tablaResultados.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray() };
+                foreach (DataGridViewRow fila in tablaResultados.Rows)
+                    filas.Add(fila.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray());
+                try
+                {
+                    exportar(dialogo.FileName, cabecera, filas);
+                }
+                catch (Exception)
+                {
+                    ComponentResourceManager resources = new ComponentResourceManager(typeof(Panel_PruebaBomba));
+                    MessageBox.Show(resources.GetString("str_ErrorGuardar"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            }
+        }
+
+        private void exportarPdf(string fichero, string[] cabecera, List<string[]> filas)
+        {
+            // TODO PDF
+        }
+
+        //Excel: .csv separado por ';' en UTF-8 con BOM.
+        private void exportarCsv(string fichero, string[] cabecera, List<string[]> filas)
+        {
+            File.WriteAllLines(fichero, cabecera.Concat(filas.Select(f => string.Join(";", f))), new UTF8Encoding(true));
+        }
+
+        #endregion
+    }
+}
