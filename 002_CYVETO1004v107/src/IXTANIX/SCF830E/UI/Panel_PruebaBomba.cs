@@ -7,6 +7,8 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using IXTANIX.Communication;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
 
 namespace IXTANIX.SCF830E.UI
 {
@@ -142,9 +144,21 @@ namespace IXTANIX.SCF830E.UI
             }
         }
 
+        //PDF: el logo (si lo hay), el título y la prueba, y la tabla.
         private void exportarPdf(string fichero, string[] cabecera, List<string[]> filas)
         {
-            // TODO PDF
+            Document documento = new Document();
+            PdfWriter.GetInstance(documento, new FileStream(fichero, FileMode.Create));
+            documento.Open();
+            if (!String.IsNullOrEmpty(pathImagenCorrecto))
+                documento.Add(iTextSharp.text.Image.GetInstance(pathImagenCorrecto));
+            foreach (string linea in cabecera)
+                documento.Add(new Paragraph(linea));
+            PdfPTable tabla = new PdfPTable(filas[0].Length) { WidthPercentage = 100 };
+            foreach (string celda in filas.SelectMany(f => f))
+                tabla.AddCell(celda);
+            documento.Add(tabla);
+            documento.Close();
         }
 
         //Excel: .csv separado por ';' en UTF-8 con BOM.
