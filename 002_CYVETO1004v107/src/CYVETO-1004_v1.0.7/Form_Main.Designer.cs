@@ -87,8 +87,6 @@ namespace RENLEVIA
             // 
             // Form_Main
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1200, 720);
             this.Controls.Add(this.panel_MainFrame);
             this.Controls.Add(this.mainStatusStrip);
