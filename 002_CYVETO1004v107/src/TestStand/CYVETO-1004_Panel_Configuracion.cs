@@ -3,16 +3,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Threading;
 using IXTANIX.Communication;
-using IXTANIX.Communication.Winusb;
-using IXTANIX.UI.StatusStrips.MainStatusStrip;
 using System.Resources;
-using static IXTANIX.Common.Enumerator;
-using static IXTANIX.Communication.Winusb.WinusbSerial;
-using static IXTANIX.Files.IConfig;
 using static IXTANIX.Access.Access;
-using static IXTANIX.SCF830E.UI.RENLEVIA;
-using static IXTANIX.ToolStrips.MainToolStrip.MainToolStrip;
-using static IXTANIX.UI.StatusStrips.MainStatusStrip.MainStatusStrip;
 
 namespace IXTANIX.SCF830E.UI
 {
@@ -70,7 +62,7 @@ namespace IXTANIX.SCF830E.UI
         int modoConexionConfi;
         int versionDatosConfi;
         IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus conStatus =
-            DeviceIXTANIX.ConnectionStatus.Wrong_connection;
+            DeviceIXTANIX.ConnectionStatus.DISCONNECTED;
 
         int Idioma = 1;
         Access.AccessMode accMode;
@@ -206,7 +198,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void comboBox_c11_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -214,7 +206,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void numericUpDown_c12_valueChanged(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -222,7 +214,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void comboBox_c13_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -231,7 +223,7 @@ namespace IXTANIX.SCF830E.UI
         public void comboBox_c14_SelectionChangeCommitted(object sender, EventArgs e)
         {
             bool enabledPanelC14 = false;
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -256,7 +248,7 @@ namespace IXTANIX.SCF830E.UI
         {
             //No permitir mayor a presion máxima del sensor o menos a la presión máxima
             numericUpDown_c16.Minimum = numericUpDown_c15.Value; // agregado la linea dentro del evento del valor para que me lea cuando cargo el archivo de trama
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -272,7 +264,7 @@ namespace IXTANIX.SCF830E.UI
             //En caso de utilizar controles de subir o baja acutualiza el maximo y minimo de los numericos
             numericUpDown_c15.Maximum = numericUpDown_c16.Value;
 
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -295,7 +287,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void numericUpDown_c17_valueChanged(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -303,7 +295,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void comboBox_c18_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -311,7 +303,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void comboBox_C19_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -319,7 +311,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void comboBox_c110_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -327,7 +319,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void numericUpDown_c111_valueChanged(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -335,7 +327,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void numericUpDown_c112_valueChanged(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -343,7 +335,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void numericUpDown_c113_valueChanged(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -351,7 +343,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void numericUpDown_c114_valueChanged(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -359,7 +351,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void comboBox_c115_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -367,7 +359,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void numericUpDown_c116_valueChanged(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -375,7 +367,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void numericUpDown_c119_valueChanged(object sender, EventArgs e)
         {
-            if(accMode == Access.AccessMode.Login_accepted)
+            if(accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -383,7 +375,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void numericUpDown_c120_valueChanged(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -392,7 +384,7 @@ namespace IXTANIX.SCF830E.UI
         private void checkBox_c120_CheckedChanged(object sender, EventArgs e)
         {
             //Se habilita o desabilhta la opcion de otro. depende del estado del check box
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -411,7 +403,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void numericUpDown_c121_valueChanged(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -429,7 +421,7 @@ namespace IXTANIX.SCF830E.UI
         private void checkBox_c121_CheckedChanged(object sender, EventArgs e)
         {
             //Se habilita o desabilhta la opcion de otro. depende del estado del check box
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -448,7 +440,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void comboBox_c21_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -456,7 +448,7 @@ namespace IXTANIX.SCF830E.UI
 
         private void numericUpDown_c22_valueChanged(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -465,7 +457,7 @@ namespace IXTANIX.SCF830E.UI
         public void comboBox_c23_SelectionChangeCommitted(object sender, EventArgs e)
         {
             bool enabledPanelC23 = false;
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -489,14 +481,14 @@ namespace IXTANIX.SCF830E.UI
 
         private void numericUpDown_c24_valueChanged(object sender, EventArgs e)
         {
-            if (accMode == Access.AccessMode.Login_accepted)
+            if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
 
             //No permitir mayor a presion máxima del sensor o menos a la presión máxima
-            numericUpDown_c24.Maximum = numericUpDown_c25.Value;
             numericUpDown_c25.Minimum = numericUpDown_c24.Value;
+            numericUpDown_c24.Maximum = numericUpDown_c25.Value;
 
             valorNumC24 = numericUpDown_c24.Value;
         }

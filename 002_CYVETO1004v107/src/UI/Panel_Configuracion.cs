@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using IXTANIX.SCF830E.equipo;
-using IXTANIX.SCF830E.datos;
-using IXTANIX.SCF830E.lib;
-using IXTANIX.Access.UsuariosAccess;
-using IXTANIX.SCF830E.UI.exportar;
-using IXTANIX.SCF830E.idioma;
+using static IXTANIX.SCF830E.datos;
 
 namespace IXTANIX.SCF830E.UI
 {
@@ -352,7 +347,7 @@ namespace IXTANIX.SCF830E.UI
                         numericUpDown_c38.Value = numeroEntradaDecimales(value.variacionSensor, value.magnitudPresion);
                         valorNumC38 = numeroEntradaDecimales(value.variacionSensor, value.magnitudPresion);
                     }
-                    if ((idEquipoConfi >= 8) && (versionDatosConfi >= 12))
+                    if ((idEquipoConfi >= 7) && (versionDatosConfi >= 12))
                     {
                         numericUpDown_c39.Value = ((decimal)value.sensorCorrBPpal) / 10;
                     }

@@ -88,6 +88,7 @@ namespace IXTANIX.SCF830E.UI
             this.textBox_Informacion.Name = "textBox_Informacion";
             this.textBox_Informacion.Size = new System.Drawing.Size(415, 90);
             this.textBox_Informacion.TabIndex = 7;
+            this.textBox_Informacion.WordWrap = false;
             this.textBox_Informacion.Text = "Calle Ejemplo 1, Parque Empresarial\r\n00000 Ciudad Ejemplo, País\r\n" +
     "Tel.: (+00) 000 00 00 00\r\nFax: (+00) 000 00 00 01\r\n\r\n\r\n ";
             // 

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using IXTANIX.Access;
-using IXTANIX.Communication.DeviceIXTANIX;
+using static IXTANIX.Communication.DeviceIXTANIX;
 
 namespace IXTANIX.SCF830E.UI
 {
@@ -11,7 +11,7 @@ namespace IXTANIX.SCF830E.UI
     {       
         #region Variables
         private AccessMode accMode;
-        private ConnectionStatus conStatus = ConnectionStatus.Disconnected;
+        private ConnectionStatus conStatus = ConnectionStatus.DISCONNECTED;
         #endregion
 
         public event EventHandler SalirOEM_Click;
@@ -32,7 +32,7 @@ namespace IXTANIX.SCF830E.UI
             {
                 this.accMode = value;
                 
-                if (this.accMode == AccessMode.OEM)
+                if (this.accMode == AccessMode.CONFIGURATION_OEM)
                 {
                     this.button_EntrarOEM.Visible = false;
                     this.button_SalirOEM.Visible = true;
@@ -57,7 +57,7 @@ namespace IXTANIX.SCF830E.UI
             {
                 this.conStatus = value;
 
-                if (conStatus == ConnectionStatus.Connected)
+                if (conStatus == ConnectionStatus.CONNECTED)
                 {
                     this.Enabled = true;
                 }

@@ -4,9 +4,6 @@ using System.Windows.Forms;
 //Libreria IXTANIX
 using IXTANIX;
 using IXTANIX.Access;
-using IXTANIX.Files;
-using IXTANIX.Internet;
-using IXTANIX.UI.Misc;
 using IXTANIX.UI;
 
 

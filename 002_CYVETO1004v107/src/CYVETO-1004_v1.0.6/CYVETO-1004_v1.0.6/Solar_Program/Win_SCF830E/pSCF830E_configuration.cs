@@ -15,7 +15,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c25_valueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -38,7 +38,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c26_valueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -46,7 +46,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c27_valueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -54,7 +54,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c28_valueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -62,7 +62,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c29_valueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -70,7 +70,7 @@ namespace IXTANIX.SCF830E.UI
         private void comboBox_c210_SelectionChangeCommitted(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -78,7 +78,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c214_valueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -86,7 +86,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c215_valueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -98,7 +98,7 @@ namespace IXTANIX.SCF830E.UI
         private void checkBox_c215_CheckedChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -117,7 +117,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c216_valueChanged(object sender, EventArgs e)
         {
 
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -134,7 +134,7 @@ namespace IXTANIX.SCF830E.UI
         private void checkBox_c216_CheckedChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -154,7 +154,7 @@ namespace IXTANIX.SCF830E.UI
         public void comboBox_c217_SelectionChangeCommitted(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -163,7 +163,7 @@ namespace IXTANIX.SCF830E.UI
         {
 
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -171,7 +171,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c219_valueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -184,7 +184,7 @@ namespace IXTANIX.SCF830E.UI
         private void checkBox_c219_CheckedChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -203,7 +203,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c220_valueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -212,7 +212,7 @@ namespace IXTANIX.SCF830E.UI
         private void comboBox_c31_SelectionChaneCommitted (object sender, EventArgs e)
         {
             //Habilitar botones guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -264,7 +264,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c32_valueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -323,7 +323,7 @@ namespace IXTANIX.SCF830E.UI
         private void comboBox_c33_SelectionChangeCommitted(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -331,7 +331,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c33_valueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -349,7 +349,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c34_valueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -357,7 +357,7 @@ namespace IXTANIX.SCF830E.UI
         private void comboBox_c35_SelectionChangeCommitted(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -365,7 +365,7 @@ namespace IXTANIX.SCF830E.UI
         private void comboBox_c36_SelectionChangeCommitted(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -373,7 +373,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c37_valueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -381,7 +381,7 @@ namespace IXTANIX.SCF830E.UI
         private void comboBox_c38_SelectionChangeCommitted(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -389,7 +389,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c38_valueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -408,7 +408,7 @@ namespace IXTANIX.SCF830E.UI
         private void numericUpDown_c39_valueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -416,7 +416,7 @@ namespace IXTANIX.SCF830E.UI
         private void comboBox_c41_SelectionChangeCommitted(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -424,7 +424,7 @@ namespace IXTANIX.SCF830E.UI
         private void comboBox_c71_SelectionValueChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -447,7 +447,7 @@ namespace IXTANIX.SCF830E.UI
         {
             selectedIpMode = (byte)IpMode.dhcp;
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -467,7 +467,7 @@ namespace IXTANIX.SCF830E.UI
         private void radioButton_IPfija_Click(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
@@ -489,7 +489,7 @@ namespace IXTANIX.SCF830E.UI
         {            
             selectedRS485Mode = (byte)RS485Mode.RemotePLC;
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Enabled = true;
             }
@@ -502,7 +502,7 @@ namespace IXTANIX.SCF830E.UI
         {
             selectedRS485Mode = (byte)RS485Mode.RemoteHMI;
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Enabled = true;
             }
@@ -515,7 +515,7 @@ namespace IXTANIX.SCF830E.UI
         {
             selectedRS485Mode = (byte)RS485Mode.RemoteHMIOut;
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Enabled = true;
             }
@@ -528,7 +528,7 @@ namespace IXTANIX.SCF830E.UI
         {
             selectedRS485Mode = (byte)RS485Mode.RemoteHMIIn;
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Enabled = true;
             }
@@ -540,6 +540,8 @@ namespace IXTANIX.SCF830E.UI
 
         private void comunicationTipeElementsSelection(byte configuracionRS485, byte asignacionIP)
         {
+            selectedRS485Mode = configuracionRS485;
+            selectedIpMode = asignacionIP;
             if (configuracionRS485 == 0)
             {
                 //Configuración RS485: Remoto PLC
@@ -609,7 +611,7 @@ namespace IXTANIX.SCF830E.UI
         private void comboBox_c91_SelectionChangeCommitted(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
-            if (accMode == AccessMode.Maintainer)
+            if (accMode == AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }

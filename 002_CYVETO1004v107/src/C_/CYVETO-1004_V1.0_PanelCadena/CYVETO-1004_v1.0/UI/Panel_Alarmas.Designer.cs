@@ -41,9 +41,10 @@ namespace IXTANIX.SCF830E.UI
             this.tB_Alarmas.Multiline = true;
             this.tB_Alarmas.Name = "tB_Alarmas";
             this.tB_Alarmas.ReadOnly = true;
-            this.tB_Alarmas.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.tB_Alarmas.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.tB_Alarmas.Size = new System.Drawing.Size(361, 119);
             this.tB_Alarmas.TabIndex = 4;
+            this.tB_Alarmas.WordWrap = false;
             // 
             // closeButton_alarmas
             // 
@@ -51,7 +52,7 @@ namespace IXTANIX.SCF830E.UI
             this.closeButton_alarmas.Location = new System.Drawing.Point(341, 2);
             this.closeButton_alarmas.Margin = new System.Windows.Forms.Padding(0);
             this.closeButton_alarmas.Name = "closeButton_alarmas";
-            this.closeButton_alarmas.Size = new System.Drawing.Size(950, 25);
+            this.closeButton_alarmas.Size = new System.Drawing.Size(26, 26);
             this.closeButton_alarmas.TabIndex = 6;
             this.toolTip.SetToolTip(this.closeButton_alarmas, "Cerrar");
             this.closeButton_alarmas.Close_Click += new System.EventHandler(this.closeButton_alarmas_Close_Click);

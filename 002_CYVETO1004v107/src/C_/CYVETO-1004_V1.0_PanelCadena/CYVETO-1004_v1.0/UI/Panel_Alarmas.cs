@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using datos;
+using static IXTANIX.SCF830E.datos;
 using System.ComponentModel;
 
 namespace IXTANIX.SCF830E.UI
