@@ -794,7 +794,7 @@ namespace IXTANIX.SCF830E.UI
             OpenFile_Click?.Invoke(this, e);
         }
 
-        public void customInitializeComponent(int idEquipo, int versionDatos, byte modoConexion)
+        public void customInitializeComponent(int idEquipo, int versionDatos, int modoConexion)
         {
             idEquipoConfi = idEquipo;
             versionDatosConfi = versionDatos;
