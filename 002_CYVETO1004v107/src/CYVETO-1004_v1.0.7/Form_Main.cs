@@ -339,6 +339,7 @@ namespace RENLEVIA
                 btnHistPresiones_Clicked(null, null);
             }
 
+            ResumeLayout();
             PerformLayout();
         }
 

@@ -253,6 +253,7 @@ namespace IXTANIX.SCF830E.UI
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel1.Controls.Add(this.tableLayoutPanel2, 0, 0);
             this.tableLayoutPanel1.Controls.Add(this.panel_Fondo_ConfigOEM, 0, 1);
+            this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(4, 5);
             this.tableLayoutPanel1.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
@@ -267,8 +268,8 @@ namespace IXTANIX.SCF830E.UI
             // 
             this.tableLayoutPanel2.BackColor = System.Drawing.SystemColors.Control;
             this.tableLayoutPanel2.ColumnCount = 2;
-            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 15.29933F));
-            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 84.70067F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 35F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 65F));
             this.tableLayoutPanel2.Controls.Add(this.toolStrip_ConfigOEM, 0, 0);
             this.tableLayoutPanel2.Controls.Add(this.flowLayoutPanel1, 1, 0);
             this.tableLayoutPanel2.Location = new System.Drawing.Point(4, 5);
@@ -300,7 +301,7 @@ namespace IXTANIX.SCF830E.UI
             // 
             // Button_OpenFileOEM
             // 
-            this.Button_OpenFileOEM.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.Button_OpenFileOEM.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.Button_OpenFileOEM.Image = ((System.Drawing.Image)(resources.GetObject("Button_OpenFileOEM.Image")));
             this.Button_OpenFileOEM.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.Button_OpenFileOEM.Name = "Button_OpenFileOEM";
@@ -315,7 +316,7 @@ namespace IXTANIX.SCF830E.UI
             // 
             // Button_SaveOEM
             // 
-            this.Button_SaveOEM.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.Button_SaveOEM.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.Button_SaveOEM.Image = ((System.Drawing.Image)(resources.GetObject("Button_SaveOEM.Image")));
             this.Button_SaveOEM.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.Button_SaveOEM.Name = "Button_SaveOEM";
@@ -330,7 +331,7 @@ namespace IXTANIX.SCF830E.UI
             // 
             // Button_HwPcOEM
             // 
-            this.Button_HwPcOEM.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.Button_HwPcOEM.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.Button_HwPcOEM.Image = ((System.Drawing.Image)(resources.GetObject("Button_HwPcOEM.Image")));
             this.Button_HwPcOEM.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.Button_HwPcOEM.Name = "Button_HwPcOEM";
@@ -345,7 +346,7 @@ namespace IXTANIX.SCF830E.UI
             // 
             // Button_PcHwOEM
             // 
-            this.Button_PcHwOEM.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.Button_PcHwOEM.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.Button_PcHwOEM.Image = ((System.Drawing.Image)(resources.GetObject("Button_PcHwOEM.Image")));
             this.Button_PcHwOEM.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.Button_PcHwOEM.Name = "Button_PcHwOEM";
@@ -405,6 +406,7 @@ namespace IXTANIX.SCF830E.UI
             // panel_Fondo_ConfigOEM
             // 
             this.panel_Fondo_ConfigOEM.AutoScroll = true;
+            this.panel_Fondo_ConfigOEM.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_Fondo_ConfigOEM.BackColor = System.Drawing.Color.Transparent;
             this.panel_Fondo_ConfigOEM.Controls.Add(this.label_titulo);
             this.panel_Fondo_ConfigOEM.Controls.Add(this.tableLayoutPanel_OEM);
