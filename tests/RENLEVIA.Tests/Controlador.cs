@@ -6,6 +6,9 @@ using IXTANIX.Communication;
 using SimuladorSCF830E;
 using Xunit;
 
+//WinForms de Mono no admite controles creados a la vez en varios hilos: las pruebas van de una en una
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace RENLEVIA.Tests
 {
     //Las pruebas con el simulador usan sus puertos por defecto (502, 5021): van de una en una
