@@ -164,7 +164,7 @@ namespace IXTANIX.SCF830E.UI
         //Excel: .csv separado por ';' en UTF-8 con BOM.
         private void exportarCsv(string fichero, string[] cabecera, List<string[]> filas)
         {
-            File.WriteAllLines(fichero, cabecera.Concat(filas.Select(f => string.Join(";", f))), new UTF8Encoding(true));
+            IXTANIX.Files.ExcelCsv.Write(fichero, new[] { cabecera }.Concat(filas));
         }
 
         #endregion
