@@ -33,7 +33,8 @@ namespace RENLEVIA.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is Principal) && !(f is Form_Main)).ToList())
                 {
-                    Mensajes.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                    object texto = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f); //el texto del MessageBox de Mono
+                    Mensajes.Add(texto + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
                     f.Close();
                 }
             };

@@ -308,6 +308,10 @@ namespace RENLEVIA
             {
                 resources.ApplyResources(ctl, ctl.Name, new System.Globalization.CultureInfo(lang));
             }
+            foreach (Control panel in new Control[] { panel_configuracion, panel_clave, panel_modificarClave, panel_eventos, panel_pruebaBomba, panel_histPresiones })
+            {
+                aplicarTextos(new ComponentResourceManager(panel.GetType()), panel, "$this");
+            }
 
             if (mainToolStrip.SelectedButton == MainToolStrip.BotonesDisponibles.MODO_CONEXION)
             {
@@ -341,6 +345,21 @@ namespace RENLEVIA
 
             ResumeLayout();
             PerformLayout();
+        }
+
+        // Los paneles leen los textos de su .resx una sola vez, al crearse: se vuelven a poner en el idioma actual
+        private void aplicarTextos(ComponentResourceManager resources, Control control, string nombre)
+        {
+            resources.ApplyResources(control, nombre);
+            if (control is ToolStrip)
+                foreach (ToolStripItem item in ((ToolStrip)control).Items) resources.ApplyResources(item, item.Name);
+            if (control is DataGridView)
+                foreach (DataGridViewColumn columna in ((DataGridView)control).Columns) resources.ApplyResources(columna, columna.Name);
+            ComboBox lista = control as ComboBox;
+            for (int i = 0; lista != null && i < lista.Items.Count; i++)
+                lista.Items[i] = resources.GetString(nombre + ".Items" + (i > 0 ? i.ToString() : "")) ?? lista.Items[i];
+            foreach (Control hijo in control.Controls)
+                aplicarTextos(resources, hijo, hijo.Name);
         }
 
 

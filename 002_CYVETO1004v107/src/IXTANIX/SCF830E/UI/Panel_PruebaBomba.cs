@@ -27,12 +27,9 @@ namespace IXTANIX.SCF830E.UI
 
         public DeviceIXTANIX.ConnectionStatus ConnectionStatusValue { get; set; } = DeviceIXTANIX.ConnectionStatus.DISCONNECTED;
 
-        private readonly string textoPresion;
-
         public Panel_PruebaBomba()
         {
             InitializeComponent();
-            textoPresion = columna_presion.HeaderText;
         }
 
         #region Datos
@@ -72,7 +69,7 @@ namespace IXTANIX.SCF830E.UI
                 string[] unidades = { "bar", "PSI", "kgf/cm2", "mH2O", "kPa" };
                 int magnitud = value.magnitudPresion < unidades.Length ? value.magnitudPresion : 4;
                 decimal divisor = (magnitud == 0 || magnitud == 2) ? 10 : 1;
-                columna_presion.HeaderText = textoPresion + " (" + unidades[magnitud] + ")";
+                columna_presion.HeaderText = new ComponentResourceManager(typeof(Panel_PruebaBomba)).GetString("columna_presion.HeaderText") + " (" + unidades[magnitud] + ")";
                 chart1.ChartAreas[0].AxisY.Title = columna_presion.HeaderText;
 
                 tablaResultados.Rows.Clear();
