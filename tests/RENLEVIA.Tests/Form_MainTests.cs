@@ -33,7 +33,8 @@ namespace RENLEVIA.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is Principal) && !(f is Form_Main)).ToList())
                 {
-                    Mensajes.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                    // El texto de un MessageBox de Mono no es un control: está en su campo msgbox_text
+                    Mensajes.Add(f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
                     f.Close();
                 }
             };

@@ -134,7 +134,7 @@ namespace RENLEVIA
 
             this.panel_MainFrame.Controls.Add(this.panel_clave);
             resources.ApplyResources(this.panel_clave, "panel_clave");
-            this.panel_clave.Location = new System.Drawing.Point(this.panel_MainFrame.Width - this.panel_clave.Width - 300, 2);
+            this.panel_clave.Location = new System.Drawing.Point(this.panel_MainFrame.Width - this.panel_clave.Width - 2, 2);
             this.panel_clave.BringToFront();
             this.panel_clave.Visible = true;
 
@@ -189,6 +189,7 @@ namespace RENLEVIA
             saveFileDialogConfig.Filter = "Text files (*.txt)|*.txt";
             saveFileDialogConfig.AddExtension = true;
             saveFileDialogConfig.InitialDirectory = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Application.ExecutablePath), "Configuraciones");
+            System.IO.Directory.CreateDirectory(saveFileDialogConfig.InitialDirectory); // la carpeta por defecto puede no existir aún
 
             saveFileDialogConfig.ShowDialog();
         }

@@ -19,7 +19,14 @@ namespace IXTANIX.Files
         {
             using (FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read))
             {
-                return (T)new DataContractSerializer(typeof(T)).ReadObject(stream);
+                try
+                {
+                    return (T)new DataContractSerializer(typeof(T)).ReadObject(stream);
+                }
+                catch (System.Xml.XmlException e) // bajo Mono un fichero vacío da XmlException sin envolver
+                {
+                    throw new SerializationException(e.Message, e);
+                }
             }
         }
 

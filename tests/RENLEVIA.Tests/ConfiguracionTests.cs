@@ -1,0 +1,119 @@
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using IXTANIX.SCF830E.UI;
+using Xunit;
+
+namespace RENLEVIA.Tests
+{
+    // Jobs 7-8: Configuración de parámetros tras la clave de acceso, conectado por TCP al simulador.
+    [Collection("Controlador")]
+    public class ConfiguracionTests
+    {
+        // Conecta por TCP desde la pantalla de conexión y abre Configuración de parámetros.
+        private static void AbrirConfiguracion(Ventana ventana)
+        {
+            ventana.Buscar<RadioButton>("radioButton_TCP").Checked = true;
+            string[] ip = { "127", "0", "0", "1" };
+            for (int i = 0; i < 4; i++)
+            {
+                ventana.Buscar<TextBox>("textBox_IP" + (i + 1)).Text = ip[i];
+            }
+            ventana.Buscar<Button>("button_Conectar").PerformClick();
+            Control marco = ventana.Buscar<Panel>("panel_MainFrame");
+            Assert.True(Ventana.Bombear(() => marco.Controls.OfType<Panel_Monitorizacion>().Any(), 10000));
+            ((ToolStripButton)ventana.Buscar<ToolStrip>("toolStrip_Main").Items["toolStripButton_ConfiguracionParametros"]).PerformClick();
+            Assert.True(Ventana.Bombear(() => marco.Controls.OfType<Panel_ClaveAcceso>().Any(), 2000));
+        }
+
+        private static void Entrar(Ventana ventana, string clave)
+        {
+            ventana.Buscar<MaskedTextBox>("mTb_Clave").Text = clave;
+            ventana.Buscar<Button>("button_Entrar").PerformClick();
+            Ventana.Bombear(() => false, 1200);   // el timer de estado pasa el modo de acceso a los paneles
+        }
+
+        private static ToolStripItem Boton(Ventana ventana, string nombre)
+        {
+            return ventana.Buscar<ToolStrip>("toolStrip_Config").Items[nombre];
+        }
+
+        // Como el diálogo al aceptar: su FileName y su evento FileOk.
+        private static void Aceptar(FileDialog dialogo, string fichero)
+        {
+            dialogo.FileName = fichero;
+            typeof(FileDialog).GetMethod("OnFileOk", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialogo, new object[] { new CancelEventArgs() });
+            Ventana.Bombear(() => false, 300);
+        }
+
+        private static FileDialog Dialogo(Ventana ventana, string campo)
+        {
+            return (FileDialog)typeof(Form_Main).GetField(campo, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ventana.Main);
+        }
+
+        [Fact]
+        public void ConLaClaveDelControladorSeLeeYUnValorCambiadoSeEscribeEnElControlador()
+        {
+            using (var simulador = Controlador.Iniciar())
+            using (Ventana ventana = new Ventana())
+            {
+                AbrirConfiguracion(ventana);
+                Entrar(ventana, "1234");
+                Assert.True(Boton(ventana, "Button_PcHwConfig").Enabled);
+
+                simulador.Memoria.Holding[40] = 7;   // C-1.7 tiempo de conexión en estrella
+                Boton(ventana, "Button_HwPcConfig").PerformClick();
+                NumericUpDown c17 = ventana.Buscar<NumericUpDown>("numericUpDown_c17");
+                Assert.Equal(7, c17.Value);
+
+                c17.Value = 9;
+                Label sinGuardar = ventana.Buscar<Label>("label_guardarParametrosConfig");
+                Assert.True(sinGuardar.Visible);
+                Boton(ventana, "Button_PcHwConfig").PerformClick();
+
+                Assert.Equal(9, simulador.Memoria.Holding[40]);
+                Assert.False(sinGuardar.Visible);
+                Assert.Empty(ventana.Mensajes);
+            }
+        }
+
+        [Fact]
+        public void GuardarYAbrirUnFicheroDevuelveElValorCambiado()
+        {
+            string fichero = Path.Combine(Path.GetTempPath(), "renlevia_param_confi.txt");
+            using (var simulador = Controlador.Iniciar())
+            using (Ventana ventana = new Ventana())
+            {
+                AbrirConfiguracion(ventana);
+                NumericUpDown c17 = ventana.Buscar<NumericUpDown>("numericUpDown_c17");
+                c17.Value = 8;
+                Aceptar(Dialogo(ventana, "saveFileDialogConfig"), fichero);
+                c17.Value = 3;
+
+                Aceptar(Dialogo(ventana, "openFileDialogConfig"), fichero);
+
+                Assert.Equal(8, c17.Value);
+                Assert.Empty(ventana.Mensajes);
+            }
+            File.Delete(fichero);
+        }
+
+        [Fact]
+        public void UnaClaveErroneaAvisaYDejaElModoEnSoloLectura()
+        {
+            using (var simulador = Controlador.Iniciar())
+            using (Ventana ventana = new Ventana())
+            {
+                AbrirConfiguracion(ventana);
+                Entrar(ventana, "9999");
+
+                string aviso = new ComponentResourceManager(typeof(Form_Main)).GetString("str_ClaveIncorrecta");
+                Assert.Contains(ventana.Mensajes, m => m.Contains(aviso));
+                Assert.Equal(IXTANIX.Access.AccessMode.READONLY, ventana.Buscar<Panel_Configuracion>("Panel_Configuracion").AccessValue);
+                Assert.False(Boton(ventana, "Button_PcHwConfig").Enabled);
+            }
+        }
+    }
+}
