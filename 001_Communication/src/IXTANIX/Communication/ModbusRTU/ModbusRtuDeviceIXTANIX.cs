@@ -83,6 +83,7 @@ namespace IXTANIX.Communication.ModbusRTU
             ushort crc = Crc16(trama, trama.Length - 2);
             trama[trama.Length - 2] = (byte)crc;
             trama[trama.Length - 1] = (byte)(crc >> 8);
+            flujo.Flush(); //el FileStream de Mono comparte su búfer entre lectura y escritura
             flujo.Write(trama, 0, trama.Length);
             flujo.Flush();
 
