@@ -33,7 +33,7 @@ namespace RENLEVIA.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is Principal) && !(f is Form_Main)).ToList())
                 {
-                    Mensajes.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                    Mensajes.Add(f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));   // el MessageBox de Mono dibuja su texto (msgbox_text)
                     f.Close();
                 }
             };

@@ -466,6 +466,7 @@ namespace RENLEVIA
         public void panelModoConexion_Desconexion_Click(object sender, EventArgs e)
         {
             nuevoEquipoDetectado = 0;
+            conectado = false; cont = 0; // sin esto, tras un error no se atiende la siguiente conexión (device_NewDeviceEvent) ni se vuelve a avisar del equipo perdido
             panel_modoConexion.setConetado(true);
 
             device.SetEstadoConexion(0); // 0: DISCONNECTED (códigos de SetEstadoConexion: 1 CONNECTED, 2 CONNECTING, 3 RECONNECTING, otro DISCONNECTED)
