@@ -602,6 +602,7 @@ namespace RENLEVIA
             panel_monitorizacion.gB_BombaJockey.Enabled = SBat;
             panel_monitorizacion.gB_ControlBateria.Enabled = SJockey;
             panel_monitorizacion.gB_TensionRed.Enabled = SJockey;
+            panel_monitorizacion.gB_PresionSistema.Enabled = SJockey;
             panel_monitorizacion.label_Alarma.Enabled = SJockey;
             panel_monitorizacion.btnAlarma.Enabled = SJockey;
             panel_monitorizacion.label_titulo.Enabled = SJockey;

@@ -215,6 +215,8 @@ namespace RENLEVIA
 
         private void Form_Main_FormClosed(System.Object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
+            desactivarTimerEstadoAlarmas(); // sus temporizadores no son de components: sin pararlos seguirían leyendo del equipo
+            desactivarTimerAlarmas();
             principal.Close();
 
         }
@@ -498,6 +500,7 @@ namespace RENLEVIA
 
             SuspendLayout();
             ventana = false;
+            accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_NORMAL; // como los demás paneles: con un turno a medias, por Modbus no se volvería a leer
             desactivarTimerMonitorizacion();
             desactivarTimerEstadoAlarmas();
             desactivarTimerAlarmas();
@@ -686,6 +689,7 @@ namespace RENLEVIA
 				{
 					case (byte)Constantes_conexionAccesoData.MODO_CONEXION:
 						datos.ReadAlarmas();
+						panel_monitorizacion.estadoDatosAlarmas = datos.ParamAlarmas;
 						panel_alarmas.Datos = datos.ParamAlarmas;
 						setEstadoAlarmas();
 						break;

@@ -874,6 +874,7 @@ namespace IXTANIX.SCF830E.UI
 			// 
 			// pB_pilotoRojo
 			// 
+			this.pB_pilotoRojo.BackColor = System.Drawing.Color.Red;
 			this.pB_pilotoRojo.Image = ((System.Drawing.Image)(resources.GetObject("pB_pilotoRojo.Image")));
 			this.pB_pilotoRojo.InitialImage = ((System.Drawing.Image)(resources.GetObject("pB_pilotoRojo.InitialImage")));
 			this.pB_pilotoRojo.Location = new System.Drawing.Point(745, 523);

@@ -69,6 +69,7 @@ namespace RENLEVIA
                 {
                     case 1:
                         datos.ReadAlarmas();
+                        panel_monitorizacion.estadoDatosAlarmas = datos.ParamAlarmas;
                         panel_alarmas.Datos = datos.ParamAlarmas;
                         break;
 
