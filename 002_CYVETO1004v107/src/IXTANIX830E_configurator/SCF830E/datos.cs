@@ -1257,8 +1257,8 @@ namespace IXTANIX.SCF830E
                 param.secuenciaFase = Common.GetBit((byte)buffIn[37], 5);
                 param.horasFuncionamiento = (ushort)buffIn[34];//16bit
                 param.numArranques = (short)buffIn[49];//16bit
-                param.estadoCarga = Common.GetBit((byte)buffIn[37], 9); 
-                param.enServConPresion = Common.GetBit((byte)buffIn[47], 9);
+                param.estadoCarga = Common.GetBit((byte)(buffIn[37] >> 8), 1); 
+                param.enServConPresion = Common.GetBit((byte)(buffIn[47] >> 8), 1);
                 param.enMarchaPrincipal = Common.GetBit((byte)buffIn[47], 2);
                 param.enMarchaJockey = Common.GetBit((byte)buffIn[47], 4);
 
@@ -1291,7 +1291,7 @@ namespace IXTANIX.SCF830E
                 param.potenciaJockey = (short)(buffIn[10]);//16bit **
                 param.PFjockey = (sbyte)(buffIn[9]);//16bit **
 
-                param.demandaPrincipalArranqueExterno = Common.GetBit((byte)buffIn[0], 12);
+                param.demandaPrincipalArranqueExterno = Common.GetBit((byte)(buffIn[0] >> 8), 4);
                 param.demandaPresostatoJockey = Common.GetBit((byte)buffIn[0], 7);
 
                 param.presionRedJockey16b = (ushort)buffIn[13];//16bit
