@@ -31,7 +31,7 @@ namespace RENLEVIA.Tests
             Mensajes = new List<string>();
             cierraMensajes.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is Principal) && !(f is Form_Main)).ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is Principal) && !(f is Form_Main) && f.DialogResult == DialogResult.None).ToList())   //uno ya contestado se está cerrando solo
                 {
                     object texto = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f); //el texto del MessageBox de Mono
                     Mensajes.Add(texto + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));

@@ -46,7 +46,7 @@ namespace RENLEVIA
                 //ponemos en la ventana las carpetas donde buscaremos el archivo pdf
                 saveFileDialogEventos.InitialDirectory = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), "eventos");
                 saveFileDialogEventos.Filter = "PDF Files|*.pdf";
-                saveFileDialogEventos.ShowDialog();
+                if (saveFileDialogEventos.ShowDialog() != DialogResult.OK) return;
 
                 // Create the FileStream to write with.
                 FileStream stream = new FileStream(saveFileDialogEventos.FileName, FileMode.Create);

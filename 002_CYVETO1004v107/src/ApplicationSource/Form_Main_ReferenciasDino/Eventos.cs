@@ -584,6 +584,7 @@ namespace RENLEVIA
             this.panel_eventos.Visible = true;
             this.panel_eventos.customInitializeComponent(idEquipo, versionDatos);
             this.MyTimerEventos.Interval = 100;
+            this.MyTimerEventos.Tick -= new System.EventHandler(this.OnTimerTickEventos);
             this.MyTimerEventos.Tick += new System.EventHandler(this.OnTimerTickEventos);
             if (accesoTimerEventos == true)
             {
@@ -658,7 +659,6 @@ namespace RENLEVIA
             datos.contEventos = 0;
             accesoTimerEventos = true;
             activarTimerEventos();
-            this.MyTimerEventos.Tick += new System.EventHandler(this.OnTimerTickEventos);
         }
 
         private void panelEventos_OpenFileLogo_Click(object sender, EventArgs e)
@@ -673,6 +673,7 @@ namespace RENLEVIA
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
             try
             {
+                iTextSharp.text.Image.GetInstance(openFileDialogEventosLogos.FileName);
                 path = openFileDialogEventosLogos.FileName;
 
                 panel_eventos.textBox_imagen.Text = "OK";
