@@ -681,11 +681,6 @@ namespace IXTANIX.SCF830E.UI
                     
             }
 
-            if (conStatus == IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.CONNECTED)
-            {
-                label_guardarParametrosOEM.Visible = false;
-            }
-
             if (conStatus == IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.CONNECTING)
             {
                 label_guardarParametrosOEM.Visible = false;

@@ -305,6 +305,7 @@ namespace RENLEVIA
                 this.panel_configuracion_OEM.panel_Fondo_ConfigOEM.Enabled = true;
                 this.panel_configuracion_OEM.Enabled = true;
                 this.panel_configuracion_OEM.tableLayoutPanel_OEM.Enabled = true;
+                this.panel_configuracion_OEM.toolStrip_ConfigOEM.Enabled = true;
                 this.panel_configuracion_OEM.customInitializeComponent(idEquipo, panel_modoConexion.getModConexion(), versionDatos);
             }
 
@@ -312,7 +313,7 @@ namespace RENLEVIA
 
             this.panel_MainFrame.Controls.Add(this.panel_clave_OEM);
             resources.ApplyResources(this.panel_clave_OEM, "panel_clave_OEM");
-            this.panel_clave_OEM.Location = new System.Drawing.Point(this.panel_MainFrame.Width - this.panel_clave.Width - 300, 2);
+            this.panel_clave_OEM.Location = new System.Drawing.Point(this.panel_MainFrame.Width - this.panel_clave_OEM.Width - 2, 2);
             this.panel_clave_OEM.BringToFront();
             this.panel_clave_OEM.Visible = true;       
             
@@ -363,6 +364,7 @@ namespace RENLEVIA
             saveFileDialogOEM.Filter = "Text files (*.txt)|*.txt";
             saveFileDialogOEM.AddExtension = true;
             saveFileDialogOEM.InitialDirectory = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Application.ExecutablePath), "ConfiguracionesOEM");
+            System.IO.Directory.CreateDirectory(saveFileDialogOEM.InitialDirectory);
 
             saveFileDialogOEM.ShowDialog();    
         }

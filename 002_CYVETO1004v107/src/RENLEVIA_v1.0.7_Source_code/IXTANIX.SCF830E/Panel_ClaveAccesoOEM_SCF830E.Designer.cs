@@ -42,6 +42,7 @@ namespace IXTANIX.SCF830E.UI
             // button_EntrarOEM
             // 
             this.button_EntrarOEM.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.button_EntrarOEM.AutoSize = true;
             this.button_EntrarOEM.BackColor = System.Drawing.Color.Transparent;
             this.button_EntrarOEM.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button_EntrarOEM.BackgroundImage")));
             this.button_EntrarOEM.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
@@ -50,6 +51,7 @@ namespace IXTANIX.SCF830E.UI
             this.button_EntrarOEM.Name = "button_EntrarOEM";
             this.button_EntrarOEM.Size = new System.Drawing.Size(37, 34);
             this.button_EntrarOEM.TabIndex = 3;
+            this.button_EntrarOEM.Text = "Entrar";
             this.toolTip_ClaveAccesoOEM.SetToolTip(this.button_EntrarOEM, "Entrar");
             this.button_EntrarOEM.UseVisualStyleBackColor = true;
             this.button_EntrarOEM.Click += new System.EventHandler(this.button_EntrarOEM_Click);
@@ -57,6 +59,7 @@ namespace IXTANIX.SCF830E.UI
             // button_SalirOEM
             // 
             this.button_SalirOEM.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.button_SalirOEM.AutoSize = true;
             this.button_SalirOEM.BackColor = System.Drawing.Color.Transparent;
             this.button_SalirOEM.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button_SalirOEM.BackgroundImage")));
             this.button_SalirOEM.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
@@ -65,6 +68,7 @@ namespace IXTANIX.SCF830E.UI
             this.button_SalirOEM.Name = "button_SalirOEM";
             this.button_SalirOEM.Size = new System.Drawing.Size(37, 34);
             this.button_SalirOEM.TabIndex = 5;
+            this.button_SalirOEM.Text = "Salir";
             this.toolTip_ClaveAccesoOEM.SetToolTip(this.button_SalirOEM, "Salir");
             this.button_SalirOEM.UseVisualStyleBackColor = true;
             this.button_SalirOEM.Visible = false;

@@ -87,7 +87,7 @@ namespace IXTANIX.SCF830E.UI
         public string EntrarOEM_tooltip
         {
             get { return this.toolTip_ClaveAccesoOEM.GetToolTip(this.button_EntrarOEM); }
-            set { this.toolTip_ClaveAccesoOEM.SetToolTip(this.button_EntrarOEM, value); }
+            set { this.toolTip_ClaveAccesoOEM.SetToolTip(this.button_EntrarOEM, value); this.button_EntrarOEM.Text = value; } // su imagen es la vacía: el texto dice qué hace
         }
 
         [Category("_Texto")]
@@ -98,7 +98,7 @@ namespace IXTANIX.SCF830E.UI
         public string SalirOEM_tooltip
         {
             get { return this.toolTip_ClaveAccesoOEM.GetToolTip(this.button_SalirOEM); }
-            set { this.toolTip_ClaveAccesoOEM.SetToolTip(this.button_SalirOEM, value); }
+            set { this.toolTip_ClaveAccesoOEM.SetToolTip(this.button_SalirOEM, value); this.button_SalirOEM.Text = value; }
         }
 
         [Category("_Datos")]

@@ -102,7 +102,7 @@ namespace RENLEVIA
                         {
                             panel_configuracion.label_c_3_9.Enabled = false;
                             panel_configuracion.numericUpDown_c39.Enabled = false;
-                            panel_configuracion.unidad_c39.Visible = false;
+                            panel_configuracion.unidad_c39.Enabled = false;
                             panel_configuracion.label_c_1_14.Enabled = true;
                             panel_configuracion.numericUpDown_c114.Enabled = true;
                             panel_configuracion.unidad_c114.Enabled = true;
@@ -247,7 +247,7 @@ namespace RENLEVIA
                         {
                             panel_configuracion.label_c_3_9.Enabled = false;
                             panel_configuracion.numericUpDown_c39.Enabled = false;
-                            panel_configuracion.unidad_c39.Visible = false;
+                            panel_configuracion.unidad_c39.Enabled = false;
                             panel_configuracion.label_c_1_14.Enabled = true;
                             panel_configuracion.numericUpDown_c114.Enabled = true;
                             panel_configuracion.unidad_c114.Enabled = true;
