@@ -104,6 +104,7 @@ namespace RENLEVIA
 			activarTimerPruebaBomba();
 
 			MyTimerPruebaBomba.Interval = 100;
+			MyTimerPruebaBomba.Tick -= new System.EventHandler(OnTimerTickPruebaBomba);
 			MyTimerPruebaBomba.Tick += new System.EventHandler(OnTimerTickPruebaBomba);
 			accessoMonitorizacionOrAlarmas = 0;
 
@@ -143,7 +144,7 @@ namespace RENLEVIA
 						desactivarTimerPruebaBomba();
 					}
 
-					panel_pruebaBomba.comboBox_PruebaBomba.SelectedIndex = 0;
+					panel_pruebaBomba.comboBox_PruebaBomba.SelectedIndex = datos.datosPruebaBomba;
 
 					if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONNECTED)
                     {
@@ -233,6 +234,7 @@ namespace RENLEVIA
 			datos.datosPruebaBomba = 0;
 			datos.contPruebaBomba = 0;
 			panel_pruebaBomba.comboBox_PruebaBomba.Items.Clear();
+			MyTimerPruebaBomba.Tick -= new System.EventHandler(OnTimerTickPruebaBomba);
 			MyTimerPruebaBomba.Tick += new System.EventHandler(OnTimerTickPruebaBomba);
 			
 		}
@@ -263,6 +265,8 @@ namespace RENLEVIA
 
 		private void panelPruebaBomba_datosChanged(Object sender, EventArgs e)
 		{
+			if (datos.contPruebaBomba < 50)
+				return; //cabeceras aún cargando: la siguiente lectura no sería de puntos
 			datos.datosPruebaBomba = panel_pruebaBomba.comboBox_PruebaBomba.SelectedIndex;
 			panel_pruebaBomba.comboBox_PruebaBomba.SelectedIndex = datos.datosPruebaBomba;
 			try
