@@ -265,7 +265,7 @@ namespace RENLEVIA
 
 
 
-                for (int i = 0; i < panel_histPresiones.textBox_HistPresiones.Lines.Length ; i++)
+                for (int i = 0, filas = panel_histPresiones.textBox_HistPresiones.Lines.Length; i < filas; i++)
                 {
 
                    

@@ -34,7 +34,7 @@ namespace RENLEVIA
                 panel_histPresiones.label_presionSensor_text + unidades, panel_histPresiones.label_activarDemanda_text + unidades,
                 panel_histPresiones.label_desactivarDemanda_text + unidades, panel_histPresiones.label_enMarcha_text, panel_histPresiones.label_demanda_text });
 
-            for (int i = 0; i < panel_histPresiones.textBox_HistPresiones.Lines.Length; i++)
+            for (int i = 0, registros = panel_histPresiones.textBox_HistPresiones.Lines.Length; i < registros; i++)
             {
                 string[] fila = new string[7];
                 for (int columna = 0; columna < fila.Length; columna++)
