@@ -302,6 +302,7 @@ namespace RENLEVIA
 			panel_histPresiones.Visible = true;
 
 			MyTimerHistPresiones.Interval = 100;
+			MyTimerHistPresiones.Tick -= new System.EventHandler(OnTimerTickHistPresiones);
 			MyTimerHistPresiones.Tick += new System.EventHandler(OnTimerTickHistPresiones);
 
 			activarTimerHistoricoPresiones();
