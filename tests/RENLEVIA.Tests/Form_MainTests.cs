@@ -28,6 +28,8 @@ namespace RENLEVIA.Tests
 
         public Ventana()
         {
+            //Los diálogos de fichero de Mono vuelven a su última carpeta, a veces el Escritorio, que aquí no existe
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             Mensajes = new List<string>();
             cierraMensajes.Tick += (s, e) =>
             {
