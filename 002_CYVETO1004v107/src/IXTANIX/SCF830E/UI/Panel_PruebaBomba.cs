@@ -69,8 +69,14 @@ namespace IXTANIX.SCF830E.UI
                 string[] unidades = { "bar", "PSI", "kgf/cm2", "mH2O", "kPa" };
                 int magnitud = value.magnitudPresion < unidades.Length ? value.magnitudPresion : 4;
                 decimal divisor = (magnitud == 0 || magnitud == 2) ? 10 : 1;
-                columna_presion.HeaderText = new ComponentResourceManager(typeof(Panel_PruebaBomba)).GetString("columna_presion.HeaderText") + " (" + unidades[magnitud] + ")";
+                ComponentResourceManager resources = new ComponentResourceManager(typeof(Panel_PruebaBomba));
+                columna_presion.HeaderText = resources.GetString("columna_presion.HeaderText") + " (" + unidades[magnitud] + ")";
                 chart1.ChartAreas[0].AxisY.Title = columna_presion.HeaderText;
+                //El gráfico no es un control: sus textos se toman aquí en el idioma actual
+                chart1.ChartAreas[0].AxisX.Title = resources.GetString("chartArea1.AxisX.Title");
+                chart1.ChartAreas[0].AxisY2.Title = resources.GetString("chartArea1.AxisY2.Title");
+                chart1.Series[0].LegendText = resources.GetString("series1.LegendText");
+                chart1.Series[1].LegendText = resources.GetString("series2.LegendText");
 
                 tablaResultados.Rows.Clear();
                 chart1.Series[0].Points.Clear();
