@@ -45,8 +45,8 @@ namespace SimuladorSCF830E
 
         //Modbus: registros holding con efecto y registros input donde se ve el registro elegido
         public const int HrIndiceEvento = 46, HrGrabarEEprom = 65, ValorGrabarEEprom = 93;
-        public const int HrIndicePrueba = 98, HrPuntoPrueba = 99, HrIndiceHistorico = 128;
-        public const int IrEvento = 39, IrEventoAnho = 66, IrPrueba = 104, IrHistorico = 132;
+        public const int HrIndiceHistorico = 128;
+        public const int IrEvento = 39, IrEventoAnho = 66, IrHistorico = 132;
 
         public readonly object Bloqueo = new object();
         public ushort[] Holding = new ushort[NumRegistros];
@@ -56,8 +56,7 @@ namespace SimuladorSCF830E
         public List<RegistroPresion> Historico = new List<RegistroPresion>();
         public Guid InterfazUsb;
         public byte IdEsclavo = 1;
-        public int IndiceEvento, IndicePrueba, PuntoPruebaModbus, IndiceHistorico;
-        public int GrabacionesEEprom;
+        public int IndiceEvento;    //último evento elegido
 
         private readonly Dictionary<int, byte[]> paginas = new Dictionary<int, byte[]>();
 
@@ -99,12 +98,10 @@ namespace SimuladorSCF830E
             {
                 if (registro == HrGrabarEEprom && valor == ValorGrabarEEprom)
                 {
-                    GrabacionesEEprom++;    //orden de grabar la EEPROM: no es un valor
-                    return true;
+                    return true;    //orden de grabar la EEPROM: no es un valor
                 }
                 Holding[registro] = valor;
                 if (registro == HrIndiceEvento) SeleccionarEvento(valor);
-                if (registro == HrIndicePrueba || registro == HrPuntoPrueba) SeleccionarPrueba(Holding[HrIndicePrueba], Holding[HrPuntoPrueba]);
                 if (registro == HrIndiceHistorico) SeleccionarHistorico(valor);
                 return true;
             }
@@ -121,13 +118,12 @@ namespace SimuladorSCF830E
                 switch (comando)
                 {
                     case ComandoGrabarEEprom:
-                        GrabacionesEEprom++;
                         return (byte[])peticion.Clone();
                     case ComandoIndiceEvento:
                         SeleccionarEvento(peticion[1] | peticion[2] << 8);
                         return (byte[])paginas[PaginaEvento].Clone();
                     case ComandoIndicePrueba:
-                        SeleccionarPrueba(peticion[1], PuntoPruebaModbus);
+                        SeleccionarPrueba(peticion[1]);
                         return (byte[])paginas[PaginaPrueba].Clone();
                     case ComandoIndiceHistorico:
                         SeleccionarHistorico(peticion[1] | peticion[2] << 8);
@@ -164,12 +160,10 @@ namespace SimuladorSCF830E
             }
         }
 
-        public void SeleccionarPrueba(int indice, int punto)
+        public void SeleccionarPrueba(int indice)
         {
             lock (Bloqueo)
             {
-                IndicePrueba = indice;
-                PuntoPruebaModbus = punto;
                 PruebaBomba b = indice < PruebasBomba.Count ? PruebasBomba[indice] : null;
                 if (b == null)
                 {
@@ -186,10 +180,6 @@ namespace SimuladorSCF830E
                     Poner16(t, 1 + 4 * k, q.Tension);
                     PonerBytes(t, 3 + 4 * k, q.Frecuencia, q.FrecuenciaDecimal);
                 }
-                PuntoPrueba m = (punto < 5 ? b.Puntos[punto] : null) ?? Rellenar(new PuntoPrueba());
-                PonerRegistros(Input, IrPrueba, b.Hora << 8 | b.Minutos & 0xFF, b.Dia << 8 | b.Mes & 0xFF, b.Anno << 8 | b.Nombre[0] & 0xFF,
-                    b.Nombre[1] << 8 | b.Nombre[2] & 0xFF, b.Nombre[3] << 8 | b.Nombre[4] & 0xFF,
-                    m.Potencia, m.Caudal, m.Corriente, m.Presion, m.Tension, m.Frecuencia << 8 | m.FrecuenciaDecimal & 0xFF);
             }
         }
 
@@ -197,7 +187,6 @@ namespace SimuladorSCF830E
         {
             lock (Bloqueo)
             {
-                IndiceHistorico = indice;
                 RegistroPresion r = indice < Historico.Count ? Historico[indice] : Rellenar(new RegistroPresion());
                 byte[] p = NuevaPagina(PaginaHistorico);
                 Poner16(p, 1, r.Numero, r.Presion);
@@ -276,7 +265,7 @@ namespace SimuladorSCF830E
                 }
             }
             m.SeleccionarEvento(0);
-            m.SeleccionarPrueba(0, 0);
+            m.SeleccionarPrueba(0);
             m.SeleccionarHistorico(0);
             return m;
         }

@@ -260,7 +260,7 @@ namespace SimuladorSCF830E
         #endregion
 
         //PDU de respuesta: funciones 3, 4 y 6; excepción 1 (función), 2 (dirección) o 3 (valor)
-        public byte[] RespuestaModbus(byte[] pdu)
+        private byte[] RespuestaModbus(byte[] pdu)
         {
             byte funcion = pdu[0];
             if (funcion != 3 && funcion != 4 && funcion != 6) return new byte[] { (byte)(funcion | 0x80), 1 };
