@@ -273,7 +273,7 @@ namespace IXTANIX.SCF830E.UI
         /// </summary>
         private ushort numeroSalidaDecimales(decimal presion, ushort magnitud)
         {
-            if (magnitud == 0 || magnitud == 2)
+            if (Presiones.EnDecimas(magnitud))
             {
                 presion = presion * 10;
             }
@@ -285,11 +285,7 @@ namespace IXTANIX.SCF830E.UI
         /// </summary>
         private decimal numeroEntradaDecimales(ushort presion, byte magnitud)
         {
-            if (magnitud == 0 || magnitud == 2)
-            {
-                return (decimal)presion / 10;
-            }
-            return presion;
+            return Presiones.Valor(presion, magnitud);
         }
 
         #endregion

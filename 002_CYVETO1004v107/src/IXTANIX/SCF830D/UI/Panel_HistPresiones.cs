@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using IXTANIX.Communication;
 using IXTANIX.SCF830E;
+using IXTANIX.SCF830E.UI;
 
 namespace IXTANIX.SCF830D.UI
 {
@@ -67,7 +68,7 @@ namespace IXTANIX.SCF830D.UI
                     return;
                 }
 
-                label_unidades.Text = unidadPresion(value.magnitudpresion);
+                label_unidades.Text = Presiones.Unidad(value.magnitudpresion);
 
                 array_historico_presiones[0, filas] = String.Format("{0:00}:{1:00}:{2:00}", value.hora, value.minutos, value.segundos);
                 array_historico_presiones[1, filas] = String.Format("{0:00}/{1:00}/{2:00}", value.dia, value.mes, value.anho);
@@ -114,38 +115,11 @@ namespace IXTANIX.SCF830D.UI
         #region Presiones
 
         /// <summary>
-        /// Unidad de presión del controlador (magnitudPresion: 0 bar, 1 PSI, 2 kgf/cm2, 3 mH2O, 4 kPa).
-        /// </summary>
-        private string unidadPresion(ushort magnitudpresion)
-        {
-            switch (magnitudpresion)
-            {
-                case 0: return "bar";
-                case 1: return "PSI";
-                case 2: return "kgf/cm2";
-                case 3: return "mH2O";
-                default: return "kPa";
-            }
-        }
-
-        /// <summary>
-        /// Presión del controlador en su unidad: bar y kgf/cm2 llegan en décimas (un decimal),
-        /// PSI, mH2O y kPa en unidades enteras; 65535 es presión sin sensor.
+        /// Presión del controlador en su unidad; 65535 es presión sin sensor.
         /// </summary>
         private string presion(ushort valor, ushort magnitudpresion)
         {
-            if (valor == SIN_PRESION)
-            {
-                return "---";
-            }
-            switch (magnitudpresion)
-            {
-                case 0:
-                case 2:
-                    return ((decimal)valor / 10).ToString("0.0");
-                default:
-                    return valor.ToString();
-            }
+            return valor == SIN_PRESION ? "---" : Presiones.Texto(valor, magnitudpresion);
         }
 
         #endregion

@@ -65,12 +65,8 @@ namespace IXTANIX.SCF830E.UI
                 byte[] frecuencia = { value.frecuencia1, value.frecuencia2, value.frecuencia3, value.frecuencia4, value.frecuencia5 };
                 byte[] frecuenciaDec = { value.frecuenciaDec1, value.frecuenciaDec2, value.frecuenciaDec3, value.frecuenciaDec4, value.frecuenciaDec5 };
 
-                //Presión en décimas de bar y de kgf/cm2; en PSI, mH2O y kPa sin decimales.
-                string[] unidades = { "bar", "PSI", "kgf/cm2", "mH2O", "kPa" };
-                int magnitud = value.magnitudPresion < unidades.Length ? value.magnitudPresion : 4;
-                decimal divisor = (magnitud == 0 || magnitud == 2) ? 10 : 1;
                 ComponentResourceManager resources = new ComponentResourceManager(typeof(Panel_PruebaBomba));
-                columna_presion.HeaderText = resources.GetString("columna_presion.HeaderText") + " (" + unidades[magnitud] + ")";
+                columna_presion.HeaderText = resources.GetString("columna_presion.HeaderText") + " (" + Presiones.Unidad(value.magnitudPresion) + ")";
                 chart1.ChartAreas[0].AxisY.Title = columna_presion.HeaderText;
                 //El gráfico no es un control: sus textos se toman aquí en el idioma actual
                 chart1.ChartAreas[0].AxisX.Title = resources.GetString("chartArea1.AxisX.Title");
@@ -84,8 +80,8 @@ namespace IXTANIX.SCF830E.UI
                 for (int i = 0; i < 5; i++)
                 {
                     string hz = frecuencia[i] + CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + frecuenciaDec[i];
-                    tablaResultados.Rows.Add(i + 1, (presion[i] / divisor).ToString(divisor == 10 ? "0.0" : "0"), caudal[i], (corriente[i] / 10m).ToString("0.0"), (potencia[i] / 10m).ToString("0.0"), tension[i], hz);
-                    chart1.Series[0].Points.AddXY(caudal[i], (double)(presion[i] / divisor));
+                    tablaResultados.Rows.Add(i + 1, Presiones.Texto(presion[i], value.magnitudPresion), caudal[i], (corriente[i] / 10m).ToString("0.0"), (potencia[i] / 10m).ToString("0.0"), tension[i], hz);
+                    chart1.Series[0].Points.AddXY(caudal[i], (double)Presiones.Valor(presion[i], value.magnitudPresion));
                     chart1.Series[1].Points.AddXY(caudal[i], potencia[i] / 10.0);
                 }
             }
