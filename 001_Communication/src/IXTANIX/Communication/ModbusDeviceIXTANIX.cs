@@ -81,13 +81,5 @@ namespace IXTANIX.Communication
         {
             return new byte[] { funcion, (byte)(direccion >> 8), (byte)direccion, (byte)(valor >> 8), (byte)valor };
         }
-
-        //Longitud de la PDU de respuesta según su cabecera (función y, en lecturas, número de bytes)
-        protected static int LongitudRespuesta(byte funcion, byte numBytes)
-        {
-            if ((funcion & 0x80) != 0) return 2;
-            if (funcion == 3 || funcion == 4) return 2 + numBytes;
-            return 5;
-        }
     }
 }

@@ -120,6 +120,14 @@ namespace IXTANIX.Communication.ModbusRTU
             return buffer;
         }
 
+        //Longitud de la PDU de respuesta según su cabecera (función y, en lecturas, número de bytes)
+        private static int LongitudRespuesta(byte funcion, byte numBytes)
+        {
+            if ((funcion & 0x80) != 0) return 2;
+            if (funcion == 3 || funcion == 4) return 2 + numBytes;
+            return 5;
+        }
+
         private static ushort Crc16(byte[] datos, int longitud)
         {
             ushort crc = 0xFFFF;
