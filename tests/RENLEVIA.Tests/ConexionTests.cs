@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using IXTANIX.Communication;
+using IXTANIX.SCF830D.UI;
 using IXTANIX.SCF830E.UI;
 using IXTANIX.UI.StatusStrips;
 using RENLEVIA;
@@ -67,6 +68,48 @@ namespace RENLEVIA.Tests
 
                 Assert.True(Ventana.Bombear(() => ventana.Mensajes.Any(m => m.Contains(incorrecto)), 10000));
                 Assert.Equal(DeviceIXTANIX.ConnectionStatus.DISCONNECTED, Equipo(ventana).GetConnectionStatus());
+            }
+        }
+
+        [Fact]
+        public void SinConexionConOtroModeloLaBarraDeEstadoLoMuestraYSoloHayParametrosOEMYAyuda()
+        {
+            using (Ventana ventana = new Ventana())
+            {
+                ToolStripItemCollection estado = ventana.Buscar<StatusStrip>("statusStrip_Main").Items;
+                ComponentResourceManager textos = new ComponentResourceManager(typeof(MainStatusStrip));
+                ventana.Buscar<RadioButton>("radioButton_SinConexion").Checked = true;
+                ventana.Buscar<ComboBox>("comboBox_Equipo").SelectedIndex = 3;   //SCF8M_E (13)
+                ventana.Buscar<Button>("button_Conectar").PerformClick();
+
+                Assert.True(Ventana.Bombear(() => estado["label_ControllerID"].Text == string.Format(textos.GetString("str_Equipo"), "SCF8M_E"), 3000));
+                Assert.Equal(string.Format(textos.GetString("str_Modo"), "No connection"), estado["toolStripStatusLabel_Modo"].Text);   //el programa arranca en inglés
+                string[] botones = ventana.Buscar<ToolStrip>("toolStrip_Main").Items.OfType<ToolStripButton>().Where(b => b.Available).Select(b => b.Name).ToArray();
+                Assert.Equal(new[] { "toolStripButton_ModoConexion", "toolStripButton_ConfiguracionParametros", "toolStripButton_ConfiguracionOEM", "toolStripButton_Ayuda" }, botones);
+                Assert.Empty(ventana.Mensajes);
+            }
+        }
+
+        [Fact]
+        public void SiElControladorDejaDeContestarAlSextoSondeoFallidoAvisaYVuelveALaPantallaDeConexion()
+        {
+            using (Ventana ventana = new Ventana())
+            {
+                ToolStripItemCollection estado = ventana.Buscar<StatusStrip>("statusStrip_Main").Items;
+                Control marco = ventana.Buscar<Panel>("panel_MainFrame");
+                using (var simulador = Controlador.Iniciar())
+                {
+                    ConectarPorTcp(ventana);
+                    Assert.True(Ventana.Bombear(() => marco.Controls.OfType<Panel_Monitorizacion>().Any() && estado["toolStripStatusLabel_NSerie"].Text.Contains("1234"), 10000));
+                }
+
+                // timerStatus (cada segundo) sólo da el equipo por perdido cuando su cuenta de fallos llega a 5
+                string noConectado = new ComponentResourceManager(typeof(Form_Main)).GetString("str_EquipoNoConectado");
+                Ventana.Bombear(() => false, 3000);
+                Assert.DoesNotContain(ventana.Mensajes, m => m.Contains(noConectado));
+                Assert.True(Ventana.Bombear(() => ventana.Mensajes.Any(m => m.Contains(noConectado)), 15000));
+                Assert.IsType<Panel_ModoConexion>(Assert.Single(marco.Controls.Cast<Control>()));
+                Assert.True(Ventana.Bombear(() => estado["toolStripStatusLabel_Estado"].Text.Contains(new ComponentResourceManager(typeof(MainStatusStrip)).GetString("str_DISCONNECTED")), 3000));
             }
         }
     }

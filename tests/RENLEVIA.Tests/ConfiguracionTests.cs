@@ -8,14 +8,14 @@ using Xunit;
 
 namespace RENLEVIA.Tests
 {
-    // Jobs 7-8: Configuración de parámetros tras la clave de acceso, conectado por TCP al simulador.
+    // Jobs 7-9: Configuración de parámetros tras la clave de acceso y cambio de la clave, conectado al simulador.
     [Collection("Controlador")]
     public class ConfiguracionTests
     {
-        // Conecta por TCP desde la pantalla de conexión y abre Configuración de parámetros.
-        private static void AbrirConfiguracion(Ventana ventana)
+        // Conecta (por TCP si no se dice otro modo) desde la pantalla de conexión y abre Configuración de parámetros.
+        internal static void AbrirConfiguracion(Ventana ventana, string modo = "radioButton_TCP")
         {
-            ventana.Buscar<RadioButton>("radioButton_TCP").Checked = true;
+            ventana.Buscar<RadioButton>(modo).Checked = true;
             string[] ip = { "127", "0", "0", "1" };
             for (int i = 0; i < 4; i++)
             {
@@ -28,10 +28,12 @@ namespace RENLEVIA.Tests
             Assert.True(Ventana.Bombear(() => marco.Controls.OfType<Panel_ClaveAcceso>().Any(), 2000));
         }
 
-        private static void Entrar(Ventana ventana, string clave)
+        internal static void Entrar(Ventana ventana, string clave)
         {
+            Button entrar = ventana.Buscar<Button>("button_Entrar");
+            Assert.True(Ventana.Bombear(() => entrar.CanSelect, 3000));   //el timer de estado habilita el panel (CONNECTED) y muestra Entrar (sin acceso)
             ventana.Buscar<MaskedTextBox>("mTb_Clave").Text = clave;
-            ventana.Buscar<Button>("button_Entrar").PerformClick();
+            entrar.PerformClick();
             Ventana.Bombear(() => false, 1200);   // el timer de estado pasa el modo de acceso a los paneles
         }
 
@@ -113,6 +115,43 @@ namespace RENLEVIA.Tests
                 Assert.Contains(ventana.Mensajes, m => m.Contains(aviso));
                 Assert.Equal(IXTANIX.Access.AccessMode.READONLY, ventana.Buscar<Panel_Configuracion>("Panel_Configuracion").AccessValue);
                 Assert.False(Boton(ventana, "Button_PcHwConfig").Enabled);
+            }
+        }
+
+        private static void Modificar(Ventana ventana, string nueva, string repetida)
+        {
+            ventana.Buscar<MaskedTextBox>("maskedTextBox_NuevaClave").Text = nueva;
+            ventana.Buscar<MaskedTextBox>("maskedTextBox_RepetirClave").Text = repetida;
+            ventana.Buscar<Button>("button_Modificar").PerformClick();
+        }
+
+        [Fact]
+        public void EditarCambiaLaClaveDelControladorSoloSiLasDosEntradasCoinciden()
+        {
+            using (var simulador = Controlador.Iniciar())
+            using (Ventana ventana = new Ventana())
+            {
+                AbrirConfiguracion(ventana, "radioButton_USB");   // datos.WriteClave escribe sólo por USB
+                Entrar(ventana, "1234");
+                Control marco = ventana.Buscar<Panel>("panel_MainFrame");
+                ventana.Buscar<Button>("button_Editar").PerformClick();
+                Assert.True(marco.Controls.OfType<panel_ModificarClave>().Any());
+                ComponentResourceManager textos = new ComponentResourceManager(typeof(Form_Main));
+
+                Modificar(ventana, "5678", "5679");
+                Assert.Contains(textos.GetString("str_ErrorClavesDistintas"), ventana.Mensajes.Single());
+                Assert.Equal(new byte[] { 34, 12 }, simulador.Memoria.Pagina(49).Skip(1).Take(2));   //1234: [1] dos últimas cifras, [2] dos primeras
+
+                ventana.Mensajes.Clear();
+                Modificar(ventana, "5678", "5678");
+                Assert.Contains(textos.GetString("str_ClaveModificada"), ventana.Mensajes.Single());
+                Assert.Equal(new byte[] { 78, 56 }, simulador.Memoria.Pagina(49).Skip(1).Take(2));
+                Assert.False(marco.Controls.OfType<panel_ModificarClave>().Any());
+
+                ventana.Buscar<Button>("button_Salir").PerformClick();
+                Entrar(ventana, "5678");
+                Assert.Equal(IXTANIX.Access.AccessMode.CONFIGURATION, ventana.Buscar<Panel_Configuracion>("Panel_Configuracion").AccessValue);
+                Assert.Single(ventana.Mensajes);
             }
         }
     }

@@ -21,6 +21,8 @@ namespace RENLEVIA.Tests
         public Principal Principal { get; private set; }
         public Form_Main Main { get; private set; }
         public List<string> Mensajes { get; private set; }
+        /// <summary>Botón que se pulsa en un MessageBox con Sí/No; con None la caja sólo se cierra.</summary>
+        public DialogResult Respuesta { get; set; }
 
         private readonly System.Windows.Forms.Timer cierraMensajes = new System.Windows.Forms.Timer { Interval = 200 };
         private readonly System.Globalization.CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
@@ -37,7 +39,15 @@ namespace RENLEVIA.Tests
                 {
                     object texto = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f); //el texto del MessageBox de Mono
                     Mensajes.Add(texto + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
-                    f.Close();
+                    Button boton = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == Respuesta.ToString());
+                    if (boton != null)
+                    {
+                        boton.PerformClick();
+                    }
+                    else
+                    {
+                        f.Close();
+                    }
                 }
             };
             cierraMensajes.Start();

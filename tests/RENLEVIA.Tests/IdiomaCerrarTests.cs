@@ -9,7 +9,8 @@ using Xunit;
 
 namespace RENLEVIA.Tests
 {
-    // Jobs 15 y 16: Idioma (es-ES / en-GB) y Cerrar, desde el arranque
+    // Jobs 14 a 16: Ayuda, Idioma (es-ES / en-GB) y Cerrar, desde el arranque
+    [Collection("Controlador")]
     public class IdiomaCerrarTests
     {
         [Fact]
@@ -47,6 +48,52 @@ namespace RENLEVIA.Tests
                 Assert.True(Ventana.Bombear(() => ventana.Principal.IsDisposed, 3000));
                 Assert.True(ventana.Main.IsDisposed);
                 Assert.Empty(ventana.Mensajes);
+            }
+        }
+
+        [Fact]
+        public void AyudaMuestraProductoYVersionDelanteDelPanelYSuXLaQuita()
+        {
+            using (Ventana ventana = new Ventana())
+            {
+                Panel_ModoConexion conexion = ventana.Buscar<Panel>("panel_MainFrame").Controls.OfType<Panel_ModoConexion>().Single();
+                ventana.Buscar<ToolStrip>("toolStrip_Main").Items["toolStripButton_Ayuda"].PerformClick();
+
+                Panel_Ayuda ayuda = conexion.Controls.OfType<Panel_Ayuda>().Single();
+                Assert.Equal(0, conexion.Controls.GetChildIndex(ayuda));   //delante de los controles del panel
+                Assert.Equal("RENLEVIA", ayuda.Controls.Find("label_NombreDelProducto", true).Single().Text);
+                Assert.Equal("v1.0.7", ayuda.Controls.Find("label_Version", true).Single().Text);
+
+                ((Button)ayuda.Controls.Find("button_Cerrar", true).Single()).PerformClick();
+                Assert.False(conexion.Contains(ayuda));
+                Assert.Empty(ventana.Mensajes);
+            }
+        }
+
+        [Fact]
+        public void ConParametrosSinGrabarCerrarPreguntaYSoloCierraConSi()
+        {
+            using (var simulador = Controlador.Iniciar())
+            using (Ventana ventana = new Ventana())
+            {
+                ConfiguracionTests.AbrirConfiguracion(ventana);
+                ConfiguracionTests.Entrar(ventana, "1234");
+                ventana.Buscar<NumericUpDown>("numericUpDown_c17").Value = 9;
+                Assert.True(ventana.Buscar<Label>("label_guardarParametrosConfig").Visible);
+                string pregunta = new ComponentResourceManager(typeof(Form_Main)).GetString("str_cerrarSw");
+
+                ventana.Respuesta = DialogResult.No;
+                ventana.Main.Close();
+                Assert.Contains(pregunta, ventana.Mensajes.Single());
+                Ventana.Bombear(() => false, 500);
+                Assert.False(ventana.Main.IsDisposed);
+                Assert.True(ventana.Main.Visible);
+
+                ventana.Respuesta = DialogResult.Yes;
+                ventana.Main.Close();
+                Assert.True(Ventana.Bombear(() => ventana.Principal.IsDisposed, 3000));
+                Assert.True(ventana.Main.IsDisposed);
+                Assert.Equal(2, ventana.Mensajes.Count);
             }
         }
     }

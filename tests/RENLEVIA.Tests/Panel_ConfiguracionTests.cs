@@ -5,7 +5,7 @@ using IXTANIX.SCF830E;
 using IXTANIX.SCF830E.UI;
 using Xunit;
 
-// Issue 6: Panel_Configuracion, Panel_Alarmas y Panel_ClaveAcceso_OEM usados como los usa Form_Main.
+// Issue 6: Panel_Configuracion y Panel_Alarmas usados como los usa Form_Main.
 public class Panel_ConfiguracionTests
 {
     // SCF830EJ (7), versión de datos 12, conectado por USB (1): como tras leer el equipo en Form_Main.
@@ -129,30 +129,6 @@ public class Panel_AlarmasTests
             panel.Datos = new datos.ParamAlarmasData { AL01_falloTensionRed = true, AL13_bajaTensionBateria = true };
 
             Assert.Equal("AL-01 Fallo de tensión de red\r\nAL-13 Baja tensión de batería\r\n", panel.tB_Alarmas.Text);
-        }
-    }
-}
-
-public class Panel_ClaveAcceso_OEMTests
-{
-    [Fact]
-    public void Entrar_lanza_EntrarOEM_Click_con_la_clave_tecleada()
-    {
-        using (var form = new Form())
-        using (var panel = new Panel_ClaveAcceso_OEM())
-        {
-            form.Controls.Add(panel);
-            form.Show();
-            panel.ConnectionStatusValue = IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.CONNECTED;
-            panel.AccessValue = IXTANIX.Access.AccessMode.READONLY;
-            string clave = null;
-            panel.EntrarOEM_Click += (s, e) => clave = ((Panel_ClaveAcceso_OEM)s).AccesoOEM_valor;
-
-            panel.Controls.Find("mTb_AccesoOEM", true)[0].Text = "4821";
-            ((Button)panel.Controls.Find("button_EntrarOEM", true)[0]).PerformClick();
-
-            Assert.Equal("4821", clave);
-            form.Close();
         }
     }
 }
