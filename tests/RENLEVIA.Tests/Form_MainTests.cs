@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using IXTANIX.Communication;
 using IXTANIX.SCF830D.UI;
 using IXTANIX.UI.StatusStrips;
 using RENLEVIA;
@@ -35,7 +36,7 @@ namespace RENLEVIA.Tests
             Mensajes = new List<string>();
             cierraMensajes.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is Principal) && !(f is Form_Main) && f.DialogResult == DialogResult.None).ToList())   //uno ya contestado se está cerrando solo
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is Principal) && !(f is Form_Main) && f.Visible && f.DialogResult == DialogResult.None).ToList())   //uno ya contestado se está cerrando solo
                 {
                     object texto = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f); //el texto del MessageBox de Mono
                     Mensajes.Add(texto + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
@@ -77,11 +78,18 @@ namespace RENLEVIA.Tests
 
         public void Dispose()
         {
+            Respuesta = DialogResult.None;   //una prueba que falla no deja Form_Main abierto con un No
             if (!Main.IsDisposed)
             {
                 Main.Close();
             }
             Bombear(() => Principal.IsDisposed, 5000);
+            //Cerrar Form_Main no para los hilos de sus equipos (el programa acaba con él); aquí seguirían buscando
+            //equipo y, al dar con el simulador de la prueba siguiente, avisarían a este Form_Main ya cerrado
+            foreach (System.Reflection.FieldInfo campo in typeof(Form_Main).GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Where(c => typeof(DeviceIXTANIX).IsAssignableFrom(c.FieldType)))
+            {
+                (campo.GetValue(Main) as DeviceIXTANIX)?.Close();
+            }
             cierraMensajes.Dispose();
             Thread.CurrentThread.CurrentCulture = cultura;
             Thread.CurrentThread.CurrentUICulture = culturaUI;
