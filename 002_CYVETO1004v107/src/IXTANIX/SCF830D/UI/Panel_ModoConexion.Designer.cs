@@ -41,8 +41,6 @@ namespace IXTANIX.SCF830D.UI
             this.groupBox_RS485 = new System.Windows.Forms.GroupBox();
             this.label_Puerto = new System.Windows.Forms.Label();
             this.comboBox_Puerto = new System.Windows.Forms.ComboBox();
-            this.label_OtroPuerto = new System.Windows.Forms.Label();
-            this.textBox_Puerto = new System.Windows.Forms.TextBox();
             this.label_IdModbus = new System.Windows.Forms.Label();
             this.numericUpDown_IdModbus = new System.Windows.Forms.NumericUpDown();
             this.label_ModoRS485 = new System.Windows.Forms.Label();
@@ -162,15 +160,13 @@ namespace IXTANIX.SCF830D.UI
             // 
             this.groupBox_RS485.Controls.Add(this.label_Puerto);
             this.groupBox_RS485.Controls.Add(this.comboBox_Puerto);
-            this.groupBox_RS485.Controls.Add(this.label_OtroPuerto);
-            this.groupBox_RS485.Controls.Add(this.textBox_Puerto);
             this.groupBox_RS485.Controls.Add(this.label_IdModbus);
             this.groupBox_RS485.Controls.Add(this.numericUpDown_IdModbus);
             this.groupBox_RS485.Controls.Add(this.label_ModoRS485);
             this.groupBox_RS485.Controls.Add(this.comboBox_ModoRS485);
             this.groupBox_RS485.Location = new System.Drawing.Point(270, 135);
             this.groupBox_RS485.Name = "groupBox_RS485";
-            this.groupBox_RS485.Size = new System.Drawing.Size(340, 140);
+            this.groupBox_RS485.Size = new System.Drawing.Size(340, 113);
             this.groupBox_RS485.TabIndex = 3;
             this.groupBox_RS485.TabStop = false;
             resources.ApplyResources(this.groupBox_RS485, "groupBox_RS485");
@@ -191,32 +187,17 @@ namespace IXTANIX.SCF830D.UI
             this.comboBox_Puerto.Size = new System.Drawing.Size(190, 21);
             this.comboBox_Puerto.TabIndex = 1;
             // 
-            // label_OtroPuerto
-            // 
-            this.label_OtroPuerto.AutoSize = true;
-            this.label_OtroPuerto.Location = new System.Drawing.Point(15, 57);
-            this.label_OtroPuerto.Name = "label_OtroPuerto";
-            this.label_OtroPuerto.TabIndex = 2;
-            resources.ApplyResources(this.label_OtroPuerto, "label_OtroPuerto");
-            // 
-            // textBox_Puerto
-            // 
-            this.textBox_Puerto.Location = new System.Drawing.Point(135, 54);
-            this.textBox_Puerto.Name = "textBox_Puerto";
-            this.textBox_Puerto.Size = new System.Drawing.Size(190, 20);
-            this.textBox_Puerto.TabIndex = 3;
-            // 
             // label_IdModbus
             // 
             this.label_IdModbus.AutoSize = true;
-            this.label_IdModbus.Location = new System.Drawing.Point(15, 84);
+            this.label_IdModbus.Location = new System.Drawing.Point(15, 57);
             this.label_IdModbus.Name = "label_IdModbus";
             this.label_IdModbus.TabIndex = 4;
             resources.ApplyResources(this.label_IdModbus, "label_IdModbus");
             // 
             // numericUpDown_IdModbus
             // 
-            this.numericUpDown_IdModbus.Location = new System.Drawing.Point(135, 81);
+            this.numericUpDown_IdModbus.Location = new System.Drawing.Point(135, 54);
             this.numericUpDown_IdModbus.Maximum = new decimal(new int[] {
             247,
             0,
@@ -239,7 +220,7 @@ namespace IXTANIX.SCF830D.UI
             // label_ModoRS485
             // 
             this.label_ModoRS485.AutoSize = true;
-            this.label_ModoRS485.Location = new System.Drawing.Point(15, 111);
+            this.label_ModoRS485.Location = new System.Drawing.Point(15, 84);
             this.label_ModoRS485.Name = "label_ModoRS485";
             this.label_ModoRS485.TabIndex = 6;
             resources.ApplyResources(this.label_ModoRS485, "label_ModoRS485");
@@ -252,7 +233,7 @@ namespace IXTANIX.SCF830D.UI
             "1: 19200 8N1",
             "2: 9600 8E1",
             "3: 19200 8E1"});
-            this.comboBox_ModoRS485.Location = new System.Drawing.Point(135, 108);
+            this.comboBox_ModoRS485.Location = new System.Drawing.Point(135, 81);
             this.comboBox_ModoRS485.Name = "comboBox_ModoRS485";
             this.comboBox_ModoRS485.Size = new System.Drawing.Size(190, 21);
             this.comboBox_ModoRS485.TabIndex = 7;
@@ -267,7 +248,7 @@ namespace IXTANIX.SCF830D.UI
             this.groupBox_TCP.Controls.Add(this.textBox_IP3);
             this.groupBox_TCP.Controls.Add(this.label_Punto3);
             this.groupBox_TCP.Controls.Add(this.textBox_IP4);
-            this.groupBox_TCP.Location = new System.Drawing.Point(270, 285);
+            this.groupBox_TCP.Location = new System.Drawing.Point(270, 258);
             this.groupBox_TCP.Name = "groupBox_TCP";
             this.groupBox_TCP.Size = new System.Drawing.Size(340, 65);
             this.groupBox_TCP.TabIndex = 4;
@@ -400,8 +381,6 @@ namespace IXTANIX.SCF830D.UI
         private System.Windows.Forms.GroupBox groupBox_RS485;
         private System.Windows.Forms.Label label_Puerto;
         private System.Windows.Forms.ComboBox comboBox_Puerto;
-        private System.Windows.Forms.Label label_OtroPuerto;
-        private System.Windows.Forms.TextBox textBox_Puerto;
         private System.Windows.Forms.Label label_IdModbus;
         private System.Windows.Forms.NumericUpDown numericUpDown_IdModbus;
         private System.Windows.Forms.Label label_ModoRS485;

@@ -152,11 +152,7 @@ namespace IXTANIX.SCF830D.UI
             }
             else if (radioButton_RS485.Checked)
             {
-                string puerto = textBox_Puerto.Text.Trim();
-                if (puerto == "" && comboBox_Puerto.SelectedItem != null)
-                {
-                    puerto = comboBox_Puerto.SelectedItem.ToString();
-                }
+                string puerto = (comboBox_Puerto.SelectedItem != null) ? comboBox_Puerto.SelectedItem.ToString() : "";
                 if (puerto == "")
                 {
                     MessageBox.Show(resources.GetString("str_ElegirPuerto"), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
