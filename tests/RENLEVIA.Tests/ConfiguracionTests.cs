@@ -15,15 +15,8 @@ namespace RENLEVIA.Tests
         // Conecta (por TCP si no se dice otro modo) desde la pantalla de conexión y abre Configuración de parámetros.
         internal static void AbrirConfiguracion(Ventana ventana, string modo = "radioButton_TCP")
         {
-            ventana.Buscar<RadioButton>(modo).Checked = true;
-            string[] ip = { "127", "0", "0", "1" };
-            for (int i = 0; i < 4; i++)
-            {
-                ventana.Buscar<TextBox>("textBox_IP" + (i + 1)).Text = ip[i];
-            }
-            ventana.Buscar<Button>("button_Conectar").PerformClick();
+            MonitorizacionTests.Conectar(ventana, modo);
             Control marco = ventana.Buscar<Panel>("panel_MainFrame");
-            Assert.True(Ventana.Bombear(() => marco.Controls.OfType<Panel_Monitorizacion>().Any(), 10000));
             ((ToolStripButton)ventana.Buscar<ToolStrip>("toolStrip_Main").Items["toolStripButton_ConfiguracionParametros"]).PerformClick();
             Assert.True(Ventana.Bombear(() => marco.Controls.OfType<Panel_ClaveAcceso>().Any(), 2000));
         }

@@ -12,7 +12,7 @@ namespace RENLEVIA.Tests
     public class MonitorizacionTests
     {
         //Conecta por el modo elegido y espera (acotado) a que Form_Main abra la monitorización
-        private static Panel_Monitorizacion Conectar(Ventana ventana, string modo)
+        internal static Panel_Monitorizacion Conectar(Ventana ventana, string modo)
         {
             ventana.Buscar<RadioButton>(modo).Checked = true;
             string[] ip = { "127", "0", "0", "1" };
