@@ -378,6 +378,7 @@ namespace IXTANIX.SCF830E.UI
 
                     if (modoConexion == 0)
                     {
+                    comboBox_c658.Items.Remove("F-20 Solo monitorización");
                     comboBox_c657.Items.Remove("F-20 Solo monitorización");
                     comboBox_c656.Items.Remove("F-20 Solo monitorización");
                     comboBox_c655.Items.Remove("F-20 Solo monitorización");
@@ -529,7 +530,7 @@ namespace IXTANIX.SCF830E.UI
                     }
                 }
 
-                if ((idEquipo == 12 && versionDatosConfi < 7) || idEquipo == 22) // 8M y 8MV
+                if ((idEquipo == 12 && versionDatosConfi < 7 && versionDatosConfi != 0) || idEquipo == 22) // 8M y 8MV
                 {
                     comboBox_8M_c653.Items.Remove("Lockout");
                 }

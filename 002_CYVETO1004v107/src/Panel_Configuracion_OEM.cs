@@ -317,6 +317,8 @@ namespace IXTANIX.SCF830E.UI
                 this.numericUpDown_c612.Value = 400;
                 this.numericUpDown_c613.Value = 580;
             }
+            confAutoMin = false;   //si el rango ya era ese, ningún valueChanged las ha consumido
+            confAutoMax = false;
         }
 
         private void numericUpDown_c616_valueChanged(object sender, EventArgs e)

@@ -110,6 +110,8 @@ namespace IXTANIX.SCF830E
 
                 return (
                         this.frecuenciaNominal == other.frecuenciaNominal &&
+                        this.MargenAlFrecGen == other.MargenAlFrecGen &&
+                        this.tensionNominal == other.tensionNominal &&
                         this.tensionMin == other.tensionMin &&
                         this.tensionMax == other.tensionMax &&
                         this.VMinControl == other.VMinControl &&
@@ -579,7 +581,7 @@ namespace IXTANIX.SCF830E
             }
             if (error1)
             {
-                if (this.idEquipoConfi != 8 || this.idEquipoConfi != 13)/*RSV O RSR*/
+                if (this.idEquipoConfi != 8 && this.idEquipoConfi != 13)/*RSV O RSR*/
                 {
                     interruptioMode = true;
                     throw (new NoDeviceConnectedException());
@@ -592,7 +594,7 @@ namespace IXTANIX.SCF830E
             }
             if (estoy_started)
             {
-                if (this.idEquipoConfi != 8 || this.idEquipoConfi != 13)/*RSV O RSR*/
+                if (this.idEquipoConfi != 8 && this.idEquipoConfi != 13)/*RSV O RSR*/
                 {
                     interruptioMode = true;
                     throw (new NoDeviceConnectedException());
@@ -758,7 +760,10 @@ namespace IXTANIX.SCF830E
                 if (versiónDatosConfi >= 11)
                 {
                     data[4] = newParamConfiguracionOEM.dispositivoArranqueBomba;
-                    data[7] = newParamConfiguracionOEM.dispositivoArranqueJockey;
+                    if (this.idEquipoConfi == 7)//RSRobusto sobre RSV
+                    {
+                        data[7] = newParamConfiguracionOEM.dispositivoArranqueJockey;
+                    }
                 }
             }
 
@@ -778,7 +783,7 @@ namespace IXTANIX.SCF830E
 
             if ((this.idEquipoConfi == 8 && versiónDatosConfi >= 13) || (this.idEquipoConfi == 13 && versiónDatosConfi >= 9))
             {
-                data[3] = newParamConfiguracionOEM.acabadoEquipo;
+                data[7] = newParamConfiguracionOEM.acabadoEquipo;
             }
 
             mDeviceUSB.WritePacket(0x36, data);

@@ -1,6 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using IXTANIX.Communication.ModbusRTU;
 using IXTANIX.Communication.ModbusTCP;
 using IXTANIX.Communication.WinUsb;
@@ -58,6 +61,7 @@ namespace RENLEVIA.Tests
                 Assert.True(Controlador.Conectar(equipo));
                 var datos = new datos(equipo);
                 datos.ReadParamConfiguracion();
+                simulador.Memoria.Input[37] |= 0x0800;   //bomba principal arrancada: el SCF830E (8) escribe igual
                 datos.ParamConfiguracion.TiempoEstrellaPrincipal = 9;
                 datos.ParamConfiguracion.CorrienteSobrecargaPrincipal = 17;
                 datos.WriteParamConfiguracion();
@@ -75,6 +79,62 @@ namespace RENLEVIA.Tests
                 Assert.Equal(9, simulador.Memoria.Holding[40]);
                 equipo.Close();
             }
+        }
+
+        //Equipo Modbus TCP de prueba: cada lectura devuelve registros que valen su dirección inicial; la que empieza
+        //en 'lenta' la contesta pasado 'demora' ms
+        private static TcpListener EquipoLento(int lenta, int demora)
+        {
+            TcpListener oyente = new TcpListener(IPAddress.Loopback, 0);
+            oyente.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    using (TcpClient cliente = oyente.AcceptTcpClient())
+                    {
+                        NetworkStream flujo = cliente.GetStream();
+                        byte[] peticion = new byte[12];   //MBAP (7) + función, dirección y cantidad
+                        while (flujo.Read(peticion, 0, 12) == 12)
+                        {
+                            int direccion = peticion[8] << 8 | peticion[9], cantidad = peticion[11];
+                            if (direccion == lenta) Thread.Sleep(demora);
+                            byte[] respuesta = new byte[9 + 2 * cantidad];
+                            Array.Copy(peticion, respuesta, 4);
+                            respuesta[5] = (byte)(3 + 2 * cantidad);
+                            respuesta[6] = peticion[6];
+                            respuesta[7] = peticion[7];
+                            respuesta[8] = (byte)(2 * cantidad);
+                            for (int i = 0; i < cantidad; i++) respuesta[10 + 2 * i] = (byte)direccion;
+                            flujo.Write(respuesta, 0, respuesta.Length);
+                        }
+                    }
+                }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+            return oyente;
+        }
+
+        [Fact]
+        public void UnaRespuestaTardiaNoDesfasaLasSiguientesYUnCierreDuranteLaConexionSeRespeta()
+        {
+            TcpListener lento = EquipoLento(7, 2500);   //más que el tiempo de espera (2 s)
+            var equipo = new ModbusTcpDeviceIXTANIX();
+            equipo.Setup("127.0.0.1", ((IPEndPoint)lento.LocalEndpoint).Port);
+            Assert.True(Controlador.Conectar(equipo));
+            Assert.ThrowsAny<IOException>(() => equipo.ReadInputPacket(7, 1));
+            Assert.Equal(new[] { 5 }, equipo.ReadInputPacket(5, 1));
+            equipo.Close();
+            lento.Stop();
+
+            TcpListener identificacionLenta = EquipoLento(200, 500);
+            var otro = new ModbusTcpDeviceIXTANIX();
+            otro.Setup("127.0.0.1", ((IPEndPoint)identificacionLenta.LocalEndpoint).Port);
+            otro.Open();
+            Thread.Sleep(200);   //el hilo espera la identificación
+            otro.Close();
+            Assert.False(Controlador.Esperar(otro.IsConnected, 1000));
+            identificacionLenta.Stop();
         }
 
         [Fact]
@@ -180,6 +240,10 @@ namespace RENLEVIA.Tests
                 var datos = new datos(equipo);
                 datos.ReadFechaHora();
                 Assert.Equal(new DateTime(2025, 3, 14, 10, 35, 0), datos.FechaHora);
+                datos.FechaHora = new DateTime(2026, 12, 11, 9, 5, 0);
+                datos.WriteFechaHora();
+                datos.ReadFechaHora();
+                Assert.Equal(new DateTime(2026, 12, 11, 9, 5, 0), datos.FechaHora);
 
                 datos.ReadParamPruebaBomba();
                 datos.ReadParamPruebaBomba();
@@ -191,13 +255,23 @@ namespace RENLEVIA.Tests
                 Assert.Equal(simulador.Memoria.PruebasBomba[1].Puntos[4].Caudal, datos.ParamPruebaBomba.caudal5);
                 Assert.Equal(simulador.Memoria.PruebasBomba[1].Puntos[0].Presion, datos.ParamPruebaBomba.presion1_16b);
 
+                simulador.Memoria.Pagina(41)[10] |= 0b10;   //en marcha (y alarma CA): el SCF830E (8) escribe igual
+                datos.customInitializeComponent(8, 14);
+                datos.ReadParamConfiguracion();
+                datos.WriteParamConfiguracion();
+                Assert.False(datos.getControlerModeInterruption());
+
+                simulador.Memoria.Pagina(0x54)[7] = 3;      //dispositivo de arranque jockey: el SCF830E no lo lee ni lo escribe
                 var datosOEM = new datosOEM(equipo);
                 datosOEM.customInitializeComponent(8, 14);
                 datosOEM.ReadParamConfiguracionOEM();
                 datosOEM.ParamConfiguracionOEM.tensionMax = 480;
+                datosOEM.ParamConfiguracionOEM.acabadoEquipo = 2;
                 datosOEM.WriteParamConfiguracionOEM();
                 datosOEM.ReadParamConfiguracionOEM();
                 Assert.Equal(480f, datosOEM.ParamConfiguracionOEM.tensionMax);
+                Assert.Equal(2, datosOEM.ParamConfiguracionOEM.acabadoEquipo);
+                Assert.Equal(3, simulador.Memoria.Pagina(0x54)[7]);
                 equipo.Close();
             }
         }

@@ -53,7 +53,7 @@ namespace RENLEVIA.Tests
                 AbrirConfiguracionOEM(ventana);
                 TableLayoutPanel parametros = ventana.Buscar<TableLayoutPanel>("tableLayoutPanel_OEM");
 
-                Entrar(ventana, "9999");
+                Entrar(ventana, "2406");   //no es la clave de este equipo
                 string claveIncorrecta = new ComponentResourceManager(typeof(Form_Main)).GetString("str_ClaveIncorrecta");
                 Assert.Contains(ventana.Mensajes, m => m.Contains(claveIncorrecta));
                 Assert.True(Acceso(ventana, "READONLY"));

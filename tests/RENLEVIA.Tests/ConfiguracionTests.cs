@@ -54,8 +54,9 @@ namespace RENLEVIA.Tests
             using (var simulador = Controlador.Iniciar())
             using (Ventana ventana = new Ventana())
             {
+                simulador.Memoria.Input[48] = 12 << 8 | 5;   // clave 1205: la pareja baja con su cero
                 AbrirConfiguracion(ventana);
-                Entrar(ventana, "1234");
+                Entrar(ventana, "1205");
                 Assert.True(Boton(ventana, "Button_PcHwConfig").Enabled);
 
                 simulador.Memoria.Holding[40] = 7;   // C-1.7 tiempo de conexión en estrella
@@ -102,7 +103,7 @@ namespace RENLEVIA.Tests
             using (Ventana ventana = new Ventana())
             {
                 AbrirConfiguracion(ventana);
-                Entrar(ventana, "9999");
+                Entrar(ventana, "0510");   //no es la clave del controlador (1234)
 
                 string aviso = new ComponentResourceManager(typeof(Form_Main)).GetString("str_ClaveIncorrecta");
                 Assert.Contains(ventana.Mensajes, m => m.Contains(aviso));

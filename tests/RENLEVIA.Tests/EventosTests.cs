@@ -126,7 +126,7 @@ namespace RENLEVIA.Tests
 
         // El diálogo de ficheros de Mono es un Form del programa: la próxima vez que se muestre se escribe el
         // fichero en su casilla y se pulsa Abrir/Guardar, o Cancelar si no hay fichero (antes de que Ventana lo cierre).
-        private static void Responder(FileDialog dialogo, string fichero)
+        internal static void Responder(FileDialog dialogo, string fichero)
         {
             Form formulario = (Form)typeof(CommonDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo);
             Func<string, object> campo = nombre => typeof(FileDialog).GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo);

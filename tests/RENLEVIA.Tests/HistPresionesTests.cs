@@ -78,6 +78,13 @@ namespace RENLEVIA.Tests
                 typeof(FileDialog).GetMethod("OnFileOk", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialogoLogo, new object[] { new CancelEventArgs() });
                 Assert.Equal("OK", panel.textBox_imagen.Text);
 
+                // Guardar PDF cancelado: no se escribe nada ni sale ningún mensaje
+                EventosTests.Responder((FileDialog)typeof(Form_Main).GetField("saveFileDialogHistPresiones", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ventana.Main), null);
+                ventana.Buscar<Button>("btn_GuardarHistPresiones").PerformClick();
+                Ventana.Bombear(() => false, 300);
+                Assert.False(File.Exists(pdf));
+                Assert.Empty(ventana.Mensajes);
+
                 Guardar(ventana, pdf, "btn_GuardarHistPresiones");
                 Guardar(ventana, csv, "btn_guardarExcel");
                 Ventana.Bombear(() => false, 300);

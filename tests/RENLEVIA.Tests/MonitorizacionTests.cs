@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using IXTANIX.SCF830E.UI;
 using SimuladorSCF830E;
@@ -44,6 +45,16 @@ namespace RENLEVIA.Tests
                 string bateria = ((decimal)simulador.Memoria.Input[7] / 10).ToString(); //tensión de batería ×10
                 Assert.True(Ventana.Bombear(() => Texto(panel, "tB_VR_S") == tension && Texto(panel, "tB_TensionBateria") == bateria, 5000));
                 Assert.DoesNotContain("", new[] { Texto(panel, "tB_enMarchaPrincipal"), Texto(panel, "tB_estadoCarga") });   //textos de Form_Main
+
+                // Abierta otra vez, cada temporizador lee una vez por tick (Tick es el evento del Timer de Mono)
+                ToolStripItem monitorizacion = ventana.Buscar<ToolStrip>("toolStrip_Main").Items["toolStripButton_Monitorizacion"];
+                monitorizacion.PerformClick();
+                monitorizacion.PerformClick();
+                foreach (string temporizador in new[] { "MyTimerAlarmas", "MyTimerEstadoAlarmas" })
+                {
+                    Timer timer = (Timer)typeof(Form_Main).GetField(temporizador, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ventana.Main);
+                    Assert.Single(((System.EventHandler)typeof(Timer).GetField("Tick", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(timer)).GetInvocationList());
+                }
                 Assert.Empty(ventana.Mensajes);
             }
         }

@@ -34,6 +34,7 @@ namespace RENLEVIA
          private void panelEventos_SaveFile_Click(object sender, EventArgs e)
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
+            FileStream stream = null;
 
             // Always put your call to save file in a Try/Catch
             // This function can generate I/O exceptions if the file is in use by another resource
@@ -49,7 +50,7 @@ namespace RENLEVIA
                 if (saveFileDialogEventos.ShowDialog() != DialogResult.OK) return;
 
                 // Create the FileStream to write with.
-                FileStream stream = new FileStream(saveFileDialogEventos.FileName, FileMode.Create);
+                stream = new FileStream(saveFileDialogEventos.FileName, FileMode.Create);
 
                 //creamos el documento
                 iTextSharp.text.Document document = new iTextSharp.text.Document();
@@ -1192,6 +1193,7 @@ namespace RENLEVIA
             }
             catch 
             {
+                if (stream != null) stream.Close();   //el fichero a medias no queda abierto
                 MessageBox.Show(resources.GetString("str_ErrorEscrituraFichero"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 

@@ -29,6 +29,7 @@ namespace RENLEVIA
         private void panelHistPresiones830D_NFPA_guardarPDF_Click(object sender, EventArgs e)
         {
             ResourceManager langRM = new ResourceManager(typeof(Form_Main));
+            FileStream fs = null;
             try
             {
                 string fecha = DateTime.Now.ToString("dd/MM/yyyy");
@@ -37,9 +38,9 @@ namespace RENLEVIA
                 saveFileDialogHistPresiones.InitialDirectory = System.IO.Path.Combine(
                 System.IO.Path.GetDirectoryName(Application.ExecutablePath), "histPresiones");
                 saveFileDialogHistPresiones.Filter = "PDF Files|*.pdf";
-                saveFileDialogHistPresiones.ShowDialog();
+                if (saveFileDialogHistPresiones.ShowDialog() != DialogResult.OK) return;
 
-                FileStream fs = new FileStream(saveFileDialogHistPresiones.FileName, FileMode.Create);
+                fs = new FileStream(saveFileDialogHistPresiones.FileName, FileMode.Create);
                 Document doc = new Document();
 
                 PdfWriter.GetInstance(doc, fs);
@@ -333,6 +334,7 @@ namespace RENLEVIA
             }
             catch
             {
+                if (fs != null) fs.Close();   //el fichero a medias no queda abierto
                 MessageBox.Show(langRM.GetString("str_ErrorEscrituraFichero"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             saveFileDialogHistPresiones.Reset();
@@ -617,6 +619,7 @@ namespace RENLEVIA
             panel_monitorizacion.gB_BombaJockey.Enabled = SBat;
             panel_monitorizacion.gB_ControlBateria.Enabled = SJockey;
             panel_monitorizacion.gB_TensionRed.Enabled = SJockey;
+            panel_monitorizacion.gB_PresionSistema.Enabled = SJockey;
             panel_monitorizacion.label_Alarma.Enabled = SJockey;
             panel_monitorizacion.btnAlarma.Enabled = SJockey;
             panel_monitorizacion.label_titulo.Enabled = SJockey;

@@ -558,6 +558,7 @@ namespace RENLEVIA
             }
 
             MyTimerAlarmas.Interval = 800;
+            MyTimerAlarmas.Tick -= new EventHandler(OnTimerTickAlarmas);
             MyTimerAlarmas.Tick += new EventHandler(OnTimerTickAlarmas);
 
             panel_monitorizacion.Controls.Add(panel_alarmas);
@@ -569,6 +570,7 @@ namespace RENLEVIA
 
 
             MyTimerEstadoAlarmas.Interval = 1000;
+            MyTimerEstadoAlarmas.Tick -= new EventHandler(OnTimerTickEstadoAlarmas);
             MyTimerEstadoAlarmas.Tick += new EventHandler(OnTimerTickEstadoAlarmas);
 
             activarTimerMonitorizacion();
@@ -597,6 +599,7 @@ namespace RENLEVIA
             }
             catch
             {
+                accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_NORMAL;   //por Modbus, la lectura fallida no deja el turno a medias
                 if (contMonitorizacion < 1)
                 {
                     desactivarTimerEstadoAlarmas();

@@ -276,7 +276,7 @@ namespace RENLEVIA
 			}
 			catch
 			{
-
+				System.Windows.Forms.MessageBox.Show(new System.ComponentModel.ComponentResourceManager(typeof(Form_Main)).GetString("str_ErrorLectura"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 		}
 		#endregion

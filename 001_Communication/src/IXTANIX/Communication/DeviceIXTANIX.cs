@@ -37,6 +37,7 @@ namespace IXTANIX.Communication
         protected ConnectionStatus Status;
         protected ConnectionMode Mode;
         private System.Threading.Thread mComThread;
+        private readonly object bloqueoEstado = new object();
         public event EventHandler NewDeviceEvent;
         public event EventHandler IdChangeEvent;
 
@@ -85,27 +86,44 @@ namespace IXTANIX.Communication
         }
         public void Close()
         {
-
-            Status = ConnectionStatus.DISCONNECTED;
+            lock (bloqueoEstado)
+            {
+                Status = ConnectionStatus.DISCONNECTED;
+            }
         }
         #endregion
 
         public void SetEstadoConexion(byte estado)
         {
-            switch (estado)
+            lock (bloqueoEstado)
             {
-                case 1:
-                    Status = ConnectionStatus.CONNECTED;
-                    break;
-                case 2:
-                    Status = ConnectionStatus.CONNECTING;
-                    break;
-                case 3:
-                    Status = ConnectionStatus.RECONNECTING;
-                    break;
-                default:
-                    Status = ConnectionStatus.DISCONNECTED;
-                    break;
+                switch (estado)
+                {
+                    case 1:
+                        Status = ConnectionStatus.CONNECTED;
+                        break;
+                    case 2:
+                        Status = ConnectionStatus.CONNECTING;
+                        break;
+                    case 3:
+                        Status = ConnectionStatus.RECONNECTING;
+                        break;
+                    default:
+                        Status = ConnectionStatus.DISCONNECTED;
+                        break;
+                }
+            }
+        }
+
+        //El hilo pasa al estado nuevo sólo si nadie ha cambiado el suyo mientras tanto (un Close, p. ej.)
+        private void CambiarEstado(ConnectionStatus desde, ConnectionStatus a)
+        {
+            lock (bloqueoEstado)
+            {
+                if (Status == desde)
+                {
+                    Status = a;
+                }
             }
         }
 
@@ -128,7 +146,7 @@ namespace IXTANIX.Communication
                                 {
                                     NewDeviceEvent(this, EventArgs.Empty);
                                 }
-                                Status = ConnectionStatus.CONNECTED;
+                                CambiarEstado(ConnectionStatus.CONNECTING, ConnectionStatus.CONNECTED);
                             }
                             catch
                             {
@@ -144,7 +162,7 @@ namespace IXTANIX.Communication
                             catch
                             {
                                 Disconnect();
-                                Status = ConnectionStatus.RECONNECTING;
+                                CambiarEstado(ConnectionStatus.CONNECTED, ConnectionStatus.RECONNECTING);
                             }
                             break;
 
@@ -159,7 +177,7 @@ namespace IXTANIX.Communication
                                     if (IdChangeEvent != null)
                                         IdChangeEvent(this, EventArgs.Empty);
                                 }
-                                Status = ConnectionStatus.CONNECTED;
+                                CambiarEstado(ConnectionStatus.RECONNECTING, ConnectionStatus.CONNECTED);
                             }
                             catch
                             {

@@ -448,7 +448,7 @@ namespace RENLEVIA
             {
                 datos.ReadClave();
 
-                if ((datos.clave == panel_clave.Clave_valor) || "0510" == panel_clave.Clave_valor)
+                if (datos.clave == panel_clave.Clave_valor)
                 {
                     deviceAccess.Mode = IXTANIX.Access.AccessMode.CONFIGURATION;
                     deviceAccess.Clave = panel_clave.Clave_valor;
@@ -503,7 +503,7 @@ namespace RENLEVIA
             {
                 datosOEM.ReadClave();
                 
-                if ((password == panel_clave_OEM.AccesoOEM_valor) || "2406" == panel_clave_OEM.AccesoOEM_valor)
+                if (password == panel_clave_OEM.AccesoOEM_valor)
                 {
                     deviceAccess.Mode = IXTANIX.Access.AccessMode.CONFIGURATION_OEM;
                     deviceAccess.Clave = panel_clave_OEM.AccesoOEM_valor;

@@ -575,8 +575,8 @@ namespace IXTANIX.SCF830E
 
                            GWnueva1 == other.GWnueva1 &&
                            GWnueva2 == other.GWnueva2 &&
-                           GWnueva1 == other.GWnueva1 &&
-                           GWnueva2 == other.GWnueva2;
+                           GWnueva3 == other.GWnueva3 &&
+                           GWnueva4 == other.GWnueva4;
             }
             #endregion
 
@@ -958,6 +958,9 @@ namespace IXTANIX.SCF830E
 
             if (buffIn[0] == 45)
             {
+                buffIn[1] = (byte)newFechaHora.Day;
+                buffIn[3] = (byte)(newFechaHora.Year % 100);
+                buffIn[4] = (byte)newFechaHora.Month;
                 buffIn[5] = (byte)newFechaHora.Minute;
                 buffIn[6] = (byte)newFechaHora.Hour;
 
@@ -1033,15 +1036,15 @@ namespace IXTANIX.SCF830E
             }
             else if (arrayClave[0] == 0)
             {
-                clave = Convert.ToString(arrayClave[1]) + "00";
+                clave = arrayClave[1].ToString("00") + "00";
             }
             else if (arrayClave[1] == 0)
             {
-                clave = "00" + Convert.ToString(arrayClave[0]);
+                clave = "00" + arrayClave[0].ToString("00");
             }
             else
             {
-                clave = Convert.ToString(arrayClave[1]) + Convert.ToString(arrayClave[0]);
+                clave = arrayClave[1].ToString("00") + arrayClave[0].ToString("00");
             }
 
 
@@ -2021,7 +2024,7 @@ namespace IXTANIX.SCF830E
 
             if (estadoArranquePrincipal == true)
             {
-                if (idEquipoConfi != 8 || idEquipoConfi!=13)
+                if (idEquipoConfi != 8 && idEquipoConfi!=13)
                 {
                     interruptioMode = true;
                     throw new NoDeviceConnectedException();
@@ -2037,7 +2040,7 @@ namespace IXTANIX.SCF830E
 
             if (alarmaCA == true)
             {
-                if (idEquipoConfi != 8 || idEquipoConfi!=13)
+                if (idEquipoConfi != 8 && idEquipoConfi!=13)
                 {
                     interruptioMode = true;
                     throw new NoDeviceConnectedException();
@@ -2301,7 +2304,7 @@ namespace IXTANIX.SCF830E
 
             if (estadoArranquePrincipal == true)
             {
-                if (idEquipoConfi != 8 || idEquipoConfi!=13)
+                if (idEquipoConfi != 8 && idEquipoConfi!=13)
                 {
                     interruptioMode = true;
                     throw new NoDeviceConnectedException();
@@ -2318,7 +2321,7 @@ namespace IXTANIX.SCF830E
 
             if (estadoArranqueJockey == true)
             {
-                if (idEquipoConfi != 8 || idEquipoConfi!=13)
+                if (idEquipoConfi != 8 && idEquipoConfi!=13)
                 {
                     interruptioMode = true;
                     throw new NoDeviceConnectedException();
@@ -3073,7 +3076,7 @@ namespace IXTANIX.SCF830E
 
                 param.caudal1 = (ushort)buffIn[10];
                 param.corriente1 = (ushort)buffIn[11];
-                param.presion1_16b = (byte)buffIn[12];
+                param.presion1_16b = (ushort)buffIn[12];
                 param.potencia1 = (short)buffIn[9];
                 param.potencia1 = (short)Math.Abs(param.potencia1);
                 param.potencia1Total = (ushort)param.potencia1;
@@ -3086,7 +3089,7 @@ namespace IXTANIX.SCF830E
 
                 param.caudal2 = (ushort)buffIn[10];
                 param.corriente2 = (ushort)buffIn[11];
-                param.presion2_16b = (byte)buffIn[12];
+                param.presion2_16b = (ushort)buffIn[12];
                 param.potencia2 = (short)buffIn[9];
                 param.potencia2 = (short)Math.Abs(param.potencia2);
                 param.potencia2Total = (ushort)param.potencia2;
@@ -3100,7 +3103,7 @@ namespace IXTANIX.SCF830E
 
                 param.caudal3 = (ushort)buffIn[10];
                 param.corriente3 = (ushort)buffIn[11];
-                param.presion3_16b = (byte)buffIn[12];
+                param.presion3_16b = (ushort)buffIn[12];
                 param.potencia3 = (short)buffIn[9];
                 param.potencia3 = (short)Math.Abs(param.potencia3);
                 param.potencia3Total = (ushort)param.potencia3;
@@ -3114,7 +3117,7 @@ namespace IXTANIX.SCF830E
 
                 param.caudal4 = (ushort)buffIn[10];
                 param.corriente4 = (ushort)buffIn[11];
-                param.presion4_16b = (byte)buffIn[12];
+                param.presion4_16b = (ushort)buffIn[12];
                 param.potencia4 = (short)buffIn[9];
                 param.potencia4 = (short)Math.Abs(param.potencia4);
                 param.potencia4Total = (ushort)param.potencia4;
@@ -3128,7 +3131,7 @@ namespace IXTANIX.SCF830E
 
                 param.caudal5 = (ushort)buffIn[10];
                 param.corriente5 = (ushort)buffIn[11];
-                param.presion5_16b = (byte)buffIn[12];
+                param.presion5_16b = (ushort)buffIn[12];
                 param.potencia5 = (short)buffIn[9];
                 param.potencia5 = (short)Math.Abs(param.potencia5);
                 param.potencia5Total = (ushort)param.potencia5;

@@ -103,6 +103,7 @@ namespace IXTANIX.SCF830E.UI
             myProcess.StartInfo.FileName = email_;
             myProcess.StartInfo.RedirectStandardOutput = false;
             myProcess.Start();
+            myProcess.Dispose();
         }
 
         private void linkLabel_web_Clicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -75,12 +75,17 @@ namespace IXTANIX.Communication.ModbusTCP
             Array.Copy(pdu, 0, trama, 7, pdu.Length);
             flujo.Write(trama, 0, trama.Length);
 
-            byte[] cabecera = Leer(7);
-            int longitud = (cabecera[4] << 8 | cabecera[5]) - 1;
-            byte[] respuesta = Leer(longitud);
-            if (cabecera[0] != trama[0] || cabecera[1] != trama[1] || cabecera[6] != unidad)
+            byte[] cabecera, respuesta;
+            do   //la respuesta tardía a una petición anterior (ya dada por perdida) se descarta
             {
-                throw new IOException("Respuesta Modbus de otra transacción");
+                cabecera = Leer(7);
+                int longitud = (cabecera[4] << 8 | cabecera[5]) - 1;
+                respuesta = Leer(longitud);
+            }
+            while (cabecera[0] != trama[0] || cabecera[1] != trama[1]);
+            if (cabecera[6] != unidad)
+            {
+                throw new IOException("Respuesta Modbus de otra unidad");
             }
             return respuesta;
         }

@@ -146,18 +146,21 @@ namespace IXTANIX.SCF830E.UI
         //PDF: el logo (si lo hay), el título y la prueba, y la tabla.
         private void exportarPdf(string fichero, string[] cabecera, List<string[]> filas)
         {
-            Document documento = new Document();
-            PdfWriter.GetInstance(documento, new FileStream(fichero, FileMode.Create));
-            documento.Open();
-            if (!String.IsNullOrEmpty(pathImagenCorrecto))
-                documento.Add(iTextSharp.text.Image.GetInstance(pathImagenCorrecto));
-            foreach (string linea in cabecera)
-                documento.Add(new Paragraph(linea));
-            PdfPTable tabla = new PdfPTable(filas[0].Length) { WidthPercentage = 100 };
-            foreach (string celda in filas.SelectMany(f => f))
-                tabla.AddCell(celda);
-            documento.Add(tabla);
-            documento.Close();
+            using (FileStream flujo = new FileStream(fichero, FileMode.Create))
+            {
+                Document documento = new Document();
+                PdfWriter.GetInstance(documento, flujo);
+                documento.Open();
+                if (!String.IsNullOrEmpty(pathImagenCorrecto))
+                    documento.Add(iTextSharp.text.Image.GetInstance(pathImagenCorrecto));
+                foreach (string linea in cabecera)
+                    documento.Add(new Paragraph(linea));
+                PdfPTable tabla = new PdfPTable(filas[0].Length) { WidthPercentage = 100 };
+                foreach (string celda in filas.SelectMany(f => f))
+                    tabla.AddCell(celda);
+                documento.Add(tabla);
+                documento.Close();
+            }
         }
 
         //Excel: .csv separado por ';' en UTF-8 con BOM.

@@ -552,7 +552,7 @@ namespace IXTANIX.SCF830E.UI
             { return comboBox_c641.Items[24].ToString(); }
         }
 
-        [Category("_Textos_opciones")]
+        [Category("_Textos opciones")]
         [Browsable(true)]
         [Localizable(true)]
         [Description("Texto opción 25 de C641")]

@@ -178,8 +178,8 @@ namespace IXTANIX.SCF830E.UI
             if (numericUpDown_c219.Value == 0)
             {
                 checkBox_c219.Checked = true;
+                numericUpDown_c219.Enabled = false;
             }
-            numericUpDown_c219.Enabled = false;
         }
         private void checkBox_c219_CheckedChanged(object sender, EventArgs e)
         {
@@ -300,7 +300,10 @@ namespace IXTANIX.SCF830E.UI
         }
         private void numericUpDown_c32_Enter(object sender, EventArgs e)
         {
-            label_guardarParametrosConfig.Visible = true;
+            if (accMode == AccessMode.CONFIGURATION)
+            {
+                label_guardarParametrosConfig.Visible = true;
+            }
             if (numericUpDown_c32.Value < numericUpDown_c15.Value)
             {
                 numericUpDown_c15.Value = numericUpDown_c32.Value;
@@ -491,7 +494,7 @@ namespace IXTANIX.SCF830E.UI
             //Habilitar botón guardar parámetros
             if (accMode == AccessMode.CONFIGURATION)
             {
-                label_guardarParametrosConfig.Enabled = true;
+                label_guardarParametrosConfig.Visible = true;
             }
             radioButton_opc1.Checked = true;
             radioButton_opc2.Checked = false;
@@ -504,7 +507,7 @@ namespace IXTANIX.SCF830E.UI
             //Habilitar botón guardar parámetros
             if (accMode == AccessMode.CONFIGURATION)
             {
-                label_guardarParametrosConfig.Enabled = true;
+                label_guardarParametrosConfig.Visible = true;
             }
             radioButton_opc1.Checked = false;
             radioButton_opc2.Checked = true;
@@ -517,7 +520,7 @@ namespace IXTANIX.SCF830E.UI
             //Habilitar botón guardar parámetros
             if (accMode == AccessMode.CONFIGURATION)
             {
-                label_guardarParametrosConfig.Enabled = true;
+                label_guardarParametrosConfig.Visible = true;
             }
             radioButton_opc1.Checked = false;
             radioButton_opc2.Checked = false;
@@ -530,7 +533,7 @@ namespace IXTANIX.SCF830E.UI
             //Habilitar botón guardar parámetros
             if (accMode == AccessMode.CONFIGURATION)
             {
-                label_guardarParametrosConfig.Enabled = true;
+                label_guardarParametrosConfig.Visible = true;
             }
             radioButton_opc1.Checked = false;
             radioButton_opc2.Checked = false;

@@ -545,7 +545,7 @@ namespace RENLEVIA
                     }
                     return;
             }
-            if (versionDatos != 0)
+            if (versionDatos != 0 && !error)
             {
                 panel_monitorizacion.customInitializeComponent(idEquipo);
                 panel_configuracion.customInitializeComponent(idEquipo, versionDatos, panel_modoConexion.getModConexion());

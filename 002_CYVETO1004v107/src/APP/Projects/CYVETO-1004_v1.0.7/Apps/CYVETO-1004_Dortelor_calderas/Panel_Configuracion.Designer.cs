@@ -1,4 +1,4 @@
-using System.Windows.Forms;
+﻿using System.Windows.Forms;
 using System.ComponentModel;
 
 namespace IXTANIX.SCF830E.UI
@@ -208,11 +208,7 @@ namespace IXTANIX.SCF830E.UI
             }
             get
             {
-               if(idEquipoConfi <= 8)
-                {
-                    return label_c_3_3.Text = "C-3.3. Habilitar sensor de caudal";
-                }
-                return label_c_3_3.Text = "C-3.3.Registro variación de presión";
+                return label_c_3_3.Text;
             }
         }
 
