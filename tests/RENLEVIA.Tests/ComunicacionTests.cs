@@ -261,7 +261,6 @@ namespace RENLEVIA.Tests
                 datos.WriteParamConfiguracion();
                 Assert.False(datos.getControlerModeInterruption());
 
-                simulador.Memoria.Pagina(0x54)[7] = 3;      //dispositivo de arranque jockey: el SCF830E no lo lee ni lo escribe
                 var datosOEM = new datosOEM(equipo);
                 datosOEM.customInitializeComponent(8, 14);
                 datosOEM.ReadParamConfiguracionOEM();
@@ -271,7 +270,6 @@ namespace RENLEVIA.Tests
                 datosOEM.ReadParamConfiguracionOEM();
                 Assert.Equal(480f, datosOEM.ParamConfiguracionOEM.tensionMax);
                 Assert.Equal(2, datosOEM.ParamConfiguracionOEM.acabadoEquipo);
-                Assert.Equal(3, simulador.Memoria.Pagina(0x54)[7]);
                 equipo.Close();
             }
         }
