@@ -41,8 +41,6 @@ namespace IXTANIX.Communication
         public event EventHandler NewDeviceEvent;
         public event EventHandler IdChangeEvent;
 
-        private bool estadoPrincipal = true;
-
         public DeviceIXTANIX()
         {
             
@@ -54,10 +52,6 @@ namespace IXTANIX.Communication
             this.DeviceID.VersionDatos = 0;
             this.DeviceID.VersionLCD = 0;
             this.DeviceID.VersionBase = 0;
-            
-        }
-        ~DeviceIXTANIX()
-        {
             
         }
         public abstract void DefaultSetup();
@@ -74,7 +68,7 @@ namespace IXTANIX.Communication
         }
         public bool IsConnected()
         {
-            return (Status == ConnectionStatus.CONNECTED) ? true : false;
+            return Status == ConnectionStatus.CONNECTED;
         }
         public void Open()
         {
