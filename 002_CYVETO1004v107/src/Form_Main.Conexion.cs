@@ -323,7 +323,7 @@ namespace RENLEVIA
 
                     mainStatusStrip.ConnectionMode_Value = DeviceIXTANIX.ConnectionMode.NO_CONNECTION;
                     mainStatusStrip.label_ControllerID.Visible = true;
-                    mainStatusStrip.ControllerID_Text = panel_modoConexion.getAcabadoEquipo();
+                    mainStatusStrip.ControllerID_Text = panel_modoConexion.getNombreEquipo();
                     idEquipo = panel_modoConexion.getIdEquipo();
                     setControllerID_Text();
                     mainToolStrip.ConfiguracionParametros_PerformClick();
@@ -363,7 +363,7 @@ namespace RENLEVIA
                     device.Close();
                     mainStatusStrip.ConnectionMode_Value = DeviceIXTANIX.ConnectionMode.NO_CONNECTION;
                     mainStatusStrip.ControllerID_Text = " ";
-                    if (panel_modoConexion.rsPort == false)
+                    if (panel_modoConexion.puertoRS485NoDisponible == false)
                     {
                         MessageBox.Show(resources.GetString("str_Desconexion"), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         conectado = false;
@@ -563,7 +563,7 @@ namespace RENLEVIA
                 }
                 else
                 {                    
-                    this.mainToolStrip.Monitorización_PerformClick();
+                    this.mainToolStrip.Monitorizacion_PerformClick();
                 }
 
             }
@@ -588,7 +588,7 @@ namespace RENLEVIA
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
             this.mainToolStrip.ModoConexion_Visible = true;
             this.mainStatusStrip.Acceso_Visible = true;
-            this.mainToolStrip.Monitorización_PerformClick();
+            this.mainToolStrip.Monitorizacion_PerformClick();
 
         }
         /// <summary>

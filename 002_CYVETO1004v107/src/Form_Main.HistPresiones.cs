@@ -368,7 +368,7 @@ namespace RENLEVIA
                     case 1:
                         {
                             datos.ReadHistPresiones();
-                            panel_histPresiones.Datos830EJvD4 = datos.ParamHistPresiones;
+                            panel_histPresiones.Datos = datos.ParamHistPresiones;
                             
                             if (datos.contPresiones == 4000)
                             {
@@ -381,7 +381,7 @@ namespace RENLEVIA
                         {
                             desactivarTimerHistoricoPresiones();
                             datos.ReadHistPresiones();
-                            panel_histPresiones.Datos830EJvD4 = datos.ParamHistPresiones;
+                            panel_histPresiones.Datos = datos.ParamHistPresiones;
 
                             if (datos.contPresiones == 4000)
                             {
@@ -396,7 +396,7 @@ namespace RENLEVIA
                         {
                             desactivarTimerHistoricoPresiones();
                             datos.ReadHistPresiones();
-                            panel_histPresiones.Datos830EJvD4 = datos.ParamHistPresiones;
+                            panel_histPresiones.Datos = datos.ParamHistPresiones;
 
                             if (datos.contPresiones == 4000)
                             {
@@ -427,7 +427,7 @@ namespace RENLEVIA
             if (panel_modoConexion.getComunicationTypeChange())
             {
 				mainToolStrip.AddIdioma(1);
-                panel_modoConexion.setConetado(false);
+                panel_modoConexion.setConectado(false);
                 enableMainToolStrips();
                 CommunicationStart();
             }

@@ -252,7 +252,7 @@ namespace RENLEVIA
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
 			try
 			{
-				panel_pruebaBomba.pathImagenCorrecto = openFileDialogLogoPruebaBomba.FileName;
+				panel_pruebaBomba.pathLogo = openFileDialogLogoPruebaBomba.FileName;
 				panel_pruebaBomba.textBox_imagen.Text = "OK";
 				panel_pruebaBomba.textBox_imagen.Enabled = false;
 

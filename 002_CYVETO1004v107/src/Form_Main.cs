@@ -132,7 +132,7 @@ namespace RENLEVIA
 
             panel_monitorizacion = new IXTANIX.SCF830E.UI.Panel_Monitorizacion();
             panel_monitorizacion.alarmaButton_Click += new EventHandler(panelMonitorizacion_AlarmaButton_Click);
-            panel_monitorizacion.timerMonitorizacion_Click += new EventHandler(funcionTimerMonitorizacion);
+            panel_monitorizacion.tickMonitorizacion += new EventHandler(funcionTimerMonitorizacion);
 
             panel_alarmas = new IXTANIX.SCF830E.UI.Panel_Alarmas();
             panel_alarmas.alarmaClose_Click += new EventHandler(panelAlarmasClose_Click);
@@ -488,7 +488,7 @@ namespace RENLEVIA
         {
             nuevoEquipoDetectado = 0;
             conectado = false; cont = 0; // sin esto, tras un error no se atiende la siguiente conexión (device_NewDeviceEvent) ni se vuelve a avisar del equipo perdido
-            panel_modoConexion.setConetado(true);
+            panel_modoConexion.setConectado(true);
 
             device.SetEstadoConexion(0); // 0: DISCONNECTED (códigos de SetEstadoConexion: 1 CONNECTED, 2 CONNECTING, 3 RECONNECTING, otro DISCONNECTED)
             mainToolStrip.Hide();

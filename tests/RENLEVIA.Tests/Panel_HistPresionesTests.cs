@@ -29,8 +29,8 @@ public class Panel_HistPresionesTests
                 segundo.presionRedAgua = 63; segundo.presionArranque = 40; segundo.finDemanda = 62;
                 segundo.estadoEnMarchaPrincipal = false; segundo.estadoDemanda = false;
 
-                panel.Datos830EJvD4 = primero;
-                panel.Datos830EJvD4 = segundo;
+                panel.Datos = primero;
+                panel.Datos = segundo;
 
                 Assert.Equal(2, panel.textBox_HistPresiones.Lines.Length);
                 Assert.Equal("bar", panel.label_unidades.Text);

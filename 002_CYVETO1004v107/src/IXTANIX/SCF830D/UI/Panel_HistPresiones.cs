@@ -51,7 +51,7 @@ namespace IXTANIX.SCF830D.UI
         [Category("_Datos")]
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public datos.ParamHistPresionesData Datos830EJvD4
+        public datos.ParamHistPresionesData Datos
         {
             set
             {

@@ -49,7 +49,7 @@ namespace IXTANIX.SCF830D.UI
         /// true cuando la última desconexión la ha hecho el propio panel porque el puerto RS485 elegido no existe
         /// (el panel ya lo ha avisado): Form_Main no muestra entonces su mensaje de desconexión.
         /// </summary>
-        public bool rsPort = false;
+        public bool puertoRS485NoDisponible = false;
 
         /// <summary>Idioma de los textos del panel: 0 castellano, 1 inglés.</summary>
         public int idioma = 0;
@@ -101,7 +101,7 @@ namespace IXTANIX.SCF830D.UI
         /// false: Form_Main ha atendido el último Conectar/Desconectar; el panel queda como ese modo pide
         /// (conectado: elección bloqueada y Desconectar activo; desconectado: elección libre).
         /// </summary>
-        public void setConetado(bool value)
+        public void setConectado(bool value)
         {
             habilitarEleccion(value || modo == (ushort)modoConexion.DESCONECTAR || modo == SIN_ELEGIR);
         }
@@ -117,7 +117,7 @@ namespace IXTANIX.SCF830D.UI
         /// <summary>
         /// Nombre del modelo de getIdEquipo().
         /// </summary>
-        public string getAcabadoEquipo()
+        public string getNombreEquipo()
         {
             int i = Array.IndexOf(idsEquipo, idEquipo);
             return (i >= 0) ? nombresEquipo[i] : "";
@@ -139,7 +139,7 @@ namespace IXTANIX.SCF830D.UI
         private void button_Conectar_Click(object sender, EventArgs e)
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Panel_ModoConexion));
-            rsPort = false;
+            puertoRS485NoDisponible = false;
 
             if (radioButton_SinConexion.Checked)
             {
@@ -164,7 +164,7 @@ namespace IXTANIX.SCF830D.UI
                 if (Array.IndexOf(SerialPort.GetPortNames(), puerto) < 0 && !File.Exists(puerto))
                 {
                     MessageBox.Show(string.Format(resources.GetString("str_PuertoNoDisponible"), puerto), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    rsPort = true;
+                    puertoRS485NoDisponible = true;
                     desconectar();
                     return;
                 }
@@ -191,7 +191,7 @@ namespace IXTANIX.SCF830D.UI
 
         private void button_Desconectar_Click(object sender, EventArgs e)
         {
-            rsPort = false;
+            puertoRS485NoDisponible = false;
             desconectar();
         }
 

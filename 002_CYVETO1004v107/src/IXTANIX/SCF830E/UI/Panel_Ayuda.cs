@@ -96,7 +96,7 @@ namespace IXTANIX.SCF830E.UI
         #endregion     
 
 
-        private void linkLabel_Contact_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void linkLabel_Report_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Process myProcess = new Process();
             string email_ = "mailto:support@vendor.example?subject=Bug Report: " + AssemblyTitle + " " + AssemblyVersion;

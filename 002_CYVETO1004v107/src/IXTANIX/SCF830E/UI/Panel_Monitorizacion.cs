@@ -11,13 +11,13 @@ namespace IXTANIX.SCF830E.UI
 	{
 		Form_Main fMain;
 		public string _demanda;
-		string demanadaPrincipalCopiaSeguridad, demanadaJockeyCopiaSeguridad, demandaPrincipal, demandaJockey;
+		string demandaPrincipalCopiaSeguridad, demandaJockeyCopiaSeguridad, demandaPrincipal, demandaJockey;
 		public bool estadoAlarmas;
 		int idEquipoConfi;
 		decimal vL1L2, vL2L3, vL3L1;
 
 		public event EventHandler alarmaButton_Click;
-		public event EventHandler timerMonitorizacion_Click;
+		public event EventHandler tickMonitorizacion;
 
 		#region constructor
 
@@ -43,9 +43,9 @@ namespace IXTANIX.SCF830E.UI
 		#region eventos
 		private void timerMonitorizacion_Tick(object sender, EventArgs e)
 		{
-			if (timerMonitorizacion_Click != null)
+			if (tickMonitorizacion != null)
 			{
-				timerMonitorizacion_Click(this, e);
+				tickMonitorizacion(this, e);
 			}
 		}
 		private void btnAlarma_Click(object sender, EventArgs e)
@@ -618,17 +618,17 @@ namespace IXTANIX.SCF830E.UI
 				if (value.accesoMonitorizacionModBus != 2)
 				{
 					tB_VR_S.Text = Convert.ToString((decimal)value.VL1_L2);
-					vL1L2 = (decimal)value.VL1_L2;
+					vL1L2 = value.VL1_L2;
 				}
 				if (value.accesoMonitorizacionModBus != 2)
 				{
 					tB_VS_T.Text = Convert.ToString((decimal)value.VL2_L3);
-					vL2L3 = (decimal)value.VL2_L3;
+					vL2L3 = value.VL2_L3;
 				}
 				if (value.accesoMonitorizacionModBus != 2)
 				{
 					tB_VT_R.Text = Convert.ToString((decimal)value.VL3_L1);
-					vL3L1 = (decimal)value.VL3_L1;
+					vL3L1 = value.VL3_L1;
 				}
 
 				if (value.accesoMonitorizacionModBus != 2)
@@ -652,48 +652,48 @@ namespace IXTANIX.SCF830E.UI
 
 		#region funciones
 
-		public string ConvertirPresionDeKPa(double PresionKPa, int magnitudpresion)
+		public string mostrarPresion(double presion, int magnitudPresion)
 		{
 			double unidadPresion=0;
 
-			if (PresionKPa == 65535)
+			if (presion == 65535)
 			{
 				return "---";
 			}
 			else
 			{
-				switch (magnitudpresion)
+				switch (magnitudPresion)
 				{
 					case 0: //bar
 						label_unidad10.Text = "bar";
-						unidadPresion = (double)PresionKPa / 10;
+						unidadPresion = presion / 10;
 						unidadPresion = Math.Round(unidadPresion, 1);
 						break;
 
 					case 1: //PSI
 						label_unidad10.Text = "PSI";
-						unidadPresion = (double)PresionKPa;
+						unidadPresion = presion;
 						unidadPresion = (System.UInt16)(Math.Round(unidadPresion));
 						break;
 
 					case 2: //kg/cm2
 						label_unidad10.Text = "kgf/cm2";
-						unidadPresion = (double)Convert.ToDouble(PresionKPa) / 10;
+						unidadPresion = presion / 10;
 						unidadPresion = Math.Round(unidadPresion, 1);
 						break;
 					case 3: //mH2O
 						label_unidad10.Text = "mH20";
-						unidadPresion = (double)PresionKPa;
+						unidadPresion = presion;
 						unidadPresion = Math.Round(unidadPresion);
 						break;
 
 					case 4: //kPa
 						label_unidad10.Text = "kPa";
-						unidadPresion = (double)PresionKPa;
+						unidadPresion = presion;
 						break;
 					default:
 						label_unidad10.Text = "kPa";
-						unidadPresion = (double)PresionKPa;
+						unidadPresion = presion;
 						break;
 				}
 
@@ -716,11 +716,11 @@ namespace IXTANIX.SCF830E.UI
 				demandaPrincipal = demandaPrincipal + sensorPresion_text + "\r\n";
 			if (accesoMonitorizacionModBus == 2)
 			{
-				demanadaPrincipalCopiaSeguridad = demandaPrincipal;
+				demandaPrincipalCopiaSeguridad = demandaPrincipal;
 			}
 			else if (accesoMonitorizacionModBus == 1)
 			{
-				demandaPrincipal = demanadaPrincipalCopiaSeguridad;
+				demandaPrincipal = demandaPrincipalCopiaSeguridad;
 			}
 			else
 			{
@@ -754,11 +754,11 @@ namespace IXTANIX.SCF830E.UI
 				demandaJockey = demandaJockey + sensorPresion_text + "\r\n";
 			if (accesoMonitorizacionModBus == 2)
 			{
-				demanadaJockeyCopiaSeguridad= demandaJockey;
+				demandaJockeyCopiaSeguridad= demandaJockey;
 			}
 			else if (accesoMonitorizacionModBus == 1)
 			{
-				demandaJockey = demanadaJockeyCopiaSeguridad;
+				demandaJockey = demandaJockeyCopiaSeguridad;
 			}
 			else
 			{
@@ -850,11 +850,11 @@ namespace IXTANIX.SCF830E.UI
 		{
 			if (presionRedPrincipal16b == 65535)
 			{
-				ConvertirPresionDeKPa(0, magnitudPresion);
+				mostrarPresion(0, magnitudPresion);
 				return "---";
 			}
 			else
-				return ConvertirPresionDeKPa(presionRedPrincipal16b, magnitudPresion);
+				return mostrarPresion(presionRedPrincipal16b, magnitudPresion);
 		}
 		public void numeroArranques(short numArranques)
 		{

@@ -23,7 +23,7 @@ namespace IXTANIX.SCF830E.UI
         public event EventHandler refrescarDatosPruebaBomba;
 
         //Ruta del logo para el informe PDF (la pone Form_Main).
-        public string pathImagenCorrecto { get; set; }
+        public string pathLogo { get; set; }
 
         public DeviceIXTANIX.ConnectionStatus ConnectionStatusValue { get; set; } = DeviceIXTANIX.ConnectionStatus.DISCONNECTED;
 
@@ -151,8 +151,8 @@ namespace IXTANIX.SCF830E.UI
                 Document documento = new Document();
                 PdfWriter.GetInstance(documento, flujo);
                 documento.Open();
-                if (!String.IsNullOrEmpty(pathImagenCorrecto))
-                    documento.Add(iTextSharp.text.Image.GetInstance(pathImagenCorrecto));
+                if (!String.IsNullOrEmpty(pathLogo))
+                    documento.Add(iTextSharp.text.Image.GetInstance(pathLogo));
                 foreach (string linea in cabecera)
                     documento.Add(new Paragraph(linea));
                 PdfPTable tabla = new PdfPTable(filas[0].Length) { WidthPercentage = 100 };

@@ -98,7 +98,7 @@ namespace IXTANIX.UI.ToolStrips
             toolStripButton_ModoConexion.PerformClick();
         }
 
-        public void Monitorización_PerformClick()
+        public void Monitorizacion_PerformClick()
         {
             toolStripButton_Monitorizacion.PerformClick();
         }
