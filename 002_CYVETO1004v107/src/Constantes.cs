@@ -13,16 +13,6 @@ namespace RENLEVIA
     }
 
     /// <summary>
-    /// Modo de conexión elegido en la pantalla de conexión (Panel_ModoConexion.getModConexion()).
-    /// </summary>
-    public enum Constantes_conexionAccesoData
-    {
-        MODO_CONEXION = 1,  // USB
-        MODO_ACCESO = 2,    // RS485 (Modbus RTU)
-        ESPERA_TCP = 3      // Modbus TCP
-    }
-
-    /// <summary>
     /// Pantalla que espera la lectura en curso por Modbus (accessoMonitorizacionOrAlarmas).
     /// </summary>
     public enum Constantes_mensajes

@@ -18,7 +18,7 @@ namespace RENLEVIA
         /// </summary>
         public void gestionParamOEM()
         {
-            if (panel_modoConexion.getModConexion() <= 1)
+            if (panel_modoConexion.getModConexion() <= (ushort)Panel_ModoConexion.modoConexion.USB)
             {
                 if (idEquipo <= 8) //SCF830E
                 {
@@ -274,7 +274,7 @@ namespace RENLEVIA
                 if (idEquipo != 22) // Excepto para configuración de fábrica del dispositivo SCF8MJ
                 {
                     //SEGUN  comboBox_c623 SERA Habilitado o deshabilitado 
-                    if (datosOEM.ParamConfiguracionOEM.tipoArranquePrincipal.CompareTo(false) == 0)
+                    if (!datosOEM.ParamConfiguracionOEM.tipoArranquePrincipal)
                     {
                         panel_configuracion.numericUpDown_c17.Enabled = false;
                         panel_configuracion.unidad_c17.Enabled = false;
@@ -288,7 +288,7 @@ namespace RENLEVIA
                     }
                     //  SEGUN comboBox_c632.SelectedIndex es Habilitado los parámetros o no:
                     {
-                        if (datosOEM.ParamConfiguracionOEM.tipoArranqueJockey.CompareTo(false) == 0)
+                        if (!datosOEM.ParamConfiguracionOEM.tipoArranqueJockey)
                         {
                             panel_configuracion.numericUpDown_c26.Enabled = false;
                             panel_configuracion.unidad_c26.Enabled = false;
@@ -359,7 +359,7 @@ namespace RENLEVIA
                     datosOEM = new IXTANIX.SCF830E.datosOEM(deviceTCP);
                     break;
                 case (ushort)Panel_ModoConexion.modoConexion.DESCONECTAR:
-                    mainToolStrip.AddIdioma(1); //Restablecer idioma a valor nuevo.
+                    mainToolStrip.AddIdioma((int)Constantes_Idiomas.IDIOMAS.INGLES); //Restablecer idioma a valor nuevo.
                     device.Close();
                     mainStatusStrip.ConnectionMode_Value = DeviceIXTANIX.ConnectionMode.NO_CONNECTION;
                     mainStatusStrip.ControllerID_Text = " ";
@@ -379,30 +379,30 @@ namespace RENLEVIA
         /// </summary>
         public void estadoIdiomaConexion()
         {
-            if (mainToolStrip.Idioma_SelectedIndex == 0 && panel_modoConexion.getModConexion() == 0)
+            if (mainToolStrip.Idioma_SelectedIndex == (int)Constantes_Idiomas.IDIOMAS.CASTELLANO && panel_modoConexion.getModConexion() == (ushort)Panel_ModoConexion.modoConexion.SINCONEXION)
             {
                 mainStatusStrip.ConMode_SinConexion_Text = "Sin Conexión";
                 return;
             }
-            if (mainToolStrip.Idioma_SelectedIndex == 1 || panel_modoConexion.idioma == 1)
+            if (mainToolStrip.Idioma_SelectedIndex == (int)Constantes_Idiomas.IDIOMAS.INGLES || panel_modoConexion.idioma == (int)Constantes_Idiomas.IDIOMAS.INGLES)
             {
-                if (panel_modoConexion.getModConexion() == 0)
+                if (panel_modoConexion.getModConexion() == (ushort)Panel_ModoConexion.modoConexion.SINCONEXION)
                 {
                     mainStatusStrip.ConMode_SinConexion_Text = "No connection";
                     return;
                 }
             }
-            if (mainToolStrip.Idioma_SelectedIndex == 0)
+            if (mainToolStrip.Idioma_SelectedIndex == (int)Constantes_Idiomas.IDIOMAS.CASTELLANO)
             {
-                if (panel_modoConexion.getModConexion() == 4 || panel_modoConexion.getModConexion() == 255)
+                if (panel_modoConexion.getModConexion() == (ushort)Panel_ModoConexion.modoConexion.DESCONECTAR || panel_modoConexion.getModConexion() == 255)
                 {
                     mainStatusStrip.ConMode_SinConexion_Text = "No conectado";
                     return;
                 }
             }
-            if (mainToolStrip.Idioma_SelectedIndex == 1 || panel_modoConexion.idioma == 1)
+            if (mainToolStrip.Idioma_SelectedIndex == (int)Constantes_Idiomas.IDIOMAS.INGLES || panel_modoConexion.idioma == (int)Constantes_Idiomas.IDIOMAS.INGLES)
             {
-                if (panel_modoConexion.getModConexion() == 4 || panel_modoConexion.getModConexion() == 255)
+                if (panel_modoConexion.getModConexion() == (ushort)Panel_ModoConexion.modoConexion.DESCONECTAR || panel_modoConexion.getModConexion() == 255)
                 {
                     mainStatusStrip.ConMode_SinConexion_Text = "No connected";
                     return;
@@ -534,9 +534,9 @@ namespace RENLEVIA
                     }
                     break;
                 default:
-                    if (ventana == false)
+                    if (avisoMostrado == false)
                     {
-                        ventana = true;
+                        avisoMostrado = true;
                         device.SetEstadoConexion(0); // 0: DISCONNECTED (códigos de SetEstadoConexion: 1 CONNECTED, 2 CONNECTING, 3 RECONNECTING, otro DISCONNECTED)
                         MessageBox.Show(resources.GetString("str_EquipoIncorrecto"), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         deviceAccess.Reset();
@@ -615,14 +615,14 @@ namespace RENLEVIA
             else
             {
                 nuevoEquipoDetectado = 0;
-                if (vE == false)
+                if (avisoNuevoEquipoMostrado == false)
                 {
-                    vE = true;
+                    avisoNuevoEquipoMostrado = true;
                     myDialogResult = MessageBox.Show(resources.GetString("str_NuevoEquipo"), "", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
                 }
                 else
                 {
-                    vE = true;
+                    avisoNuevoEquipoMostrado = true;
                     myDialogResult = DialogResult.OK;
                 }
             }
@@ -789,23 +789,23 @@ namespace RENLEVIA
                     }
                     catch
                     {
-                        if (cont == 5)
+                        if (contFallosEstado == 5)
                         {
                             timerStatus.Stop();
                             errorDispositivo();
                             timerStatus.Start();
                         }
-                        cont++;
+                        contFallosEstado++;
                     }
                 }
                 else if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.RECONNECTING) { // Offline: enlace perdido (no el DISCONNECTED de antes de conectar)
-                    if (cont == 5)
+                    if (contFallosEstado == 5)
                     {
                         timerStatus.Stop();
                         errorDispositivo();
                         timerStatus.Start();
                     }
-                    cont++;
+                    contFallosEstado++;
                 }
             }
             catch { }

@@ -30,7 +30,7 @@ namespace RENLEVIA
             this.mainToolStrip.Monitorizacion_Click += new System.EventHandler(this.btnMonitorizacion_Clicked);
             this.mainToolStrip.ConfiguracionParametros_Click += new System.EventHandler(this.btnConfParametros_Clicked);
             this.mainToolStrip.ConfiguracionOEM_Click += new System.EventHandler(this.btnConfOEM_Clicked);
-            this.mainToolStrip.PruebaBomba_Click += new System.EventHandler(this.btnGrafica_Clicked);
+            this.mainToolStrip.PruebaBomba_Click += new System.EventHandler(this.btnPruebaBomba_Clicked);
             this.mainToolStrip.Eventos_Click += new System.EventHandler(this.btnEventos_Clicked);
             this.mainToolStrip.HistoricoPresiones_Click += new System.EventHandler(this.btnHistPresiones_Clicked);
             this.mainToolStrip.Ayuda_Click += new System.EventHandler(this.btnAyuda_Clicked);

@@ -80,9 +80,9 @@ namespace RENLEVIA
 
                 //Creamos la imagen
 
-                if (path != null)
+                if (rutaLogo != null)
                 {
-                    iTextSharp.text.Image imagen = iTextSharp.text.Image.GetInstance(path);
+                    iTextSharp.text.Image imagen = iTextSharp.text.Image.GetInstance(rutaLogo);
 
                     //Lo agregamos
                     document.Add(imagen);
@@ -112,57 +112,57 @@ namespace RENLEVIA
                 tablaDatos.SetWidthPercentage(new float[] { 150f, 450f }, PageSize.A4); //o bien con este procedimiento decimos la anchura de cada columna en pixeles
                 tablaDatos.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
 
-                PdfPCell usuario = new PdfPCell(new Phrase(panel_eventos.nombreEmpresa_text));
-                PdfPCell user = new PdfPCell(new Phrase(panel_eventos.tB_nombreEmpresa.Text));
+                PdfPCell empresa = new PdfPCell(new Phrase(panel_eventos.nombreEmpresa_text));
+                PdfPCell nombreEmpresa = new PdfPCell(new Phrase(panel_eventos.tB_nombreEmpresa.Text));
 
-                PdfPCell quien = new PdfPCell(new Phrase(panel_eventos.nombreUsuario_text));
-                PdfPCell nombre = new PdfPCell(new Phrase(panel_eventos.tB_nombreUsuario.Text));
+                PdfPCell usuario = new PdfPCell(new Phrase(panel_eventos.nombreUsuario_text));
+                PdfPCell nombreUsuario = new PdfPCell(new Phrase(panel_eventos.tB_nombreUsuario.Text));
 
-                PdfPCell descript = new PdfPCell(new Phrase(panel_eventos.observaciones_text));
-                PdfPCell descripcion = new PdfPCell(new Phrase(panel_eventos.tB_observaciones.Text));
+                PdfPCell observaciones = new PdfPCell(new Phrase(panel_eventos.observaciones_text));
+                PdfPCell observaciones2 = new PdfPCell(new Phrase(panel_eventos.tB_observaciones.Text));
+
+                empresa.UseVariableBorders = true;
+                empresa.BorderColorBottom = iTextSharp.text.BaseColor.WHITE;
+                empresa.BorderColorLeft = iTextSharp.text.BaseColor.BLACK;
+                empresa.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
+                empresa.BorderColorTop = iTextSharp.text.BaseColor.BLACK;
+
+                nombreEmpresa.UseVariableBorders = true;
+                nombreEmpresa.BorderColorBottom = iTextSharp.text.BaseColor.WHITE;
+                nombreEmpresa.BorderColorLeft = iTextSharp.text.BaseColor.WHITE;
+                nombreEmpresa.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
+                nombreEmpresa.BorderColorTop = iTextSharp.text.BaseColor.BLACK;
 
                 usuario.UseVariableBorders = true;
                 usuario.BorderColorBottom = iTextSharp.text.BaseColor.WHITE;
                 usuario.BorderColorLeft = iTextSharp.text.BaseColor.BLACK;
                 usuario.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
-                usuario.BorderColorTop = iTextSharp.text.BaseColor.BLACK;
+                usuario.BorderColorTop = iTextSharp.text.BaseColor.WHITE;
 
-                user.UseVariableBorders = true;
-                user.BorderColorBottom = iTextSharp.text.BaseColor.WHITE;
-                user.BorderColorLeft = iTextSharp.text.BaseColor.WHITE;
-                user.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
-                user.BorderColorTop = iTextSharp.text.BaseColor.BLACK;
+                nombreUsuario.UseVariableBorders = true;
+                nombreUsuario.BorderColorBottom = iTextSharp.text.BaseColor.WHITE;
+                nombreUsuario.BorderColorLeft = iTextSharp.text.BaseColor.WHITE;
+                nombreUsuario.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
+                nombreUsuario.BorderColorTop = iTextSharp.text.BaseColor.WHITE;
 
-                quien.UseVariableBorders = true;
-                quien.BorderColorBottom = iTextSharp.text.BaseColor.WHITE;
-                quien.BorderColorLeft = iTextSharp.text.BaseColor.BLACK;
-                quien.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
-                quien.BorderColorTop = iTextSharp.text.BaseColor.WHITE;
+                observaciones.UseVariableBorders = true;
+                observaciones.BorderColorBottom = iTextSharp.text.BaseColor.BLACK;
+                observaciones.BorderColorLeft = iTextSharp.text.BaseColor.BLACK;
+                observaciones.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
+                observaciones.BorderColorTop = iTextSharp.text.BaseColor.WHITE;
 
-                nombre.UseVariableBorders = true;
-                nombre.BorderColorBottom = iTextSharp.text.BaseColor.WHITE;
-                nombre.BorderColorLeft = iTextSharp.text.BaseColor.WHITE;
-                nombre.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
-                nombre.BorderColorTop = iTextSharp.text.BaseColor.WHITE;
+                observaciones2.UseVariableBorders = true;
+                observaciones2.BorderColorBottom = iTextSharp.text.BaseColor.BLACK;
+                observaciones2.BorderColorLeft = iTextSharp.text.BaseColor.WHITE;
+                observaciones2.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
+                observaciones2.BorderColorTop = iTextSharp.text.BaseColor.WHITE;
 
-                descript.UseVariableBorders = true;
-                descript.BorderColorBottom = iTextSharp.text.BaseColor.BLACK;
-                descript.BorderColorLeft = iTextSharp.text.BaseColor.BLACK;
-                descript.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
-                descript.BorderColorTop = iTextSharp.text.BaseColor.WHITE;
-
-                descripcion.UseVariableBorders = true;
-                descripcion.BorderColorBottom = iTextSharp.text.BaseColor.BLACK;
-                descripcion.BorderColorLeft = iTextSharp.text.BaseColor.WHITE;
-                descripcion.BorderColorRight = iTextSharp.text.BaseColor.BLACK;
-                descripcion.BorderColorTop = iTextSharp.text.BaseColor.WHITE;
-
+                tablaDatos.AddCell(empresa);
+                tablaDatos.AddCell(nombreEmpresa);
                 tablaDatos.AddCell(usuario);
-                tablaDatos.AddCell(user);
-                tablaDatos.AddCell(quien);
-                tablaDatos.AddCell(nombre);
-                tablaDatos.AddCell(descript);
-                tablaDatos.AddCell(descripcion);
+                tablaDatos.AddCell(nombreUsuario);
+                tablaDatos.AddCell(observaciones);
+                tablaDatos.AddCell(observaciones2);
                 document.Add(tablaDatos);
 
                 document.Add(new Paragraph(" "));
@@ -373,8 +373,8 @@ namespace RENLEVIA
 			        PdfPCell PArranquesJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_numArranquesJockey.Text));				
 			        PArranquesJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 	
-			        PdfPCell HorasFunNomPrincipalB1 = new PdfPCell(new Phrase(panel_monitorizacion.tB_HorasFuncJockey.Text));		
-			        HorasFunNomPrincipalB1.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell HorasFunJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_HorasFuncJockey.Text));		
+			        HorasFunJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
 			        tablaDatosJockey.AddCell(emptyR_19C);
 			        tablaDatosJockey.AddCell(emptyR_1C); tablaDatosJockey.AddCell(demandaJockey); tablaDatosJockey.AddCell(emptyR_19C);
@@ -388,7 +388,7 @@ namespace RENLEVIA
 			        tablaDatosJockey.AddCell(emptyR_7C); tablaDatosJockey.AddCell(PFJockey); tablaDatosJockey.AddCell(emptyR_19C);
 			        tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_9C); tablaDatosJockey.AddCell(PArranquesJockey);
 			        tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_8C);
-			        tablaDatosJockey.AddCell(HorasFunNomPrincipalB1); tablaDatosJockey.AddCell(emptyR_19C);
+			        tablaDatosJockey.AddCell(HorasFunJockey); tablaDatosJockey.AddCell(emptyR_19C);
 
                     tablaTituloMonitorizacion.AddCell(tablaDatosJockey);
 

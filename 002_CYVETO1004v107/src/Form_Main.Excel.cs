@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using IXTANIX.Files;
+using IXTANIX.SCF830D.UI;
 
 namespace RENLEVIA
 {
@@ -36,7 +37,7 @@ namespace RENLEVIA
 
             for (int i = 0, registros = panel_histPresiones.textBox_HistPresiones.Lines.Length; i < registros; i++)
             {
-                string[] fila = new string[7];
+                string[] fila = new string[Panel_HistPresiones.COLUMNAS];
                 for (int columna = 0; columna < fila.Length; columna++)
                 {
                     fila[columna] = panel_histPresiones.array_historico_presiones[columna, i];

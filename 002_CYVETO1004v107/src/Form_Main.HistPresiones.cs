@@ -62,9 +62,9 @@ namespace RENLEVIA
 
                
 
-                if (path != null)
+                if (rutaLogo != null)
                 {
-                    iTextSharp.text.Image image = iTextSharp.text.Image.GetInstance(path);
+                    iTextSharp.text.Image image = iTextSharp.text.Image.GetInstance(rutaLogo);
                     doc.Add(image);
                     doc.Add(new Paragraph(" "));
                 }
@@ -182,7 +182,7 @@ namespace RENLEVIA
                 doc.Add(header);
                 doc.Add(new Paragraph(" "));
                 doc.Add(new Paragraph(" "));
-                PdfPTable tablaHistorico = new PdfPTable(7);
+                PdfPTable tablaHistorico = new PdfPTable(Panel_HistPresiones.COLUMNAS);
 
                 tablaHistorico.HorizontalAlignment = 1;
                 PdfPCell tabla1 = new PdfPCell();
@@ -251,8 +251,7 @@ namespace RENLEVIA
                 tablaHistorico.AddCell(" ");
                 tablaHistorico.AddCell(" ");
 
-                PdfPCell unidades = new PdfPCell();
-                unidades = new PdfPCell(new Phrase(panel_histPresiones.label_unidades.Text));
+                PdfPCell unidades = new PdfPCell(new Phrase(panel_histPresiones.label_unidades.Text));
 
                 tablaHistorico.AddCell(unidades);
                 tablaHistorico.AddCell(unidades);
@@ -345,7 +344,7 @@ namespace RENLEVIA
         #endregion
 
         #region HistoricoPresiones
-        public void panelHistPresiones830D_NFPA_refrescarEventos_Click(object sender, EventArgs e)
+        public void panelHistPresiones830D_NFPA_refrescarHistPresiones_Click(object sender, EventArgs e)
         {
             datos.contPresiones = 0;
             panel_histPresiones.textBox_HistPresiones.Clear();
@@ -361,29 +360,29 @@ namespace RENLEVIA
             {
                 switch (panel_modoConexion.getModConexion())
                 {
-                    case 0:
+                    case (ushort)Panel_ModoConexion.modoConexion.SINCONEXION:
                         break;
 
 
-                    case 1:
+                    case (ushort)Panel_ModoConexion.modoConexion.USB:
                         {
                             datos.ReadHistPresiones();
                             panel_histPresiones.Datos = datos.ParamHistPresiones;
                             
-                            if (datos.contPresiones == 4000)
+                            if (datos.contPresiones == Panel_HistPresiones.MAX_REGISTROS)
                             {
                                 desactivarTimerHistoricoPresiones();
                             }
                         }
                         break;
 
-                    case 2:
+                    case (ushort)Panel_ModoConexion.modoConexion.RS485:
                         {
                             desactivarTimerHistoricoPresiones();
                             datos.ReadHistPresiones();
                             panel_histPresiones.Datos = datos.ParamHistPresiones;
 
-                            if (datos.contPresiones == 4000)
+                            if (datos.contPresiones == Panel_HistPresiones.MAX_REGISTROS)
                             {
                                 desactivarTimerHistoricoPresiones();
                                 break;
@@ -392,13 +391,13 @@ namespace RENLEVIA
 
                         }
                         break;
-                    case 3:
+                    case (ushort)Panel_ModoConexion.modoConexion.TCP:
                         {
                             desactivarTimerHistoricoPresiones();
                             datos.ReadHistPresiones();
                             panel_histPresiones.Datos = datos.ParamHistPresiones;
 
-                            if (datos.contPresiones == 4000)
+                            if (datos.contPresiones == Panel_HistPresiones.MAX_REGISTROS)
                             {
                                 desactivarTimerHistoricoPresiones();
                                 break;
@@ -411,10 +410,10 @@ namespace RENLEVIA
             else
             {
                 desactivarTimerHistoricoPresiones();
-                if(ventana == false)
+                if(avisoMostrado == false)
                 {
                     MessageBox.Show(langRM.GetString("str_EquipoNoConectado"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    ventana = true;
+                    avisoMostrado = true;
                 }
             }
         }
@@ -426,7 +425,7 @@ namespace RENLEVIA
         {
             if (panel_modoConexion.getComunicationTypeChange())
             {
-				mainToolStrip.AddIdioma(1);
+				mainToolStrip.AddIdioma((int)Constantes_Idiomas.IDIOMAS.INGLES);
                 panel_modoConexion.setConectado(false);
                 enableMainToolStrips();
                 CommunicationStart();
@@ -443,7 +442,7 @@ namespace RENLEVIA
             bool toolConfiguracionParametros;
             bool toolConfiguracionOEM;
 
-            if (panel_modoConexion.getModConexion() == 0)
+            if (panel_modoConexion.getModConexion() == (ushort)Panel_ModoConexion.modoConexion.SINCONEXION)
             {
                 
                 toolMonitorizacion = false;
@@ -454,7 +453,7 @@ namespace RENLEVIA
                 toolConfiguracionParametros = true;
                 toolConfiguracionOEM = true;
             }
-            else if (panel_modoConexion.getModConexion() == 1)
+            else if (panel_modoConexion.getModConexion() == (ushort)Panel_ModoConexion.modoConexion.USB)
             {
                 toolMonitorizacion = true;
                 toolProgramacionSemanal = false;
@@ -464,7 +463,7 @@ namespace RENLEVIA
                 toolConfiguracionParametros = true;
                 toolConfiguracionOEM = true;
             }
-            else if (panel_modoConexion.getModConexion() > 1 && panel_modoConexion.getModConexion() < 4)
+            else if (panel_modoConexion.getModConexion() > (ushort)Panel_ModoConexion.modoConexion.USB && panel_modoConexion.getModConexion() < (ushort)Panel_ModoConexion.modoConexion.DESCONECTAR)
             {
                 toolMonitorizacion = true;
                 toolProgramacionSemanal = false;
@@ -495,8 +494,8 @@ namespace RENLEVIA
 
         public void idiomaInit()
         {
-			mainToolStrip.AddIdioma(1);
-            mainToolStrip.Idioma_SelectedIndex = 1;
+			mainToolStrip.AddIdioma((int)Constantes_Idiomas.IDIOMAS.INGLES);
+            mainToolStrip.Idioma_SelectedIndex = (int)Constantes_Idiomas.IDIOMAS.INGLES;
         }
 
         public void checkVersionDatos()
@@ -546,20 +545,20 @@ namespace RENLEVIA
         {
             switch (panel_modoConexion.getModConexion())
             {
-                case 0:
+                case (ushort)Panel_ModoConexion.modoConexion.SINCONEXION:
                     device = deviceUSB;
                     break;
-                case 1:
+                case (ushort)Panel_ModoConexion.modoConexion.USB:
                     device = deviceUSB;
                     break;
 
-                case 2:
+                case (ushort)Panel_ModoConexion.modoConexion.RS485:
                     device = deviceRTU;
                     break;
-                case 3:
+                case (ushort)Panel_ModoConexion.modoConexion.TCP:
                     device = deviceTCP;
                     break;
-                case 4:
+                case (ushort)Panel_ModoConexion.modoConexion.DESCONECTAR:
                     break;
             }
             device.NewDeviceEvent += new EventHandler(device_NewDeviceEvent);
@@ -568,64 +567,64 @@ namespace RENLEVIA
 
         public void enableTablasMonitorizacion(int idEquipo)
         {
-            bool SJockey = false;
-            bool SBat = false;
+            bool habilitar = false;
+            bool conJockey = false;
 
             if (idEquipo == 7)
             {
-                SJockey = true;
-                SBat = true;
+                habilitar = true;
+                conJockey = true;
 
             }
             else if (idEquipo == 8)
             {
-                SJockey = true;
-                SBat = false;
+                habilitar = true;
+                conJockey = false;
             }
             else if (idEquipo == 12)
             {
-                SJockey = true;
-                SBat = true;
+                habilitar = true;
+                conJockey = true;
             }
             else if (idEquipo == 13)
             {
-                SJockey = true;
-                SBat = false;
+                habilitar = true;
+                conJockey = false;
 
             }
             else if (idEquipo == 22)
             {
-                SJockey = true;
-                SBat = true;
+                habilitar = true;
+                conJockey = true;
 
             }
 
-            panel_monitorizacion.gB_BombaPrincipal.Enabled = SJockey;
-            panel_monitorizacion.gB_BombaJockey.Enabled = SBat;
-            panel_monitorizacion.gB_ControlBateria.Enabled = SJockey;
-            panel_monitorizacion.gB_TensionRed.Enabled = SJockey;
-            panel_monitorizacion.gB_PresionSistema.Enabled = SJockey;
-            panel_monitorizacion.label_Alarma.Enabled = SJockey;
-            panel_monitorizacion.btnAlarma.Enabled = SJockey;
-            panel_monitorizacion.label_titulo.Enabled = SJockey;
+            panel_monitorizacion.gB_BombaPrincipal.Enabled = habilitar;
+            panel_monitorizacion.gB_BombaJockey.Enabled = conJockey;
+            panel_monitorizacion.gB_ControlBateria.Enabled = habilitar;
+            panel_monitorizacion.gB_TensionRed.Enabled = habilitar;
+            panel_monitorizacion.gB_PresionSistema.Enabled = habilitar;
+            panel_monitorizacion.label_Alarma.Enabled = habilitar;
+            panel_monitorizacion.btnAlarma.Enabled = habilitar;
+            panel_monitorizacion.label_titulo.Enabled = habilitar;
         }
 
         public void disableTablasMonitorizacion(int idEquipo)
         {
-            bool SJockey = false;
-            bool SBat = false;
+            bool habilitar = false;
+            bool conJockey = false;
 
-            panel_monitorizacion.gB_BombaPrincipal.Enabled = SJockey;
-            panel_monitorizacion.gB_BombaJockey.Enabled = SBat;
-            panel_monitorizacion.gB_ControlBateria.Enabled = SJockey;
-            panel_monitorizacion.gB_TensionRed.Enabled = SJockey;
-            panel_monitorizacion.gB_PresionSistema.Enabled = SJockey;
-            panel_monitorizacion.label_Alarma.Enabled = SJockey;
-            panel_monitorizacion.btnAlarma.Enabled = SJockey;
-            panel_monitorizacion.label_titulo.Enabled = SJockey;
+            panel_monitorizacion.gB_BombaPrincipal.Enabled = habilitar;
+            panel_monitorizacion.gB_BombaJockey.Enabled = conJockey;
+            panel_monitorizacion.gB_ControlBateria.Enabled = habilitar;
+            panel_monitorizacion.gB_TensionRed.Enabled = habilitar;
+            panel_monitorizacion.gB_PresionSistema.Enabled = habilitar;
+            panel_monitorizacion.label_Alarma.Enabled = habilitar;
+            panel_monitorizacion.btnAlarma.Enabled = habilitar;
+            panel_monitorizacion.label_titulo.Enabled = habilitar;
         }
 
-        public void setEstadoAlarmas()
+        public void borrarEstadoAlarmas()
         {
             panel_monitorizacion.estadoAlarmas = false;
         }
@@ -652,7 +651,7 @@ namespace RENLEVIA
 
         public void setMainToolIdioma()
         {
-            if (mainToolStrip.Idioma_SelectedIndex == 0) // ES
+            if (mainToolStrip.Idioma_SelectedIndex == (int)Constantes_Idiomas.IDIOMAS.CASTELLANO) // ES
             {
                 mainToolStrip.ModoConexion_Tooltip = "Modo conexión";
                 mainToolStrip.Monitorizacion_Tooltip = "Monitorización";

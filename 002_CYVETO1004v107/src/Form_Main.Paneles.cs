@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using IXTANIX.SCF830E;
+using IXTANIX.SCF830D.UI;
+using IXTANIX.SCF830E.UI;
 
 namespace RENLEVIA
 {
@@ -11,16 +13,16 @@ namespace RENLEVIA
             activarTimerAlarmas();
             desactivarTimerEstadoAlarmas();
 
-            if (panel_modoConexion.getModConexion() != 1)
+            if (panel_modoConexion.getModConexion() != (ushort)Panel_ModoConexion.modoConexion.USB)
             {
                 desactivarTimerMonitorizacion();
-                accessoMonitorizacionOrAlarmas = 2;
+                accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_ALARMAS;
             }
 
 
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
             this.SuspendLayout();
-            ventana = false;
+            avisoMostrado = false;
             try
             {
                 lecturaAlarmas();
@@ -67,16 +69,16 @@ namespace RENLEVIA
             {
                 switch (panel_modoConexion.getModConexion())
                 {
-                    case 1:
+                    case (ushort)Panel_ModoConexion.modoConexion.USB:
                         datos.ReadAlarmas();
                         panel_monitorizacion.estadoDatosAlarmas = datos.ParamAlarmas;
                         panel_alarmas.Datos = datos.ParamAlarmas;
                         break;
 
-                    case 2:
-                        if (accessoMonitorizacionOrAlarmas == 2)
+                    case (ushort)Panel_ModoConexion.modoConexion.RS485:
+                        if (accessoMonitorizacionOrAlarmas == (byte)Constantes_mensajes.PANTALLA_ALARMAS)
                         {
-                            accessoMonitorizacionOrAlarmas = 0;
+                            accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_NORMAL;
                             desactivarTimerAlarmas();
                             datos.ReadAlarmas();
                             panel_alarmas.Datos = datos.ParamAlarmas;
@@ -84,10 +86,10 @@ namespace RENLEVIA
                         }
                         break;
 
-                    case 3:
-                        if (accessoMonitorizacionOrAlarmas == 2)
+                    case (ushort)Panel_ModoConexion.modoConexion.TCP:
+                        if (accessoMonitorizacionOrAlarmas == (byte)Constantes_mensajes.PANTALLA_ALARMAS)
                         {
-                            accessoMonitorizacionOrAlarmas = 0;
+                            accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_NORMAL;
                             desactivarTimerAlarmas();
                             datos.ReadAlarmas();
                             panel_alarmas.Datos = datos.ParamAlarmas;
@@ -100,10 +102,10 @@ namespace RENLEVIA
             {
                 desactivarTimerMonitorizacion();
                 desactivarTimerAlarmas();
-                if (ventana==false)
+                if (avisoMostrado==false)
                 {
                     MessageBox.Show(new System.ComponentModel.ComponentResourceManager(typeof(Form_Main)).GetString("str_EquipoNoConectado"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    ventana = true;
+                    avisoMostrado = true;
                 }
             }
         }
@@ -146,7 +148,7 @@ namespace RENLEVIA
                 MessageBox.Show(resources.GetString("str_EquipoNoConectado"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
-            accessoMonitorizacionOrAlarmas = 0;
+            accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_NORMAL;
             this.ResumeLayout();
             this.PerformLayout();
         }
@@ -176,7 +178,7 @@ namespace RENLEVIA
             }
             catch
             {
-                if(panel_modoConexion.getModConexion() != 0)
+                if(panel_modoConexion.getModConexion() != (ushort)Panel_ModoConexion.modoConexion.SINCONEXION)
                 {
                     MessageBox.Show(resources.GetString("str_ErrorLecturaFichero"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
@@ -226,7 +228,7 @@ namespace RENLEVIA
                 panel_configuracion.Datos = datos.ParamConfiguracion;
 
                 #region Version OEM
-                if (panel_modoConexion.getModConexion() == 2 || panel_modoConexion.getModConexion() == 3)
+                if (panel_modoConexion.getModConexion() == (ushort)Panel_ModoConexion.modoConexion.RS485 || panel_modoConexion.getModConexion() == (ushort)Panel_ModoConexion.modoConexion.TCP)
                 {
                     datosOEM.ReadParamConfiguracionOEM();
                     gestionParamOEM();
@@ -300,7 +302,7 @@ namespace RENLEVIA
             {
                 this.panel_configuracion_OEM.Enabled = false;
             }
-            if (panel_modoConexion.getModConexion() == 0)
+            if (panel_modoConexion.getModConexion() == (ushort)Panel_ModoConexion.modoConexion.SINCONEXION)
             {
                 this.panel_configuracion_OEM.panel_Fondo_ConfigOEM.Enabled = true;
                 this.panel_configuracion_OEM.Enabled = true;
@@ -323,7 +325,7 @@ namespace RENLEVIA
             {
                 MessageBox.Show(resources.GetString("str_EquipoNoConectado"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            accessoMonitorizacionOrAlarmas = 0;
+            accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_NORMAL;
             this.ResumeLayout();
             this.PerformLayout();
         }
@@ -573,7 +575,7 @@ namespace RENLEVIA
 
             this.SuspendLayout();
 
-            ventana = false;
+            avisoMostrado = false;
 
             desactivarTimerMonitorizacion();
             desactivarTimerEstadoAlarmas();
@@ -603,7 +605,7 @@ namespace RENLEVIA
                 this.panel_eventos.btn_guardarExcel.Enabled = true;
                 this.panel_eventos.btn_refrescarEventos.Enabled = true;
             }
-            accessoMonitorizacionOrAlarmas = 0;
+            accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_NORMAL;
             this.ResumeLayout();
             this.PerformLayout();
         }
@@ -629,7 +631,7 @@ namespace RENLEVIA
                 {
                     lecturaEventos();
                 }
-                if (datos.contEventos==499 || panel_eventos.codigo==255)
+                if (datos.contEventos==499 || panel_eventos.codigo==Panel_Eventos.CODIGO_FIN_EVENTOS)
                 {
                     datos.contEventos = 499;
                     desactivarTimerEventos();
@@ -678,7 +680,7 @@ namespace RENLEVIA
             try
             {
                 iTextSharp.text.Image.GetInstance(openFileDialogEventosLogos.FileName);
-                path = openFileDialogEventosLogos.FileName;
+                rutaLogo = openFileDialogEventosLogos.FileName;
 
                 panel_eventos.textBox_imagen.Text = "OK";
                 panel_eventos.textBox_imagen.Enabled = false;

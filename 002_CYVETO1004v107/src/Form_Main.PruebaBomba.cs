@@ -28,14 +28,14 @@ namespace RENLEVIA
             {
 				switch(panel_modoConexion.getModConexion())
                 {
-					case 1:
+					case (ushort)Panel_ModoConexion.modoConexion.USB:
 						datos.ReadEventos();
 						panel_eventos.Datos = datos.ParamEventos;
 						break;
 
-					case 2:
+					case (ushort)Panel_ModoConexion.modoConexion.RS485:
 						activarTimerEventos();
-						accessoMonitorizacionOrAlarmas = 0;
+						accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_NORMAL;
 						desactivarTimerMonitorizacion();
 						desactivarTimerEstadoAlarmas();
 						desactivarTimerAlarmas();
@@ -44,9 +44,9 @@ namespace RENLEVIA
 						panel_eventos.Datos = datos.ParamEventos;
 						break;
 
-					case 3:
+					case (ushort)Panel_ModoConexion.modoConexion.TCP:
 						activarTimerEventos();
-						accessoMonitorizacionOrAlarmas = 0;
+						accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_NORMAL;
 						desactivarTimerMonitorizacion();
 						desactivarTimerEstadoAlarmas();
 						desactivarTimerAlarmas();
@@ -61,23 +61,23 @@ namespace RENLEVIA
             }
 			else
             {
-                if(ventana != true)
+                if(avisoMostrado != true)
                 {
 					desactivarTimerEventos();
 					System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
 					System.Windows.Forms.MessageBox.Show(resources.GetString("str_EquipoNoConectado"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-					ventana = true;
+					avisoMostrado = true;
                 }
             }
 		}
 		#endregion
 
 		#region Prueba de bomba
-		private void btnGrafica_Clicked(object sender, EventArgs e)
+		private void btnPruebaBomba_Clicked(object sender, EventArgs e)
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
 			this.SuspendLayout();
-			ventana = false;
+			avisoMostrado = false;
 			desactivarTimerMonitorizacion();
 			desactivarTimerEstadoAlarmas();
 			desactivarTimerAlarmas();
@@ -106,7 +106,7 @@ namespace RENLEVIA
 			MyTimerPruebaBomba.Interval = 100;
 			MyTimerPruebaBomba.Tick -= new System.EventHandler(OnTimerTickPruebaBomba);
 			MyTimerPruebaBomba.Tick += new System.EventHandler(OnTimerTickPruebaBomba);
-			accessoMonitorizacionOrAlarmas = 0;
+			accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_NORMAL;
 
 			this.ResumeLayout();
 			this.PerformLayout();
@@ -215,10 +215,10 @@ namespace RENLEVIA
             else
             {
 				desactivarTimerPruebaBomba();
-				if(!ventana)
+				if(!avisoMostrado)
                 {
 					System.Windows.Forms.MessageBox.Show(resources.GetString("str_EquipoNoConectado"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-					ventana = true;
+					avisoMostrado = true;
 				}
                 
             }
@@ -287,7 +287,7 @@ namespace RENLEVIA
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
 			this.SuspendLayout();
 
-			ventana = false;
+			avisoMostrado = false;
 			desactivarTimerMonitorizacion();
 			desactivarTimerEstadoAlarmas();
 			desactivarTimerAlarmas();
@@ -314,7 +314,7 @@ namespace RENLEVIA
 			panel_histPresiones.btn_guardarExcel.Enabled = true;
 			panel_histPresiones.btn_refrescarHistPresiones.Enabled = true;
 
-			accessoMonitorizacionOrAlarmas = 0;
+			accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_NORMAL;
 
 			this.ResumeLayout();
 			this.PerformLayout();
@@ -337,7 +337,7 @@ namespace RENLEVIA
 					if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONNECTING || device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.DISCONNECTED)
 					{
 						desactivarTimerHistoricoPresiones();
-						if (panel_modoConexion.getModConexion() != 0)
+						if (panel_modoConexion.getModConexion() != (ushort)Panel_ModoConexion.modoConexion.SINCONEXION)
 						{
 							System.Windows.Forms.MessageBox.Show(resources.GetString("str_EquipoNoConectado"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						}
@@ -385,7 +385,7 @@ namespace RENLEVIA
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
 			try
 			{
-				path = openFileDialogLogoHistPresiones.FileName;				
+				rutaLogo = openFileDialogLogoHistPresiones.FileName;				
 				panel_histPresiones.textBox_imagen.Text = "OK";
 				panel_histPresiones.textBox_imagen.Enabled = false;
 			}

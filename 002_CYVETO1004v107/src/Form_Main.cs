@@ -43,15 +43,15 @@ namespace RENLEVIA
 		private string posicionInicial;
 		private string posicionFinal;
 		private string posicion;
-		private string path;
+		private string rutaLogo;
 
         private int j = 0, k = 0, nuevoEquipoDetectado;
         private int versionDatos, idEquipo, nSerie;
         private int contEventos = 0, contAdverEventos = 0, contPresiones = 0, contAdverPresiones = 0, contMonitorizacion = 0, contPruebaBomba = 0, contAlarmas = 0;
-        private bool vE = false;
-        private int cont = 0;
+        private bool avisoNuevoEquipoMostrado = false;
+        private int contFallosEstado = 0;
 
-        private bool ventana = false;
+        private bool avisoMostrado = false;
         public bool falloC6 = false;
         public decimal vMinim = 0, vMaxi = 0;
 
@@ -132,7 +132,7 @@ namespace RENLEVIA
 
             panel_monitorizacion = new IXTANIX.SCF830E.UI.Panel_Monitorizacion();
             panel_monitorizacion.alarmaButton_Click += new EventHandler(panelMonitorizacion_AlarmaButton_Click);
-            panel_monitorizacion.tickMonitorizacion += new EventHandler(funcionTimerMonitorizacion);
+            panel_monitorizacion.tickMonitorizacion += new EventHandler(OnTimerTickMonitorizacion);
 
             panel_alarmas = new IXTANIX.SCF830E.UI.Panel_Alarmas();
             panel_alarmas.alarmaClose_Click += new EventHandler(panelAlarmasClose_Click);
@@ -165,7 +165,7 @@ namespace RENLEVIA
             panel_histPresiones.OpenFileLogo_Click += new EventHandler(panelHistPresiones_openFileLogo_Click);
             panel_histPresiones.SaveFilePDF_Click += new EventHandler(panelHistPresiones830D_NFPA_guardarPDF_Click);
             panel_histPresiones.SaveFileExcel_Click += new EventHandler(panelHistPresiones830D_NFPA_guardarExcel_Click);
-            panel_histPresiones.refrescarHistPresiones_Click += new EventHandler(panelHistPresiones830D_NFPA_refrescarEventos_Click);
+            panel_histPresiones.refrescarHistPresiones_Click += new EventHandler(panelHistPresiones830D_NFPA_refrescarHistPresiones_Click);
 
             panel_ayuda = new IXTANIX.SCF830E.UI.Panel_Ayuda();
             panel_ayuda.closeButton_Click += new EventHandler(panelAyuda_closeButton_Click);
@@ -338,7 +338,7 @@ namespace RENLEVIA
             }
             if (mainToolStrip.SelectedButton == MainToolStrip.BotonesDisponibles.PRUEBA_BOMBA_OFF_LINE)
             {
-                btnGrafica_Clicked(null, null);
+                btnPruebaBomba_Clicked(null, null);
             }
             if (mainToolStrip.SelectedButton == MainToolStrip.BotonesDisponibles.HISTORICO_PRESIONES)
             {
@@ -487,7 +487,7 @@ namespace RENLEVIA
         public void panelModoConexion_Desconexion_Click(object sender, EventArgs e)
         {
             nuevoEquipoDetectado = 0;
-            conectado = false; cont = 0; // sin esto, tras un error no se atiende la siguiente conexión (device_NewDeviceEvent) ni se vuelve a avisar del equipo perdido
+            conectado = false; contFallosEstado = 0; // sin esto, tras un error no se atiende la siguiente conexión (device_NewDeviceEvent) ni se vuelve a avisar del equipo perdido
             panel_modoConexion.setConectado(true);
 
             device.SetEstadoConexion(0); // 0: DISCONNECTED (códigos de SetEstadoConexion: 1 CONNECTED, 2 CONNECTING, 3 RECONNECTING, otro DISCONNECTED)
@@ -515,11 +515,10 @@ namespace RENLEVIA
         /* *************************************** */
         private void btnMonitorizacion_Clicked(object sender, EventArgs e)
         {
-            Boolean desconectado = false;
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Form_Main));
 
             SuspendLayout();
-            ventana = false;
+            avisoMostrado = false;
             accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_NORMAL; // como los demás paneles: con un turno a medias, por Modbus no se volvería a leer
             desactivarTimerMonitorizacion();
             desactivarTimerEstadoAlarmas();
@@ -528,14 +527,7 @@ namespace RENLEVIA
             desactivarTimerPruebaBomba();
             desactivarTimerHistoricoPresiones();
 
-            if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONNECTED)
-            {
-                desconectado = false;
-            }
-            else
-            {
-                desconectado = true;
-            }
+            bool desconectado = device.GetConnectionStatus() != DeviceIXTANIX.ConnectionStatus.CONNECTED;
 
             panel_MainFrame.Controls.Clear();
             panel_MainFrame.Controls.Add(panel_monitorizacion);
@@ -552,7 +544,7 @@ namespace RENLEVIA
             panel_monitorizacion.btnAlarma.Enabled = desconectado;
             panel_monitorizacion.label_titulo.Enabled = desconectado;
 
-            if (panel_modoConexion.getModConexion() == (byte)Constantes_conexionAccesoData.MODO_CONEXION)
+            if (panel_modoConexion.getModConexion() == (ushort)Panel_ModoConexion.modoConexion.USB)
             {
                 activarTimerAlarmas();
             }
@@ -582,7 +574,7 @@ namespace RENLEVIA
             PerformLayout();
         }
 
-        public void funcionTimerMonitorizacion(object sender, EventArgs e)
+        public void OnTimerTickMonitorizacion(object sender, EventArgs e)
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Form_Main));
 
@@ -635,11 +627,11 @@ namespace RENLEVIA
 			{
 				switch (panel_modoConexion.getModConexion())
 				{
-					case (byte)Constantes_conexionAccesoData.MODO_CONEXION:
+					case (ushort)Panel_ModoConexion.modoConexion.USB:
 						datos.ReadParamMonitorizacion();
 						panel_monitorizacion.Datos = datos.ParamMonitorizacion;
 						break;
-					case (byte)Constantes_conexionAccesoData.MODO_ACCESO:
+					case (ushort)Panel_ModoConexion.modoConexion.RS485:
 						if (accessoMonitorizacionOrAlarmas == (byte)Constantes_mensajes.PANTALLA_NORMAL)
 						{
 							accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_MONITORIZACION;
@@ -649,7 +641,7 @@ namespace RENLEVIA
 							activarTimerEstadoAlarmas();
 						}
 						break;
-					case (byte)Constantes_conexionAccesoData.ESPERA_TCP:
+					case (ushort)Panel_ModoConexion.modoConexion.TCP:
 						if (accessoMonitorizacionOrAlarmas == (byte)Constantes_mensajes.PANTALLA_NORMAL)
 						{
 							accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_MONITORIZACION;
@@ -667,11 +659,11 @@ namespace RENLEVIA
 			{
 				desactivarTimerMonitorizacion();
 
-				if (ventana == false)
+				if (avisoMostrado == false)
 				{
 					ComponentResourceManager resources = new ComponentResourceManager(typeof(Form_Main));
 					MessageBox.Show(resources.GetString("str_EquipoNoConectado"), "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-					ventana = true;
+					avisoMostrado = true;
 				}
 			}
 		}
@@ -710,13 +702,13 @@ namespace RENLEVIA
 			{
 				switch (panel_modoConexion.getModConexion())
 				{
-					case (byte)Constantes_conexionAccesoData.MODO_CONEXION:
+					case (ushort)Panel_ModoConexion.modoConexion.USB:
 						datos.ReadAlarmas();
 						panel_monitorizacion.estadoDatosAlarmas = datos.ParamAlarmas;
 						panel_alarmas.Datos = datos.ParamAlarmas;
-						setEstadoAlarmas();
+						borrarEstadoAlarmas();
 						break;
-					case (byte)Constantes_conexionAccesoData.MODO_ACCESO:
+					case (ushort)Panel_ModoConexion.modoConexion.RS485:
 						if (accessoMonitorizacionOrAlarmas == (byte)Constantes_mensajes.PANTALLA_MONITORIZACION)
 						{
 							accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_NORMAL;
@@ -725,7 +717,7 @@ namespace RENLEVIA
 							panel_monitorizacion.estadoDatosAlarmas = datos.ParamAlarmas;
 							if (panel_monitorizacion.estadoAlarmas)
 							{
-								setEstadoAlarmas();
+								borrarEstadoAlarmas();
 								accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_ALARMAS;
 								activarTimerAlarmas();
 							}
@@ -736,7 +728,7 @@ namespace RENLEVIA
 							}
 						}
 						break;
-					case (byte)Constantes_conexionAccesoData.ESPERA_TCP:
+					case (ushort)Panel_ModoConexion.modoConexion.TCP:
 						if (accessoMonitorizacionOrAlarmas == (byte)Constantes_mensajes.PANTALLA_MONITORIZACION)
 						{
 							accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_NORMAL;
@@ -745,7 +737,7 @@ namespace RENLEVIA
 							panel_monitorizacion.estadoDatosAlarmas = datos.ParamAlarmas;
 							if (panel_monitorizacion.estadoAlarmas)
 							{
-								setEstadoAlarmas();
+								borrarEstadoAlarmas();
 								accessoMonitorizacionOrAlarmas = (byte)Constantes_mensajes.PANTALLA_ALARMAS;
 								activarTimerAlarmas();
 							}
