@@ -144,7 +144,7 @@ namespace RENLEVIA
 						desactivarTimerPruebaBomba();
 					}
 
-					panel_pruebaBomba.comboBox_PruebaBomba.SelectedIndex = datos.datosPruebaBomba;
+					panel_pruebaBomba.comboBox_PruebaBomba.SelectedIndex = datos.pruebaBombaElegida;
 
 					if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.CONNECTED)
                     {
@@ -231,7 +231,7 @@ namespace RENLEVIA
 		{
 			desactivarTimerPruebaBomba();
 			activarTimerPruebaBomba();
-			datos.datosPruebaBomba = 0;
+			datos.pruebaBombaElegida = 0;
 			datos.contPruebaBomba = 0;
 			panel_pruebaBomba.comboBox_PruebaBomba.Items.Clear();
 			MyTimerPruebaBomba.Tick -= new System.EventHandler(OnTimerTickPruebaBomba);
@@ -267,8 +267,8 @@ namespace RENLEVIA
 		{
 			if (datos.contPruebaBomba < 50)
 				return; //cabeceras aún cargando: la siguiente lectura no sería de puntos
-			datos.datosPruebaBomba = panel_pruebaBomba.comboBox_PruebaBomba.SelectedIndex;
-			panel_pruebaBomba.comboBox_PruebaBomba.SelectedIndex = datos.datosPruebaBomba;
+			datos.pruebaBombaElegida = panel_pruebaBomba.comboBox_PruebaBomba.SelectedIndex;
+			panel_pruebaBomba.comboBox_PruebaBomba.SelectedIndex = datos.pruebaBombaElegida;
 			try
 			{
 				datos.ReadParamPruebaBomba();

@@ -250,7 +250,7 @@ namespace RENLEVIA.Tests
                 Assert.Equal(simulador.Memoria.PruebasBomba[1].Hora, datos.ParamPruebaBomba.hora);
                 Assert.Equal(simulador.Memoria.PruebasBomba[1].Minutos, datos.ParamPruebaBomba.minutos);
                 datos.contPruebaBomba = 50;
-                datos.datosPruebaBomba = 1;
+                datos.pruebaBombaElegida = 1;
                 datos.ReadParamPruebaBomba();
                 Assert.Equal(simulador.Memoria.PruebasBomba[1].Puntos[4].Caudal, datos.ParamPruebaBomba.caudal5);
                 Assert.Equal(simulador.Memoria.PruebasBomba[1].Puntos[0].Presion, datos.ParamPruebaBomba.presion1_16b);

@@ -84,10 +84,10 @@ public class Panel_ConfiguracionTests
             panel.Datos = configuracion;
 
             Assert.Equal(Resumen(configuracion), Resumen(panel.Datos));
-            Assert.True(panel.Datos.ValueEquals830EJvD4(configuracion));
+            Assert.True(panel.Datos.ValueEquals830EJ(configuracion));
             var otraPuerta = Configuracion();
             otraPuerta.GWnueva4++;   // la puerta de enlace difiere sólo en su cuarto byte
-            Assert.False(otraPuerta.ValueEquals830EJvD4(configuracion));
+            Assert.False(otraPuerta.ValueEquals830EJ(configuracion));
         }
     }
 

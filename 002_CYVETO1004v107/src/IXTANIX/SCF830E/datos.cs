@@ -501,7 +501,7 @@ namespace IXTANIX.SCF830E
 
 
             #region comportamiento value dataMember
-            public bool ValueEquals830EJvD4(object obj)
+            public bool ValueEquals830EJ(object obj)
             {
                 var other = obj as ParamConfiguracionData;
 
@@ -742,14 +742,14 @@ namespace IXTANIX.SCF830E
         public ParamPruebaBombaData ParamPruebaBomba;
         public DateTime FechaHora;
         public int contPruebaBomba;
-        public int datosPruebaBomba;
+        public int pruebaBombaElegida;
         public int tipoComunicacion;
         public int contEventos;
         public int contPresiones;
         private int idEquipoConfi;
         private int versiónDatosConfi;
         private int tSleep = 150;
-        private bool interruptioMode;
+        private bool interrupcionPorModo;
         public byte accesoMonitorizacionModBus = 1;
         public byte accesoConfiguracioModBus = 1;
 
@@ -914,7 +914,7 @@ namespace IXTANIX.SCF830E
 
             int prefijoAnho = 2000;
 
-            return new DateTime(prefijoAnho + (int)(buffIn[3]), (int)(buffIn[4]), (int)(buffIn[1]), (int)(buffIn[6]), (int)(buffIn[5]), 0);
+            return new DateTime(prefijoAnho + buffIn[3], buffIn[4], buffIn[1], buffIn[6], buffIn[5], 0);
         }
 
         private DateTime ReadFechaHoraModBus()
@@ -1978,12 +1978,11 @@ namespace IXTANIX.SCF830E
         private void WriteParamConfiguracionUSB(ParamConfiguracionData newParamConfiguracion)
         {
             byte[] buffIn;
-            bool estadoArranquePrincipal = true;
-            bool estadoArranqueJockey = true;
-            bool alarmaCC = true;
-            bool alarmaCA = true;
+            bool modoMANjockey = true;
+            bool modoAUTOprincipal = true;
+            bool modoAUTOjockey = true;
 
-            interruptioMode = false;
+            interrupcionPorModo = false;
 
             buffIn = mDeviceUSB.ReadPacket(40);
 
@@ -1992,8 +1991,8 @@ namespace IXTANIX.SCF830E
                 throw new UnableToReadException();
             }
 
-            bool valorTemp = Common.GetBit(buffIn[2], 1);
-            alarmaCC = Common.GetBit(buffIn[2], 2);
+            bool modoMANprincipal = Common.GetBit(buffIn[2], 1);
+            modoAUTOprincipal = Common.GetBit(buffIn[2], 2);
             buffIn = mDeviceUSB.ReadPacket(41);
 
             if (buffIn[0] != 41)
@@ -2001,48 +2000,41 @@ namespace IXTANIX.SCF830E
                 throw new UnableToReadException();
             }
 
-            alarmaCA = Common.GetBit(buffIn[10], 1);
+            modoAUTOjockey = Common.GetBit(buffIn[10], 1);
 
-            estadoArranquePrincipal = Common.GetBit(buffIn[10], 0);
+            bool modoOFFjockey = Common.GetBit(buffIn[10], 0);
 
-            if ((alarmaCA == false) && (estadoArranquePrincipal == false))
+            modoMANjockey = !modoAUTOjockey && !modoOFFjockey;
+
+
+
+            if (modoMANprincipal == true && idEquipoConfi != 22)
             {
-                estadoArranquePrincipal = true;
-            }
-            else
-            {
-                estadoArranquePrincipal = false;
-            }
-
-
-
-            if (valorTemp == true && idEquipoConfi != 22)
-            {
-                interruptioMode = true;
+                interrupcionPorModo = true;
                 throw new NoDeviceConnectedException();
             }
 
-            if (estadoArranquePrincipal == true)
+            if (modoMANjockey == true)
             {
                 if (idEquipoConfi != 8 && idEquipoConfi!=13)
                 {
-                    interruptioMode = true;
+                    interrupcionPorModo = true;
                     throw new NoDeviceConnectedException();
                 }
                
             }
 
-            if (alarmaCC == true && idEquipoConfi != 22)
+            if (modoAUTOprincipal == true && idEquipoConfi != 22)
             {
-                interruptioMode = true;
+                interrupcionPorModo = true;
                 throw new NoDeviceConnectedException();
             }
 
-            if (alarmaCA == true)
+            if (modoAUTOjockey == true)
             {
                 if (idEquipoConfi != 8 && idEquipoConfi!=13)
                 {
-                    interruptioMode = true;
+                    interrupcionPorModo = true;
                     throw new NoDeviceConnectedException();
                 }
             }
@@ -2167,7 +2159,7 @@ namespace IXTANIX.SCF830E
 
             Common.SetBit(ref buffIn[7], 7, newParamConfiguracion.LectorDigitalCaudal);
 
-            buffIn[14] = (byte)newParamConfiguracion.LitrosPulsoCaudalimetro;
+            buffIn[14] = newParamConfiguracion.LitrosPulsoCaudalimetro;
 
             buffIn[12] = (byte)newParamConfiguracion.FinEscalaSensorCaudal;
             buffIn[13] = (byte)(newParamConfiguracion.FinEscalaSensorCaudal >> 8);
@@ -2273,57 +2265,57 @@ namespace IXTANIX.SCF830E
 
             customInitializeComponent(mDevice.DeviceID.IDEquipo, mDevice.DeviceID.VersionDatos);
 
-            byte buffINByte1 = 0;
-            byte buffINByte2 = 0;
+            byte byteBajo = 0;
+            byte byteAlto = 0;
 
             byte i;
 
 
-            bool estadoArranquePrincipal = true;
-            bool estadoArranqueJockey = true;
-            bool alarmaCC = true;
+            bool modoMANjockey = true;
+            bool modoAUTOjockey = true;
+            bool modoAUTOprincipal = true;
 
-            interruptioMode = false;
+            interrupcionPorModo = false;
 
             buffIn = ModBusReadInputPacket(0, 100);
 
-            bool valorTemp = Common.GetBit((byte)(buffIn[0] >> 8), 1);
+            bool modoMANprincipal = Common.GetBit((byte)(buffIn[0] >> 8), 1);
 
-            estadoArranquePrincipal = Common.GetBit((byte)(buffIn[37] >> 8), 3);
+            modoMANjockey = Common.GetBit((byte)(buffIn[37] >> 8), 3);
 
-            alarmaCC = Common.GetBit((byte)(buffIn[0] >> 8), 2);
+            modoAUTOprincipal = Common.GetBit((byte)(buffIn[0] >> 8), 2);
 
-            estadoArranqueJockey = Common.GetBit((byte)buffIn[37], 1);
+            modoAUTOjockey = Common.GetBit((byte)buffIn[37], 1);
 
 
-            if (valorTemp == true && idEquipoConfi != 22)
+            if (modoMANprincipal == true && idEquipoConfi != 22)
             {
-                interruptioMode = true;
+                interrupcionPorModo = true;
                 throw new NoDeviceConnectedException();
             }
 
-            if (estadoArranquePrincipal == true)
+            if (modoMANjockey == true)
             {
                 if (idEquipoConfi != 8 && idEquipoConfi!=13)
                 {
-                    interruptioMode = true;
+                    interrupcionPorModo = true;
                     throw new NoDeviceConnectedException();
                 }
             
             }
 
 
-            if (alarmaCC == true && idEquipoConfi != 22)
+            if (modoAUTOprincipal == true && idEquipoConfi != 22)
             {
-                interruptioMode = true;
+                interrupcionPorModo = true;
                 throw new NoDeviceConnectedException();
             }
 
-            if (estadoArranqueJockey == true)
+            if (modoAUTOjockey == true)
             {
                 if (idEquipoConfi != 8 && idEquipoConfi!=13)
                 {
-                    interruptioMode = true;
+                    interrupcionPorModo = true;
                     throw new NoDeviceConnectedException();
                 }
             }
@@ -2346,7 +2338,7 @@ namespace IXTANIX.SCF830E
                 {
                     buffIn[40] = newParamConfiguracion.TiempoEstrellaPrincipal;
 
-                    ModBusWriteHoldingPacket(40, (int)buffIn[40]);
+                    ModBusWriteHoldingPacket(40, buffIn[40]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2354,7 +2346,7 @@ namespace IXTANIX.SCF830E
 
                     buffIn[45] = newParamConfiguracion.DemoraPresionImpulsion;
 
-                    ModBusWriteHoldingPacket(45, (int)buffIn[45]);
+                    ModBusWriteHoldingPacket(45, buffIn[45]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2362,7 +2354,7 @@ namespace IXTANIX.SCF830E
 
                     buffIn[11] = newParamConfiguracion.CorrienteSobrecargaPrincipal;
 
-                    ModBusWriteHoldingPacket(11, (int)buffIn[11]);
+                    ModBusWriteHoldingPacket(11, buffIn[11]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2373,7 +2365,7 @@ namespace IXTANIX.SCF830E
                 {
                     buffIn[42] = newParamConfiguracion.DemoraParadaJockey;
 
-                    ModBusWriteHoldingPacket(42, (int)buffIn[42]);
+                    ModBusWriteHoldingPacket(42, buffIn[42]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2381,78 +2373,78 @@ namespace IXTANIX.SCF830E
 
                     buffIn[41] = newParamConfiguracion.TiempoConexionEstrellaJockey;
 
-                    ModBusWriteHoldingPacket(41, (int)buffIn[41]);
+                    ModBusWriteHoldingPacket(41, buffIn[41]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
                     }
                 }
 
-                buffINByte1 = (byte)buffIn[91];
-                buffINByte2 = (byte)(buffIn[91] >> 8);
+                byteBajo = (byte)buffIn[91];
+                byteAlto = (byte)(buffIn[91] >> 8);
 
 
                 if (idEquipoConfi == 7 || idEquipoConfi == 12 || idEquipoConfi == 22)
                 {
 
-                    Common.SetBit(ref buffINByte2, 5, newParamConfiguracion.ArranqueJockeySensor);
+                    Common.SetBit(ref byteAlto, 5, newParamConfiguracion.ArranqueJockeySensor);
                 }
 
                 if (idEquipoConfi != 22)
                 {
-                    Common.SetBit(ref buffINByte2, 0, newParamConfiguracion.ContactoPresionPrincipal);
+                    Common.SetBit(ref byteAlto, 0, newParamConfiguracion.ContactoPresionPrincipal);
                 }
 
                 if (idEquipoConfi != 22)
                 {
-                    Common.SetBit(ref buffINByte2, 6, newParamConfiguracion.PresostatoDeteccionCCyCA);
+                    Common.SetBit(ref byteAlto, 6, newParamConfiguracion.PresostatoDeteccionCCyCA);
                 }
 
                 if (idEquipoConfi != 22)
                 {
-                    Common.SetBit(ref buffINByte2, 4, newParamConfiguracion.ArranquePrincipalSensor);
+                    Common.SetBit(ref byteAlto, 4, newParamConfiguracion.ArranquePrincipalSensor);
                 }
 
                 if (idEquipoConfi == 7 || idEquipoConfi == 12 || idEquipoConfi == 22)
                 {
 
-                    Common.SetBit(ref buffINByte1, 3, newParamConfiguracion.ParadaAlarma);
+                    Common.SetBit(ref byteBajo, 3, newParamConfiguracion.ParadaAlarma);
                 }
 
-                Common.SetBit(ref buffINByte2, 3, newParamConfiguracion.SecuenciaFase);
+                Common.SetBit(ref byteAlto, 3, newParamConfiguracion.SecuenciaFase);
 
 
 
 
-                buffIn[91] = (UInt16)(((UInt16)(buffINByte2 << 8)) | buffINByte1);
+                buffIn[91] = (byteAlto << 8) | byteBajo;
 
-                ModBusWriteHoldingPacket(91, (int)buffIn[91]);
+                ModBusWriteHoldingPacket(91, buffIn[91]);
                 if (tipoComunicacion == 2)
                 {
                     System.Threading.Thread.Sleep(tSleep);
                 }
                
-                buffINByte1 = (byte)buffIn[61];
-                buffINByte2 = (byte)(buffIn[61] >> 8);
+                byteBajo = (byte)buffIn[61];
+                byteAlto = (byte)(buffIn[61] >> 8);
 
 
 
                 if (idEquipoConfi != 22)
                 {
-                    Common.SetBit(ref buffINByte1, 0, newParamConfiguracion.ContactoPresionImpulsion);
+                    Common.SetBit(ref byteBajo, 0, newParamConfiguracion.ContactoPresionImpulsion);
                 }
 
                 if (idEquipoConfi == 7 || idEquipoConfi == 12 || idEquipoConfi == 22)
                 {
-                    Common.SetBit(ref buffINByte1, 1, newParamConfiguracion.ContactoPresionJockey);
+                    Common.SetBit(ref byteBajo, 1, newParamConfiguracion.ContactoPresionJockey);
                 }
 
 
 
 
-                buffIn[61] = (UInt16)(((UInt16)(buffINByte2 << 8)) | (UInt16)buffINByte1);
+                buffIn[61] = (byteAlto << 8) | byteBajo;
 
-                ModBusWriteHoldingPacket(61, (int)buffIn[61]);
+                ModBusWriteHoldingPacket(61, buffIn[61]);
                 if (tipoComunicacion == 2)
                 {
                     System.Threading.Thread.Sleep(tSleep);
@@ -2462,7 +2454,7 @@ namespace IXTANIX.SCF830E
                 {
                     buffIn[109] = newParamConfiguracion.corrienteNominalJockey;
 
-                    ModBusWriteHoldingPacket(109, (int)buffIn[109]);
+                    ModBusWriteHoldingPacket(109, buffIn[109]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2475,7 +2467,7 @@ namespace IXTANIX.SCF830E
                 {
                     buffIn2[5] = newParamConfiguracion.DemoraDemandaArranque;
 
-                    ModBusWriteHoldingPacket(115, (int)buffIn2[5]);
+                    ModBusWriteHoldingPacket(115, buffIn2[5]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2483,7 +2475,7 @@ namespace IXTANIX.SCF830E
 
                     buffIn2[14] = newParamConfiguracion.presionArranqueSensorPrincipal16b;
 
-                    ModBusWriteHoldingPacket(124, (int)buffIn2[14]);
+                    ModBusWriteHoldingPacket(124, buffIn2[14]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2491,7 +2483,7 @@ namespace IXTANIX.SCF830E
 
                     buffIn2[16] = newParamConfiguracion.PresionFinDemandaPrincipal16b;
 
-                    ModBusWriteHoldingPacket(126, (int)buffIn2[16]);
+                    ModBusWriteHoldingPacket(126, buffIn2[16]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2499,7 +2491,7 @@ namespace IXTANIX.SCF830E
 
                     buffIn2[1] = newParamConfiguracion.CorrienteMinimaPrincipal;
 
-                    ModBusWriteHoldingPacket(111, (int)buffIn2[1]);
+                    ModBusWriteHoldingPacket(111, buffIn2[1]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2508,7 +2500,7 @@ namespace IXTANIX.SCF830E
 
                     buffIn2[2] = newParamConfiguracion.FactorPotMinPrincipal;
 
-                    ModBusWriteHoldingPacket(112, (int)buffIn2[2]);
+                    ModBusWriteHoldingPacket(112, buffIn2[2]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2517,7 +2509,7 @@ namespace IXTANIX.SCF830E
 
                     buffIn2[12] = newParamConfiguracion.demoraParadaAutomatica;
 
-                    ModBusWriteHoldingPacket(122, (int)buffIn2[12]);
+                    ModBusWriteHoldingPacket(122, buffIn2[12]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2529,7 +2521,7 @@ namespace IXTANIX.SCF830E
                 {
                     buffIn2[15] = newParamConfiguracion.presionArranqueJockeySensor16b;
 
-                    ModBusWriteHoldingPacket(125, (int)buffIn2[15]);
+                    ModBusWriteHoldingPacket(125, buffIn2[15]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2537,7 +2529,7 @@ namespace IXTANIX.SCF830E
 
                     buffIn2[17] = newParamConfiguracion.PresionFinDemandaJockey16b;
 
-                    ModBusWriteHoldingPacket(127, (int)buffIn2[17]);
+                    ModBusWriteHoldingPacket(127, buffIn2[17]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2545,7 +2537,7 @@ namespace IXTANIX.SCF830E
 
                     buffIn2[0] = newParamConfiguracion.CorrienteSobrecargaJockey;
 
-                    ModBusWriteHoldingPacket(110, (int)buffIn2[0]);
+                    ModBusWriteHoldingPacket(110, buffIn2[0]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2553,7 +2545,7 @@ namespace IXTANIX.SCF830E
 
                     buffIn2[3] = newParamConfiguracion.CorrienteMinimaJockey;
 
-                    ModBusWriteHoldingPacket(113, (int)buffIn2[3]);
+                    ModBusWriteHoldingPacket(113, buffIn2[3]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2561,7 +2553,7 @@ namespace IXTANIX.SCF830E
 
                     buffIn2[4] = newParamConfiguracion.FactorPotMinJockey;
 
-                    ModBusWriteHoldingPacket(114, (int)buffIn2[4]);
+                    ModBusWriteHoldingPacket(114, buffIn2[4]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2570,7 +2562,7 @@ namespace IXTANIX.SCF830E
 
                 buffIn2[13] = newParamConfiguracion.finEscalaSensorPresion16b;
 
-                ModBusWriteHoldingPacket(123, (int)buffIn2[13]);
+                ModBusWriteHoldingPacket(123, buffIn2[13]);
                 if (tipoComunicacion == 2)
                 {
                     System.Threading.Thread.Sleep(tSleep + 50);
@@ -2588,7 +2580,7 @@ namespace IXTANIX.SCF830E
 
                     buffIn2[11] = newParamConfiguracion.LitrosPulsoCaudalimetro;
 
-                    ModBusWriteHoldingPacket(121, (int)buffIn2[11]);
+                    ModBusWriteHoldingPacket(121, buffIn2[11]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2597,7 +2589,7 @@ namespace IXTANIX.SCF830E
 
                     buffIn2[10] = newParamConfiguracion.FinEscalaSensorCaudal;
 
-                    ModBusWriteHoldingPacket(120, (int)buffIn2[10]);
+                    ModBusWriteHoldingPacket(120, buffIn2[10]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2609,7 +2601,7 @@ namespace IXTANIX.SCF830E
                     buffIn2[34] = newParamConfiguracion.variacionSensor16B;
                 }
 
-                ModBusWriteHoldingPacket(144, (int)buffIn2[34]);
+                ModBusWriteHoldingPacket(144, buffIn2[34]);
                 if (tipoComunicacion == 2)
                 {
                     System.Threading.Thread.Sleep(tSleep);
@@ -2618,44 +2610,44 @@ namespace IXTANIX.SCF830E
 
                 buffIn2[31] = newParamConfiguracion.magnitudPresion;
 
-                ModBusWriteHoldingPacket(141, (int)buffIn2[31]);
+                ModBusWriteHoldingPacket(141, buffIn2[31]);
                 if (tipoComunicacion == 2)
                 {
                     System.Threading.Thread.Sleep(tSleep);
                 }
 
-                buffINByte1 = (byte)buffIn2[7];
-                buffINByte2 = (byte)(buffIn2[7] >> 8);
+                byteBajo = (byte)buffIn2[7];
+                byteAlto = (byte)(buffIn2[7] >> 8);
 
-                Common.SetBit(ref buffINByte2, 0, newParamConfiguracion.SensorPresionConectado);
-                Common.SetBit(ref buffINByte2, 6, newParamConfiguracion.SensorCaudalTest);
+                Common.SetBit(ref byteAlto, 0, newParamConfiguracion.SensorPresionConectado);
+                Common.SetBit(ref byteAlto, 6, newParamConfiguracion.SensorCaudalTest);
 
                 if (idEquipoConfi != 22)
                 {
-                    Common.SetBit(ref buffINByte1, 0, newParamConfiguracion.paradaAutomatica);
+                    Common.SetBit(ref byteBajo, 0, newParamConfiguracion.paradaAutomatica);
                 }
 
                 if (idEquipoConfi != 22)
                 {
-                    Common.SetBit(ref buffINByte2, 3, newParamConfiguracion.TipoDetectorBajoNivelCebado);
+                    Common.SetBit(ref byteAlto, 3, newParamConfiguracion.TipoDetectorBajoNivelCebado);
                 }
 
                 if (idEquipoConfi != 22)
                 {
-                    Common.SetBit(ref buffINByte2, 4, newParamConfiguracion.tipoDetectorBajoNivResAgua);
+                    Common.SetBit(ref byteAlto, 4, newParamConfiguracion.tipoDetectorBajoNivResAgua);
                 }
 
                 if (idEquipoConfi == 7 || idEquipoConfi == 8)
                 {
-                    Common.SetBit(ref buffINByte2, 7, newParamConfiguracion.LectorDigitalCaudal);
+                    Common.SetBit(ref byteAlto, 7, newParamConfiguracion.LectorDigitalCaudal);
                 }
 
 
 
 
-                buffIn2[7] = (UInt16)(((UInt16)(buffINByte2 << 8)) | buffINByte1);
+                buffIn2[7] = (byteAlto << 8) | byteBajo;
 
-                ModBusWriteHoldingPacket(117, (int)buffIn2[7]);
+                ModBusWriteHoldingPacket(117, buffIn2[7]);
                 if (tipoComunicacion == 2)
                 {
                     System.Threading.Thread.Sleep(tSleep);
@@ -2665,7 +2657,7 @@ namespace IXTANIX.SCF830E
                 {
                     buffIn2[35] = newParamConfiguracion.demoraJockeyRestart;
 
-                    ModBusWriteHoldingPacket(145, (int)buffIn2[35]);
+                    ModBusWriteHoldingPacket(145, buffIn2[35]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2674,16 +2666,16 @@ namespace IXTANIX.SCF830E
 
                 if ((idEquipoConfi == 22 && versiónDatosConfi >= 7) || (idEquipoConfi == 12 && versiónDatosConfi >= 8))
                 {
-                    buffINByte1 = (byte)buffIn2[24];
-                    buffINByte2 = (byte)(buffIn2[24] >> 8);
+                    byteBajo = (byte)buffIn2[24];
+                    byteAlto = (byte)(buffIn2[24] >> 8);
 
-                    Common.SetBit(ref buffINByte2, 0, newParamConfiguracion.ActAlarmaBNGlicol);
-                    Common.SetBit(ref buffINByte2, 1, newParamConfiguracion.ContactoBNGlicol);
+                    Common.SetBit(ref byteAlto, 0, newParamConfiguracion.ActAlarmaBNGlicol);
+                    Common.SetBit(ref byteAlto, 1, newParamConfiguracion.ContactoBNGlicol);
 
 
-                    buffIn2[24] = (UInt16)(((UInt16)(buffINByte2 << 8)) | (UInt16)buffINByte1);
+                    buffIn2[24] = (byteAlto << 8) | byteBajo;
 
-                    ModBusWriteHoldingPacket(134, (int)buffIn2[24]);
+                    ModBusWriteHoldingPacket(134, buffIn2[24]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2697,7 +2689,7 @@ namespace IXTANIX.SCF830E
                     buffIn = ModBusReadHoldingPacket(140, 20);
                     buffIn[9] = newParamConfiguracion.MesesEntreMantenimientos;
 
-                    ModBusWriteHoldingPacket(149, (int)buffIn[9]);
+                    ModBusWriteHoldingPacket(149, buffIn[9]);
                     if (tipoComunicacion == 2)
                     {
                         System.Threading.Thread.Sleep(tSleep);
@@ -2711,7 +2703,7 @@ namespace IXTANIX.SCF830E
                         buffIn = ModBusReadHoldingPacket(140, 20);
                         buffIn[15] = newParamConfiguracion.demoraDesconArrancadorPrin;
 
-                        ModBusWriteHoldingPacket(155, (int)buffIn[15]);
+                        ModBusWriteHoldingPacket(155, buffIn[15]);
                         if (tipoComunicacion == 2)
                         {
                             System.Threading.Thread.Sleep(tSleep);
@@ -2719,7 +2711,7 @@ namespace IXTANIX.SCF830E
 
                         buffIn[16] = newParamConfiguracion.arranquesMaxPpal;
 
-                        ModBusWriteHoldingPacket(156, (int)buffIn[16]);
+                        ModBusWriteHoldingPacket(156, buffIn[16]);
                         if (tipoComunicacion == 2)
                         {
                             System.Threading.Thread.Sleep(tSleep);
@@ -2727,7 +2719,7 @@ namespace IXTANIX.SCF830E
 
                         buffIn[18] = newParamConfiguracion.demoraDesconArrancadorJock;
 
-                        ModBusWriteHoldingPacket(158, (int)buffIn[18]);
+                        ModBusWriteHoldingPacket(158, buffIn[18]);
                         if (tipoComunicacion == 2)
                         {
                             System.Threading.Thread.Sleep(tSleep);
@@ -2735,7 +2727,7 @@ namespace IXTANIX.SCF830E
 
                         buffIn[19] = newParamConfiguracion.arranquesMaxJock;
 
-                        ModBusWriteHoldingPacket(159, (int)buffIn[19]);
+                        ModBusWriteHoldingPacket(159, buffIn[19]);
                         if (tipoComunicacion == 2)
                         {
                             System.Threading.Thread.Sleep(tSleep);
@@ -2750,7 +2742,7 @@ namespace IXTANIX.SCF830E
                         buffIn = ModBusReadHoldingPacket(160, 3);
                         buffIn[2] = newParamConfiguracion.sensorCorrBPpal;
 
-                        ModBusWriteHoldingPacket(162, (int)buffIn[2]);
+                        ModBusWriteHoldingPacket(162, buffIn[2]);
                         if (tipoComunicacion == 2)
                         {
                             System.Threading.Thread.Sleep(tSleep);
@@ -2762,7 +2754,7 @@ namespace IXTANIX.SCF830E
 
         public bool getControlerModeInterruption()
         {
-            return interruptioMode;
+            return interrupcionPorModo;
         }
 
         public void ReadEventos()
@@ -2937,13 +2929,13 @@ namespace IXTANIX.SCF830E
                 param.nombre4 = buffIn[9];
 
                 contPruebaBomba++;
-                datosPruebaBomba = 0;
+                pruebaBombaElegida = 0;
 
                 return param;
             }
-            else if (datosPruebaBomba >= 0)
+            else if (pruebaBombaElegida >= 0)
             {
-                param.identificador = Convert.ToByte(datosPruebaBomba);
+                param.identificador = Convert.ToByte(pruebaBombaElegida);
 
                 buffIn[1] = param.identificador;
 
@@ -2987,7 +2979,7 @@ namespace IXTANIX.SCF830E
                 param.presion4_16b = (ushort)((buffIn[42] << 8) | buffIn[41]);
                 param.presion5_16b = (ushort)((buffIn[50] << 8) | buffIn[49]);
 
-                param.identificador = Convert.ToByte(datosPruebaBomba);
+                param.identificador = Convert.ToByte(pruebaBombaElegida);
 
                 buffIn[1] = param.identificador;
 
@@ -3005,16 +2997,16 @@ namespace IXTANIX.SCF830E
                 param.tension3 = (ushort)((buffIn[10] << 8) | buffIn[9]);
                 param.tension4 = (ushort)((buffIn[14] << 8) | buffIn[13]);
                 param.tension5 = (ushort)((buffIn[18] << 8) | buffIn[17]);
-                param.frecuencia1 = (byte)(buffIn[3]);
-                param.frecuencia2 = (byte)(buffIn[7]);
-                param.frecuencia3 = (byte)(buffIn[11]);
-                param.frecuencia4 = (byte)(buffIn[15]);
-                param.frecuencia5 = (byte)(buffIn[19]);
-                param.frecuenciaDec1 = (byte)(buffIn[4]);
-                param.frecuenciaDec2 = (byte)(buffIn[8]);
-                param.frecuenciaDec3 = (byte)(buffIn[12]);
-                param.frecuenciaDec4 = (byte)(buffIn[16]);
-                param.frecuenciaDec5 = (byte)(buffIn[20]);
+                param.frecuencia1 = buffIn[3];
+                param.frecuencia2 = buffIn[7];
+                param.frecuencia3 = buffIn[11];
+                param.frecuencia4 = buffIn[15];
+                param.frecuencia5 = buffIn[19];
+                param.frecuenciaDec1 = buffIn[4];
+                param.frecuenciaDec2 = buffIn[8];
+                param.frecuenciaDec3 = buffIn[12];
+                param.frecuenciaDec4 = buffIn[16];
+                param.frecuenciaDec5 = buffIn[20];
             }
 
             return param;
@@ -3054,23 +3046,23 @@ namespace IXTANIX.SCF830E
                 if ((param.hora == 0xFF) && (param.minutos == 0xFF) && (param.dia == 0xFF) && (param.mes == 0xFF) && (param.anno == 0xFF) && (param.nombre1 == 0xFF) && (param.nombre2 == 0xFF) && (param.nombre3 == 0xFF) && (param.nombre4 == 0xFF) && (param.nombre5 == 0xFF))
                 {
                     contPruebaBomba = 50;
-                    datosPruebaBomba = 0;
+                    pruebaBombaElegida = 0;
                 }
                 else
                 {
                      contPruebaBomba++;
                 }
                
-                datosPruebaBomba = 0;
+                pruebaBombaElegida = 0;
 
                 return param;
             }
-            else if ((contPruebaBomba == 50) && (datosPruebaBomba >= 0))
+            else if ((contPruebaBomba == 50) && (pruebaBombaElegida >= 0))
             {               
                 buffIn = ModBusReadHoldingPacket(141, 2);
                 param.magnitudPresion = (byte)buffIn[0];
 
-                ModBusWriteHoldingPacket(98, datosPruebaBomba);
+                ModBusWriteHoldingPacket(98, pruebaBombaElegida);
                 ModBusWriteHoldingPacket(99, 0);
                 buffIn = ModBusReadInputPacket(100, 15);
 
@@ -3083,7 +3075,7 @@ namespace IXTANIX.SCF830E
                 param.tension1 = (ushort)buffIn[13];
                 param.frecuencia1 = (byte)(buffIn[14] >> 8);
 
-                ModBusWriteHoldingPacket(98, datosPruebaBomba);
+                ModBusWriteHoldingPacket(98, pruebaBombaElegida);
                 ModBusWriteHoldingPacket(99, 1);
                 buffIn = ModBusReadInputPacket(100, 15);
 
@@ -3097,7 +3089,7 @@ namespace IXTANIX.SCF830E
                 param.frecuencia2 = (byte)(buffIn[14] >> 8);
                 param.frecuenciaDec2 = (byte)buffIn[14];
 
-                ModBusWriteHoldingPacket(98, datosPruebaBomba);
+                ModBusWriteHoldingPacket(98, pruebaBombaElegida);
                 ModBusWriteHoldingPacket(99, 2);
                 buffIn = ModBusReadInputPacket(100, 15);
 
@@ -3111,7 +3103,7 @@ namespace IXTANIX.SCF830E
                 param.frecuencia3 = (byte)(buffIn[14] >> 8);
                 param.frecuenciaDec3 = (byte)buffIn[14];
 
-                ModBusWriteHoldingPacket(98, datosPruebaBomba);
+                ModBusWriteHoldingPacket(98, pruebaBombaElegida);
                 ModBusWriteHoldingPacket(99, 3);
                 buffIn = ModBusReadInputPacket(100, 15);
 
@@ -3125,7 +3117,7 @@ namespace IXTANIX.SCF830E
                 param.frecuencia4 = (byte)(buffIn[14] >> 8);
                 param.frecuenciaDec4 = (byte)buffIn[14];
 
-                ModBusWriteHoldingPacket(98, datosPruebaBomba);
+                ModBusWriteHoldingPacket(98, pruebaBombaElegida);
                 ModBusWriteHoldingPacket(99, 4);
                 buffIn = ModBusReadInputPacket(100, 15);
 
@@ -3244,10 +3236,8 @@ namespace IXTANIX.SCF830E
             {
 
                 //Enviamos peición de paquete 
-                int arrayPeticion = (int)contPresiones;
-
                 param.numero = ((ushort)contPresiones);
-                ModBusWriteHoldingPacket(128, arrayPeticion);
+                ModBusWriteHoldingPacket(128, contPresiones);
                 if (tipoComunicacion == 2)
                 {
                     System.Threading.Thread.Sleep(2000);

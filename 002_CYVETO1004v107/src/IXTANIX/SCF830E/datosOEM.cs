@@ -278,7 +278,7 @@ namespace IXTANIX.SCF830E
         {
             byte[] data = new byte[64];
             mDeviceUSB.InitBuffer(data);
-            mDeviceUSB.WritePacket((byte)0x2B, data);
+            mDeviceUSB.WritePacket(0x2B, data);
         }
 
         public void Clave(string clave)
@@ -555,48 +555,48 @@ namespace IXTANIX.SCF830E
 
             //Comprobamos el estado del equipo.
             //Se detendrà la actualizaciòn si el controlador està en marcha
-            bool error1 = true;
-            bool estoy_started = true;
-            bool estoy_parao = true;
-            interruptioMode = false;
+            bool modoMANjockey = true;
+            bool modoAUTOjockey = true;
+            bool modoOFFjockey = true;
+            interrupcionPorModo = false;
 
             data = mDeviceUSB.ReadPacket(0x28);
             if (data[0] != 0x28) throw (new UnableToReadException());
 
-            bool estoyengasolina = Common.GetBit(data[2], 1);                                              //byte 2 del paquete 28
-            bool estoyendiesel = Common.GetBit(data[2], 2);                                                //byte 2 del paquete 28
+            bool modoMANprincipal = Common.GetBit(data[2], 1);                                              //byte 2 del paquete 28
+            bool modoAUTOprincipal = Common.GetBit(data[2], 2);                                                //byte 2 del paquete 28
 
             data = mDeviceUSB.ReadPacket(0x29);
             if (data[0] != 0x29) throw (new UnableToReadException());
 
-            estoy_started = Common.GetBit(data[10], 1);                                                     //byte 10 del paquete 29
-            estoy_parao = Common.GetBit(data[10], 0);                                                    //byte 10 del paquete 29
+            modoAUTOjockey = Common.GetBit(data[10], 1);                                                     //byte 10 del paquete 29
+            modoOFFjockey = Common.GetBit(data[10], 0);                                                    //byte 10 del paquete 29
 
-            if ((!estoy_started) && (!estoy_parao)) { error1 = true; } else { error1 = false; }
+            modoMANjockey = !modoAUTOjockey && !modoOFFjockey;
 
-            if (estoyengasolina && this.idEquipoConfi != 22)/*RSD*/
+            if (modoMANprincipal && this.idEquipoConfi != 22)/*RSD*/
             {
-                interruptioMode = true;
+                interrupcionPorModo = true;
                 throw new NoDeviceConnectedException();
             }
-            if (error1)
+            if (modoMANjockey)
             {
                 if (this.idEquipoConfi != 8 && this.idEquipoConfi != 13)/*RSV O RSR*/
                 {
-                    interruptioMode = true;
+                    interrupcionPorModo = true;
                     throw (new NoDeviceConnectedException());
                 }
             }
-            if (estoyendiesel && this.idEquipoConfi != 22)/*RSD*/
+            if (modoAUTOprincipal && this.idEquipoConfi != 22)/*RSD*/
             {
-                interruptioMode = true;
+                interrupcionPorModo = true;
                 throw new NoDeviceConnectedException();
             }
-            if (estoy_started)
+            if (modoAUTOjockey)
             {
                 if (this.idEquipoConfi != 8 && this.idEquipoConfi != 13)/*RSV O RSR*/
                 {
-                    interruptioMode = true;
+                    interrupcionPorModo = true;
                     throw (new NoDeviceConnectedException());
                 }
             }
@@ -931,7 +931,7 @@ namespace IXTANIX.SCF830E
 
         public bool getControlerModeInterruption()
         {
-            return this.interruptioMode;
+            return this.interrupcionPorModo;
         }
         #endregion
 
@@ -946,7 +946,7 @@ namespace IXTANIX.SCF830E
         private int versiónDatosConfi;
         private int tSleep;
         public int tipoComunicacion;
-        private bool interruptioMode; //Modo parado interrumpido
+        private bool interrupcionPorModo; //Modo parado interrumpido
 
         #endregion
 
