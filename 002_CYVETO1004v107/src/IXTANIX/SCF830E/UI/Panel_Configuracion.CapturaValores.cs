@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using IXTANIX.SCF830D.UI;
 using IXTANIX.Access;
 
 namespace IXTANIX.SCF830E.UI
@@ -126,7 +127,7 @@ namespace IXTANIX.SCF830E.UI
                 checkBox_c216.Checked = true;
                 numericUpDown_c216.Enabled = false;
             }
-            else if (modoConexionConfi == 2 || modoConexionConfi == 3)
+            else if (modoConexionConfi == (int)Panel_ModoConexion.modoConexion.RS485 || modoConexionConfi == (int)Panel_ModoConexion.modoConexion.TCP)
             {
                 numericUpDown_c216.Enabled = false;
             }
@@ -209,7 +210,7 @@ namespace IXTANIX.SCF830E.UI
             }
         }
 
-        private void comboBox_c31_SelectionChaneCommitted (object sender, EventArgs e)
+        private void comboBox_c31_SelectionChangeCommitted(object sender, EventArgs e)
         {
             //Habilitar botones guardar parámetros
             if (accMode == AccessMode.CONFIGURATION)
@@ -343,9 +344,9 @@ namespace IXTANIX.SCF830E.UI
             {
                 numericUpDown_c33.Value = Convert.ToDecimal(valorMinimo);
             }
-            else if (magnitudpresionActual != 0 && numericUpDown_c33.Value < (decimal)0)
+            else if (magnitudpresionActual != 0 && numericUpDown_c33.Value < 0)
             {
-                numericUpDown_c33.Value = (decimal)0;
+                numericUpDown_c33.Value = 0;
             }
             valorNumC33 = numericUpDown_c33.Value;
         }
@@ -402,9 +403,9 @@ namespace IXTANIX.SCF830E.UI
             {
                 numericUpDown_c38.Value = Convert.ToDecimal(valorMinimo);
             }
-            else if (magnitudpresionActual != 0 && numericUpDown_c38.Value < (decimal)0)
+            else if (magnitudpresionActual != 0 && numericUpDown_c38.Value < 0)
             {
-                numericUpDown_c38.Value = (decimal)0;
+                numericUpDown_c38.Value = 0;
             }
             valorNumC38 = numericUpDown_c38.Value;
         }
@@ -424,7 +425,7 @@ namespace IXTANIX.SCF830E.UI
                 label_guardarParametrosConfig.Visible = true;
             }
         }
-        private void comboBox_c71_SelectionValueChanged(object sender, EventArgs e)
+        private void comboBox_c71_SelectedIndexChanged(object sender, EventArgs e)
         {
             //Habilitar botón guardar parámetros
             if (accMode == AccessMode.CONFIGURATION)
@@ -541,11 +542,11 @@ namespace IXTANIX.SCF830E.UI
             radioButton_opc4.Checked = true;
         }
 
-        private void comunicationTipeElementsSelection(byte configuracionRS485, byte asignacionIP)
+        private void seleccionarModosComunicacion(byte configuracionRS485, byte asignacionIP)
         {
             selectedRS485Mode = configuracionRS485;
             selectedIpMode = asignacionIP;
-            if (configuracionRS485 == 0)
+            if (configuracionRS485 == (byte)RS485Mode.RemotePLC)
             {
                 //Configuración RS485: Remoto PLC
                 radioButton_opc1.Checked = true;
@@ -553,7 +554,7 @@ namespace IXTANIX.SCF830E.UI
                 radioButton_opc3.Checked = false;
                 radioButton_opc4.Checked = false;
             }
-            else if (configuracionRS485 == 1)
+            else if (configuracionRS485 == (byte)RS485Mode.RemoteHMI)
             {
                 //Configuración RS485: Remoto HMI
                 radioButton_opc1.Checked = false;
@@ -561,7 +562,7 @@ namespace IXTANIX.SCF830E.UI
                 radioButton_opc3.Checked = false;
                 radioButton_opc4.Checked = false;
             }
-            else if (configuracionRS485 == 2)
+            else if (configuracionRS485 == (byte)RS485Mode.RemoteHMIOut)
             {
                 //Configuración RS485: Remoto HMI Salida
                 radioButton_opc1.Checked = false;
@@ -569,7 +570,7 @@ namespace IXTANIX.SCF830E.UI
                 radioButton_opc3.Checked = true;
                 radioButton_opc4.Checked = false;
             }
-            else if (configuracionRS485 == 3)
+            else if (configuracionRS485 == (byte)RS485Mode.RemoteHMIIn)
             {
                 //Configuración RS485: Remoto HMI Entrada
                 radioButton_opc1.Checked = false;
@@ -578,7 +579,7 @@ namespace IXTANIX.SCF830E.UI
                 radioButton_opc4.Checked = true;
             }
 
-            if (asignacionIP == 0)
+            if (asignacionIP == (byte)IpMode.dhcp)
             {
                 //Configurar Ethernet: DHCP
                 radioButton_DHCP.Checked = true;
@@ -632,112 +633,112 @@ namespace IXTANIX.SCF830E.UI
 
             if (magnitudpresionAntiguo != magnitudpresionActual)
             {
-                decimal b, c, d, e1, x, y, z;
-                double dpresion_1, dpresion_2;
-                double p1, p2, OR1, OR2;
-                p1 = ConvertirPresionAKPa(valorNumC15, magnitudpresionAntiguo);
-                p2 = ConvertirPresionAKPa(valorNumC16, magnitudpresionAntiguo);
-                OR1 = ConvertirPresionAKPa(valorNumC24, magnitudpresionAntiguo);
-                OR2 = ConvertirPresionAKPa(valorNumC25, magnitudpresionAntiguo);
-                dpresion_1 = ConvertirPresionAKPa(valorNumC32, magnitudpresionAntiguo);
+                decimal presionC15, presionC16, presionC32, presionC33, presionC24, presionC25, presionC38;
+                double kPaC32, kPaC33C38;
+                double kPaC15, kPaC16, kPaC24, kPaC25;
+                kPaC15 = ConvertirPresionAKPa(valorNumC15, magnitudpresionAntiguo);
+                kPaC16 = ConvertirPresionAKPa(valorNumC16, magnitudpresionAntiguo);
+                kPaC24 = ConvertirPresionAKPa(valorNumC24, magnitudpresionAntiguo);
+                kPaC25 = ConvertirPresionAKPa(valorNumC25, magnitudpresionAntiguo);
+                kPaC32 = ConvertirPresionAKPa(valorNumC32, magnitudpresionAntiguo);
                 if (idEquipoConfi == 7 || idEquipoConfi == 8)
                 {
-                    dpresion_2 = ConvertirPresionAKPa(valorNumC38, magnitudpresionAntiguo);
+                    kPaC33C38 = ConvertirPresionAKPa(valorNumC38, magnitudpresionAntiguo);
                     //Load demand specific magnitude
-                    z = ConvertirPresionDeKPa(dpresion_2, comboBox_c91.SelectedIndex);
-                    if (z > maximoC38Out)
+                    presionC38 = ConvertirPresionDeKPa(kPaC33C38, comboBox_c91.SelectedIndex);
+                    if (presionC38 > maximoC38Out)
                     {
                         numericUpDown_c38.Value = maximoC38Out;
                     }
-                    else if (z < (decimal)0)
+                    else if (presionC38 < 0)
                     {
-                        numericUpDown_c38.Value = (decimal)0;
+                        numericUpDown_c38.Value = 0;
                     }
                     else
                     {
-                        numericUpDown_c38.Value = z;
+                        numericUpDown_c38.Value = presionC38;
                     }
                 }
                 if (idEquipoConfi == 12 || idEquipoConfi == 13)
                 {
-                    dpresion_2 = ConvertirPresionAKPa(valorNumC33, magnitudpresionAntiguo);
+                    kPaC33C38 = ConvertirPresionAKPa(valorNumC33, magnitudpresionAntiguo);
                     //Soft starter specific magnitude
-                    e1 = ConvertirPresionDeKPa(dpresion_2, comboBox_c91.SelectedIndex);
-                    if (e1 > maximoC33Out)
+                    presionC33 = ConvertirPresionDeKPa(kPaC33C38, comboBox_c91.SelectedIndex);
+                    if (presionC33 > maximoC33Out)
                     {
                         numericUpDown_c33.Value = maximoC33Out;
                     }
-                    else if (e1 < (decimal)0)
+                    else if (presionC33 < 0)
                     {
-                        numericUpDown_c33.Value = (decimal)0;
+                        numericUpDown_c33.Value = 0;
                     }
                     else
                     {
-                        numericUpDown_c33.Value = e1;
+                        numericUpDown_c33.Value = presionC33;
                     }
                 }
                 //Pressure
-                d = ConvertirPresionDeKPa(dpresion_1, comboBox_c91.SelectedIndex);
-                if (d > maximoOut)
+                presionC32 = ConvertirPresionDeKPa(kPaC32, comboBox_c91.SelectedIndex);
+                if (presionC32 > maximoOut)
                 {
                     numericUpDown_c32.Value = maximoOut;
-                } else if (d < (decimal)0) {
-                    numericUpDown_c32.Value = (decimal)0;
+                } else if (presionC32 < 0) {
+                    numericUpDown_c32.Value = 0;
                 }
                 else {
-                    numericUpDown_c32.Value = d;
+                    numericUpDown_c32.Value = presionC32;
                 }
-                c = ConvertirPresionDeKPa(p2, comboBox_c91.SelectedIndex);
-                if (c > maximoOut)
+                presionC16 = ConvertirPresionDeKPa(kPaC16, comboBox_c91.SelectedIndex);
+                if (presionC16 > maximoOut)
                 {
                     numericUpDown_c16.Value = maximoOut;
                 }
-                else if (c < (decimal)0)
+                else if (presionC16 < 0)
                 {
-                    numericUpDown_c16.Value = (decimal)0;
+                    numericUpDown_c16.Value = 0;
                 }
                 else
                 {
-                    numericUpDown_c16.Value = c;
+                    numericUpDown_c16.Value = presionC16;
                 }
-                b = ConvertirPresionDeKPa(p1, comboBox_c91.SelectedIndex);
-                if (b > maximoOut)
+                presionC15 = ConvertirPresionDeKPa(kPaC15, comboBox_c91.SelectedIndex);
+                if (presionC15 > maximoOut)
                 {
                     numericUpDown_c15.Value = maximoOut;
                 }
-                else if (System.Convert.ToDouble(b) < valorMinimo)
+                else if (System.Convert.ToDouble(presionC15) < valorMinimo)
                 {
                     numericUpDown_c15.Value = System.Convert.ToDecimal(valorMinimo);
                 }
                 else
                 {
-                    numericUpDown_c15.Value = b;
+                    numericUpDown_c15.Value = presionC15;
                 }
-                y = ConvertirPresionDeKPa(OR2, comboBox_c91.SelectedIndex);
-                if (y > maximoOut)
+                presionC25 = ConvertirPresionDeKPa(kPaC25, comboBox_c91.SelectedIndex);
+                if (presionC25 > maximoOut)
                 {
                     numericUpDown_c25.Value = maximoOut;
                 }
-                else if (y < (decimal)0)
+                else if (presionC25 < 0)
                 {
-                    numericUpDown_c25.Value = (decimal)0;
+                    numericUpDown_c25.Value = 0;
                 }
                 else
                 {
-                    numericUpDown_c25.Value = y;
+                    numericUpDown_c25.Value = presionC25;
                 }
-                x = ConvertirPresionDeKPa(OR1, comboBox_c91.SelectedIndex);
-                if (x > maximoOut)
+                presionC24 = ConvertirPresionDeKPa(kPaC24, comboBox_c91.SelectedIndex);
+                if (presionC24 > maximoOut)
                 {
                     numericUpDown_c24.Value = maximoOut;
                 }
-                else if (x < (decimal)0)
+                else if (presionC24 < 0)
                 {
-                    numericUpDown_c24.Value = (decimal)0;
+                    numericUpDown_c24.Value = 0;
                 }
                 else
                 {
-                    numericUpDown_c24.Value = x;
+                    numericUpDown_c24.Value = presionC24;
                 }
                 magnitudpresionAntiguo = (ushort)comboBox_c91.SelectedIndex;
             }

@@ -856,7 +856,7 @@ namespace IXTANIX.SCF830E.UI
             this.comboBox_c19.Name = "comboBox_c19";
             this.comboBox_c19.Size = new System.Drawing.Size(180, 21);
             this.comboBox_c19.TabIndex = 0;
-            this.comboBox_c19.SelectionChangeCommitted += new System.EventHandler(this.comboBox_C19_SelectionChangeCommitted);
+            this.comboBox_c19.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c19_SelectionChangeCommitted);
             // 
             // label_c_1_10
             // 
@@ -1964,7 +1964,7 @@ namespace IXTANIX.SCF830E.UI
             this.comboBox_c31.Name = "comboBox_c31";
             this.comboBox_c31.Size = new System.Drawing.Size(180, 21);
             this.comboBox_c31.TabIndex = 0;
-            this.comboBox_c31.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c31_SelectionChaneCommitted);
+            this.comboBox_c31.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c31_SelectionChangeCommitted);
             // 
             // label_c_3_2
             // 
@@ -2408,7 +2408,7 @@ namespace IXTANIX.SCF830E.UI
             this.comboBox_c71.Name = "comboBox_c71";
             this.comboBox_c71.Size = new System.Drawing.Size(180, 21);
             this.comboBox_c71.TabIndex = 0;
-            this.comboBox_c71.SelectedIndexChanged += new System.EventHandler(this.comboBox_c71_SelectionValueChanged);
+            this.comboBox_c71.SelectedIndexChanged += new System.EventHandler(this.comboBox_c71_SelectedIndexChanged);
             // 
             // label_c_7_2
             // 

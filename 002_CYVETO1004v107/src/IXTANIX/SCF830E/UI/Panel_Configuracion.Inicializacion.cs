@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using IXTANIX.SCF830D.UI;
 using System.Threading;
 using IXTANIX.Communication;
 using System.Resources;
@@ -35,7 +36,7 @@ namespace IXTANIX.SCF830E.UI
         private const double CONVERSOR_PSI = 14.5037744;
         private const double CONVERSOR_KGF_CM2 = 1.01974;
 
-        private const ushort decimaSI = 1;
+        private const ushort decimalSI = 1;
         private const ushort decimalNO = 0;
 
         public event EventHandler SaveFile_Click;
@@ -64,7 +65,7 @@ namespace IXTANIX.SCF830E.UI
         IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus conStatus =
             DeviceIXTANIX.ConnectionStatus.DISCONNECTED;
 
-        int Idioma = 1;
+        int Idioma = (int)RENLEVIA.Constantes_Idiomas.IDIOMAS.INGLES;
         Access.AccessMode accMode;
 
 
@@ -222,19 +223,11 @@ namespace IXTANIX.SCF830E.UI
 
         public void comboBox_c14_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            bool enabledPanelC14 = false;
             if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
-            if ((comboBox_c14.Enabled == true) && (comboBox_c14.SelectedIndex != 0))
-            {
-                enabledPanelC14 = true;
-            }
-            else
-            {
-                enabledPanelC14 = false;
-            }
+            bool enabledPanelC14 = comboBox_c14.Enabled && comboBox_c14.SelectedIndex != 0;
             label_c_1_5.Enabled = enabledPanelC14;
             numericUpDown_c15.Enabled = enabledPanelC14;
             unidad_c15.Enabled = enabledPanelC14;
@@ -301,7 +294,7 @@ namespace IXTANIX.SCF830E.UI
             }
         }
 
-        private void comboBox_C19_SelectionChangeCommitted(object sender, EventArgs e)
+        private void comboBox_c19_SelectionChangeCommitted(object sender, EventArgs e)
         {
             if (accMode == Access.AccessMode.CONFIGURATION)
             {
@@ -412,7 +405,7 @@ namespace IXTANIX.SCF830E.UI
                 checkBox_c121.Checked = true;
                 numericUpDown_c121.Enabled = false;
             }
-            else if ((modoConexionConfi == 2) || (modoConexionConfi == 3))
+            else if ((modoConexionConfi == (int)Panel_ModoConexion.modoConexion.RS485) || (modoConexionConfi == (int)Panel_ModoConexion.modoConexion.TCP))
             {
                 numericUpDown_c121.Enabled = false;
             }
@@ -431,7 +424,7 @@ namespace IXTANIX.SCF830E.UI
             }
             else
             {
-                if ((modoConexionConfi == 1) || (modoConexionConfi == 0))
+                if ((modoConexionConfi == (int)Panel_ModoConexion.modoConexion.USB) || (modoConexionConfi == (int)Panel_ModoConexion.modoConexion.SINCONEXION))
                 {
                     numericUpDown_c121.Enabled = true;
                 }
@@ -456,19 +449,11 @@ namespace IXTANIX.SCF830E.UI
 
         public void comboBox_c23_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            bool enabledPanelC23 = false;
             if (accMode == Access.AccessMode.CONFIGURATION)
             {
                 label_guardarParametrosConfig.Visible = true;
             }
-            if ((comboBox_c23.Enabled == true) && (comboBox_c23.SelectedIndex != 0))
-            {
-                enabledPanelC23 = true;
-            }
-            else
-            {
-                enabledPanelC23 = false;
-            }
+            bool enabledPanelC23 = comboBox_c23.Enabled && comboBox_c23.SelectedIndex != 0;
 
             label_c_2_4.Enabled = enabledPanelC23;
             numericUpDown_c24.Enabled = enabledPanelC23;

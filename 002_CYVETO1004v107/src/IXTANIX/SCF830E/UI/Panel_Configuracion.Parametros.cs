@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using IXTANIX.SCF830D.UI;
 using IXTANIX.Communication;
 
 namespace IXTANIX.SCF830E.UI
@@ -90,7 +91,7 @@ namespace IXTANIX.SCF830E.UI
             bool serie8M = (idEquipo == 12 || idEquipo == 13 || idEquipo == 22);
             bool bombaPrincipal = (idEquipo != 22);
             bool bombaJockey = (idEquipo == 7 || idEquipo == 12 || idEquipo == 22);
-            bool modbus = (modoConexion == 2 || modoConexion == 3);
+            bool modbus = (modoConexion == (int)Panel_ModoConexion.modoConexion.RS485 || modoConexion == (int)Panel_ModoConexion.modoConexion.TCP);
 
             idEquipoConfi = idEquipo;
             modoConexionConfi = modoConexion;
@@ -173,7 +174,7 @@ namespace IXTANIX.SCF830E.UI
                     break;
                 case 2:
                     unidad = "kgf/cm²";
-                    decimales = decimaSI;
+                    decimales = decimalSI;
                     maximoOut = maximoKGF;
                     maximoC33Out = maximoC33KGF;
                     maximoC38Out = maximoC38KGF;
@@ -194,7 +195,7 @@ namespace IXTANIX.SCF830E.UI
                     break;
                 default:
                     unidad = "bar";
-                    decimales = decimaSI;
+                    decimales = decimalSI;
                     maximoOut = maximoBAR;
                     maximoC33Out = maximoC33BAR;
                     maximoC38Out = maximoC38BAR;
@@ -208,7 +209,7 @@ namespace IXTANIX.SCF830E.UI
             foreach (NumericUpDown presion in new NumericUpDown[] { numericUpDown_c15, numericUpDown_c16, numericUpDown_c24, numericUpDown_c25, numericUpDown_c32, numericUpDown_c33, numericUpDown_c38 })
             {
                 presion.DecimalPlaces = decimales;
-                presion.Increment = (decimales == decimaSI) ? 0.1m : 1m;
+                presion.Increment = (decimales == decimalSI) ? 0.1m : 1m;
                 presion.Minimum = 0;
                 //Al cambiar de magnitud los valores aún están en la anterior: el máximo no los recorta antes de convertirlos
                 if (presion == numericUpDown_c33)

@@ -184,7 +184,7 @@ namespace IXTANIX.SCF830E.UI
             {
                 if(idEquipoConfi <= 8)
                 {
-                    if (Idioma == 0)
+                    if (Idioma == (int)RENLEVIA.Constantes_Idiomas.IDIOMAS.CASTELLANO)
                     {
                         label_c_3_3.Text = "C-3.3. Habilitar sensor caudal";
                     }
@@ -195,7 +195,7 @@ namespace IXTANIX.SCF830E.UI
                 }
                 else
                 {
-                    if (Idioma == 0)
+                    if (Idioma == (int)RENLEVIA.Constantes_Idiomas.IDIOMAS.CASTELLANO)
                     {
                         label_c_3_3.Text = "C-3.8. Registro variación de presión";
                     }

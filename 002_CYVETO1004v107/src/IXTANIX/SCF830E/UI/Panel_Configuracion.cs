@@ -146,21 +146,21 @@ namespace IXTANIX.SCF830E.UI
                 datos.configuracion485 = selectedRS485Mode;
                 datos.asignacionIP = selectedIpMode;
                 string[] separators = new string[] { ",", "." };
-                string[] block1stringarray = maskedTextBoxIP.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
-                string[] block2stringarray = maskedTextBoxSM.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
-                string[] block3stringarray = maskedTextBoxGW.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
-                datos.IPnueva1 = Convert.ToByte(block1stringarray[0]);
-                datos.IPnueva2 = Convert.ToByte(block1stringarray[1]);
-                datos.IPnueva3 = Convert.ToByte(block1stringarray[2]);
-                datos.IPnueva4 = Convert.ToByte(block1stringarray[3]);
-                datos.SMnueva1 = Convert.ToByte(block2stringarray[0]);
-                datos.SMnueva2 = Convert.ToByte(block2stringarray[1]);
-                datos.SMnueva3 = Convert.ToByte(block2stringarray[2]);
-                datos.SMnueva4 = Convert.ToByte(block2stringarray[3]);
-                datos.GWnueva1 = Convert.ToByte(block3stringarray[0]);
-                datos.GWnueva2 = Convert.ToByte(block3stringarray[1]);
-                datos.GWnueva3 = Convert.ToByte(block3stringarray[2]);
-                datos.GWnueva4 = Convert.ToByte(block3stringarray[3]);
+                string[] octetosIP = maskedTextBoxIP.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
+                string[] octetosMascara = maskedTextBoxSM.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
+                string[] octetosPuertaEnlace = maskedTextBoxGW.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
+                datos.IPnueva1 = Convert.ToByte(octetosIP[0]);
+                datos.IPnueva2 = Convert.ToByte(octetosIP[1]);
+                datos.IPnueva3 = Convert.ToByte(octetosIP[2]);
+                datos.IPnueva4 = Convert.ToByte(octetosIP[3]);
+                datos.SMnueva1 = Convert.ToByte(octetosMascara[0]);
+                datos.SMnueva2 = Convert.ToByte(octetosMascara[1]);
+                datos.SMnueva3 = Convert.ToByte(octetosMascara[2]);
+                datos.SMnueva4 = Convert.ToByte(octetosMascara[3]);
+                datos.GWnueva1 = Convert.ToByte(octetosPuertaEnlace[0]);
+                datos.GWnueva2 = Convert.ToByte(octetosPuertaEnlace[1]);
+                datos.GWnueva3 = Convert.ToByte(octetosPuertaEnlace[2]);
+                datos.GWnueva4 = Convert.ToByte(octetosPuertaEnlace[3]);
                 datos.magnitudPresion = (byte)comboBox_c91.SelectedIndex;
                 return datos;
             }
@@ -372,7 +372,7 @@ namespace IXTANIX.SCF830E.UI
                     comboBox_c71.SelectedIndex = Convert.ToInt32(value.configuracionModBus);
                 }
                 numericUpDown_c72.Value = value.RS485id;
-                comunicationTipeElementsSelection(value.configuracion485, value.asignacionIP);
+                seleccionarModosComunicacion(value.configuracion485, value.asignacionIP);
                 maskedTextBoxIP.Text = string.Format("{0:d3}", value.IPnueva1) + string.Format("{0:d3}", value.IPnueva2) + string.Format("{0:d3}", value.IPnueva3) + string.Format("{0:d3}", value.IPnueva4);
                 maskedTextBoxSM.Text = string.Format("{0:d3}", value.SMnueva1) + string.Format("{0:d3}", value.SMnueva2) + string.Format("{0:d3}", value.SMnueva3) + string.Format("{0:d3}", value.SMnueva4);
                 maskedTextBoxGW.Text = string.Format("{0:d3}", value.GWnueva1) + string.Format("{0:d3}", value.GWnueva2) + string.Format("{0:d3}", value.GWnueva3) + string.Format("{0:d3}", value.GWnueva4);

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using IXTANIX.SCF830D.UI;
 using static IXTANIX.SCF830E.datosOEM;
 using RENLEVIA;
 
@@ -16,245 +17,243 @@ namespace IXTANIX.SCF830E.UI
         {
             get
             {
-                ParamConfiguracionOEMData ParamConfiguracionOEMData = new ParamConfiguracionOEMData();
-                ParamConfiguracionOEMData.frecuenciaNominal = Convert.ToBoolean(comboBox_c611.SelectedIndex);
-                ParamConfiguracionOEMData.tensionMin = (float)(float)numericUpDown_c612.Value;
-                ParamConfiguracionOEMData.tensionMax = (float)(float)numericUpDown_c613.Value;
-                ParamConfiguracionOEMData.MargenAlFrecGen = Convert.ToBoolean(comboBox_c614.SelectedIndex);
+                ParamConfiguracionOEMData datos = new ParamConfiguracionOEMData();
+                datos.frecuenciaNominal = Convert.ToBoolean(comboBox_c611.SelectedIndex);
+                datos.tensionMin = (float)numericUpDown_c612.Value;
+                datos.tensionMax = (float)numericUpDown_c613.Value;
+                datos.MargenAlFrecGen = Convert.ToBoolean(comboBox_c614.SelectedIndex);
                 if ((idEquipoConfi >= 12 && versionDatosConfi >= 5) || (idEquipoConfi <= 8 && versionDatosConfi >= 8))
                 {
-                    ParamConfiguracionOEMData.tensionNominal = (byte)comboBox_c615.SelectedIndex;
+                    datos.tensionNominal = (byte)comboBox_c615.SelectedIndex;
                 }
-                ParamConfiguracionOEMData.corrienteNominalPrincipal = (ushort)numericUpDown_c621.Value;
-                ParamConfiguracionOEMData.ratioPPAL = (ushort)numericUpDown_c622.Value;
-                ParamConfiguracionOEMData.tipoArranquePrincipal = Convert.ToBoolean(comboBox_c623.SelectedIndex);
-                ParamConfiguracionOEMData.demoraEST_TRIprincipal = (float)(float)numericUpDown_c624.Value / 2f;
+                datos.corrienteNominalPrincipal = (ushort)numericUpDown_c621.Value;
+                datos.ratioPPAL = (ushort)numericUpDown_c622.Value;
+                datos.tipoArranquePrincipal = Convert.ToBoolean(comboBox_c623.SelectedIndex);
+                datos.demoraEST_TRIprincipal = (float)numericUpDown_c624.Value / 2f;
                 if (idEquipoConfi == 7 || idEquipoConfi == 8)
                 {
                     if (versionDatosConfi >= 11)
                     {
-                        ParamConfiguracionOEMData.VMinControl = (float)(float)numericUpDown_c616.Value *
+                        datos.VMinControl = (float)numericUpDown_c616.Value *
                                                                 10f;
                     }
                     if (versionDatosConfi >= 11)
                     {
-                        ParamConfiguracionOEMData.dispositivoArranqueBomba = (byte)comboBox_c625.SelectedIndex;
+                        datos.dispositivoArranqueBomba = (byte)comboBox_c625.SelectedIndex;
                     }
                     if (idEquipoConfi == 7)
                     {
-                        float num6 = (float)(float)numericUpDown_c631.Value * 10f;
-                        ParamConfiguracionOEMData.corrienteNominalJockey = (ushort)num6;
-                        ParamConfiguracionOEMData.tipoArranqueJockey = Convert.ToBoolean(comboBox_c632.SelectedIndex);
-                        ParamConfiguracionOEMData.demoraEST_TRIjockey = (float)(float)numericUpDown_c633.Value / 2f;
-                        ParamConfiguracionOEMData.dispositivoArranqueJockey = (byte)comboBox_c634.SelectedIndex;
+                        datos.corrienteNominalJockey = (ushort)((float)numericUpDown_c631.Value * 10f);
+                        datos.tipoArranqueJockey = Convert.ToBoolean(comboBox_c632.SelectedIndex);
+                        datos.demoraEST_TRIjockey = (float)numericUpDown_c633.Value / 2f;
+                        datos.dispositivoArranqueJockey = (byte)comboBox_c634.SelectedIndex;
                     }
                     if (idEquipoConfi == 7)
                     {
                         if (comboBox_c641.SelectedIndex >= 29)
                         {
-                            ParamConfiguracionOEMData.salidaConfigurable1 = (byte)(comboBox_c641.SelectedIndex + 1);
+                            datos.salidaConfigurable1 = (byte)(comboBox_c641.SelectedIndex + 1);
                         }
                         else
                         {
-                            ParamConfiguracionOEMData.salidaConfigurable1 = (byte)comboBox_c641.SelectedIndex;
+                            datos.salidaConfigurable1 = (byte)comboBox_c641.SelectedIndex;
                         }
                         if (comboBox_c642.SelectedIndex >= 29)
                         {
-                            ParamConfiguracionOEMData.salidaConfigurable2 = (byte)(comboBox_c642.SelectedIndex + 1);
+                            datos.salidaConfigurable2 = (byte)(comboBox_c642.SelectedIndex + 1);
                         }
                         else
                         {
-                            ParamConfiguracionOEMData.salidaConfigurable2 = (byte)comboBox_c642.SelectedIndex;
+                            datos.salidaConfigurable2 = (byte)comboBox_c642.SelectedIndex;
                         }
                         if (comboBox_c643.SelectedIndex >= 29)
                         {
-                            ParamConfiguracionOEMData.salidaConfigurable3 = (byte)(comboBox_c643.SelectedIndex + 1);
+                            datos.salidaConfigurable3 = (byte)(comboBox_c643.SelectedIndex + 1);
                         }
                         else
                         {
-                            ParamConfiguracionOEMData.salidaConfigurable3 = (byte)comboBox_c643.SelectedIndex;
+                            datos.salidaConfigurable3 = (byte)comboBox_c643.SelectedIndex;
                         }
                         if (comboBox_c644.SelectedIndex >= 29)
                         {
-                            ParamConfiguracionOEMData.salidaConfigurable4 = (byte)(comboBox_c644.SelectedIndex + 1);
+                            datos.salidaConfigurable4 = (byte)(comboBox_c644.SelectedIndex + 1);
                         }
                         else
                         {
-                            ParamConfiguracionOEMData.salidaConfigurable4 = (byte)comboBox_c644.SelectedIndex;
+                            datos.salidaConfigurable4 = (byte)comboBox_c644.SelectedIndex;
                         }
                         if (comboBox_c645.SelectedIndex >= 29)
                         {
-                            ParamConfiguracionOEMData.salidaConfigurable5 = (byte)(comboBox_c645.SelectedIndex + 1);
+                            datos.salidaConfigurable5 = (byte)(comboBox_c645.SelectedIndex + 1);
                         }
                         else
                         {
-                            ParamConfiguracionOEMData.salidaConfigurable5 = (byte)comboBox_c645.SelectedIndex;
+                            datos.salidaConfigurable5 = (byte)comboBox_c645.SelectedIndex;
                         }
                         if (comboBox_c646.SelectedIndex >= 29)
                         {
-                            ParamConfiguracionOEMData.salidaConfigurable6 = (byte)(comboBox_c646.SelectedIndex + 1);
+                            datos.salidaConfigurable6 = (byte)(comboBox_c646.SelectedIndex + 1);
                         }
                         else
                         {
-                            ParamConfiguracionOEMData.salidaConfigurable6 = (byte)comboBox_c646.SelectedIndex;
+                            datos.salidaConfigurable6 = (byte)comboBox_c646.SelectedIndex;
                         }
                     }
                     else
                     {
-                        ParamConfiguracionOEMData.salidaConfigurable1 = (byte)comboBox_c641.SelectedIndex;
-                        ParamConfiguracionOEMData.salidaConfigurable2 = (byte)comboBox_c642.SelectedIndex;
-                        ParamConfiguracionOEMData.salidaConfigurable3 = (byte)comboBox_c643.SelectedIndex;
-                        ParamConfiguracionOEMData.salidaConfigurable4 = (byte)comboBox_c644.SelectedIndex;
-                        ParamConfiguracionOEMData.salidaConfigurable5 = (byte)comboBox_c645.SelectedIndex;
-                        ParamConfiguracionOEMData.salidaConfigurable6 = (byte)comboBox_c646.SelectedIndex;
+                        datos.salidaConfigurable1 = (byte)comboBox_c641.SelectedIndex;
+                        datos.salidaConfigurable2 = (byte)comboBox_c642.SelectedIndex;
+                        datos.salidaConfigurable3 = (byte)comboBox_c643.SelectedIndex;
+                        datos.salidaConfigurable4 = (byte)comboBox_c644.SelectedIndex;
+                        datos.salidaConfigurable5 = (byte)comboBox_c645.SelectedIndex;
+                        datos.salidaConfigurable6 = (byte)comboBox_c646.SelectedIndex;
                     }
                     if (idEquipoConfi == 7)
                     {
                         if (comboBox_c651.SelectedIndex >= 14)
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable1 = (byte)(comboBox_c651.SelectedIndex + 1);
+                            datos.entradaConfigurable1 = (byte)(comboBox_c651.SelectedIndex + 1);
                         }
                         else
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable1 = (byte)comboBox_c651.SelectedIndex;
+                            datos.entradaConfigurable1 = (byte)comboBox_c651.SelectedIndex;
                         }
                         if (comboBox_c652.SelectedIndex >= 14)
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable2 = (byte)(comboBox_c652.SelectedIndex + 1);
+                            datos.entradaConfigurable2 = (byte)(comboBox_c652.SelectedIndex + 1);
                         }
                         else
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable2 = (byte)comboBox_c652.SelectedIndex;
+                            datos.entradaConfigurable2 = (byte)comboBox_c652.SelectedIndex;
                         }
                         if (comboBox_c653.SelectedIndex >= 14)
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable3 = (byte)(comboBox_c653.SelectedIndex + 1);
+                            datos.entradaConfigurable3 = (byte)(comboBox_c653.SelectedIndex + 1);
                         }
                         else
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable3 = (byte)comboBox_c653.SelectedIndex;
+                            datos.entradaConfigurable3 = (byte)comboBox_c653.SelectedIndex;
                         }
                         if (comboBox_c654.SelectedIndex >= 14)
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable4 = (byte)(comboBox_c654.SelectedIndex + 1);
+                            datos.entradaConfigurable4 = (byte)(comboBox_c654.SelectedIndex + 1);
                         }
                         else
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable4 = (byte)comboBox_c654.SelectedIndex;
+                            datos.entradaConfigurable4 = (byte)comboBox_c654.SelectedIndex;
                         }
                         if (comboBox_c655.SelectedIndex >= 14)
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable5 = (byte)(comboBox_c655.SelectedIndex + 1);
+                            datos.entradaConfigurable5 = (byte)(comboBox_c655.SelectedIndex + 1);
                         }
                         else
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable5 = (byte)comboBox_c655.SelectedIndex;
+                            datos.entradaConfigurable5 = (byte)comboBox_c655.SelectedIndex;
                         }
                         if (comboBox_c656.SelectedIndex >= 14)
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable6 = (byte)(comboBox_c656.SelectedIndex + 1);
+                            datos.entradaConfigurable6 = (byte)(comboBox_c656.SelectedIndex + 1);
                         }
                         else
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable6 = (byte)comboBox_c656.SelectedIndex;
+                            datos.entradaConfigurable6 = (byte)comboBox_c656.SelectedIndex;
                         }
                         if (comboBox_c657.SelectedIndex >= 14)
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable7 = (byte)(comboBox_c657.SelectedIndex + 1);
+                            datos.entradaConfigurable7 = (byte)(comboBox_c657.SelectedIndex + 1);
                         }
                         else
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable7 = (byte)comboBox_c657.SelectedIndex;
+                            datos.entradaConfigurable7 = (byte)comboBox_c657.SelectedIndex;
                         }
                         if (comboBox_c658.SelectedIndex >= 14)
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable8 = (byte)(comboBox_c658.SelectedIndex + 1);
+                            datos.entradaConfigurable8 = (byte)(comboBox_c658.SelectedIndex + 1);
                         }
                         else
                         {
-                            ParamConfiguracionOEMData.entradaConfigurable8 = (byte)comboBox_c658.SelectedIndex;
+                            datos.entradaConfigurable8 = (byte)comboBox_c658.SelectedIndex;
                         }
                     }
                     else
                     {
-                        ParamConfiguracionOEMData.entradaConfigurable1 = (byte)comboBox_c651.SelectedIndex;
-                        ParamConfiguracionOEMData.entradaConfigurable2 = (byte)comboBox_c652.SelectedIndex;
-                        ParamConfiguracionOEMData.entradaConfigurable3 = (byte)comboBox_c653.SelectedIndex;
-                        ParamConfiguracionOEMData.entradaConfigurable4 = (byte)comboBox_c654.SelectedIndex;
-                        ParamConfiguracionOEMData.entradaConfigurable5 = (byte)comboBox_c655.SelectedIndex;
-                        ParamConfiguracionOEMData.entradaConfigurable6 = (byte)comboBox_c656.SelectedIndex;
-                        ParamConfiguracionOEMData.entradaConfigurable7 = (byte)comboBox_c657.SelectedIndex;
-                        ParamConfiguracionOEMData.entradaConfigurable8 = (byte)comboBox_c658.SelectedIndex;
+                        datos.entradaConfigurable1 = (byte)comboBox_c651.SelectedIndex;
+                        datos.entradaConfigurable2 = (byte)comboBox_c652.SelectedIndex;
+                        datos.entradaConfigurable3 = (byte)comboBox_c653.SelectedIndex;
+                        datos.entradaConfigurable4 = (byte)comboBox_c654.SelectedIndex;
+                        datos.entradaConfigurable5 = (byte)comboBox_c655.SelectedIndex;
+                        datos.entradaConfigurable6 = (byte)comboBox_c656.SelectedIndex;
+                        datos.entradaConfigurable7 = (byte)comboBox_c657.SelectedIndex;
+                        datos.entradaConfigurable8 = (byte)comboBox_c658.SelectedIndex;
                     }
-                    ParamConfiguracionOEMData.intesidadCargaBateria = (ushort)numericUpDown_c662.Value;
-                    ParamConfiguracionOEMData.CargadorExterno = Convert.ToBoolean(comboBox_c663.SelectedIndex);
-                    ParamConfiguracionOEMData.accesorioInstalado = (byte)comboBox_c671.SelectedIndex;
+                    datos.intesidadCargaBateria = (ushort)numericUpDown_c662.Value;
+                    datos.CargadorExterno = Convert.ToBoolean(comboBox_c663.SelectedIndex);
+                    datos.accesorioInstalado = (byte)comboBox_c671.SelectedIndex;
                     if (versionDatosConfi >= 12)
                     {
-                        ParamConfiguracionOEMData.desHabRotFusibles = Convert.ToBoolean(comboBox_c673.SelectedIndex);
+                        datos.desHabRotFusibles = Convert.ToBoolean(comboBox_c673.SelectedIndex);
                     }
                     if (idEquipoConfi == 8)
                     {
-                        ParamConfiguracionOEMData.bombaRedundante = (byte)comboBox_c681.SelectedIndex;
-                        if (versionDatosConfi >= 13 && modoConexionConfi == 1)
+                        datos.bombaRedundante = (byte)comboBox_c681.SelectedIndex;
+                        if (versionDatosConfi >= 13 && modoConexionConfi == (int)Panel_ModoConexion.modoConexion.USB)
                         {
-                            ParamConfiguracionOEMData.acabadoEquipo = (byte)comboBox_c682.SelectedIndex;
+                            datos.acabadoEquipo = (byte)comboBox_c682.SelectedIndex;
                         }
                     }
                     if (versionDatosConfi >= 14)
                     {
-                        ParamConfiguracionOEMData.salidaConfigurable7 =
-                            (byte)valorContactosCombo(comboBox_c691.SelectedIndex);
-                        ParamConfiguracionOEMData.salidaConfigurable8 =
-                            (byte)valorContactosCombo(comboBox_c692.SelectedIndex);
-                        ParamConfiguracionOEMData.salidaConfigurable9 =
-                            (byte)valorContactosCombo(comboBox_c693.SelectedIndex);
-                        ParamConfiguracionOEMData.salidaConfigurable10 =
-                            (byte)valorContactosCombo(comboBox_c694.SelectedIndex);
-                        ParamConfiguracionOEMData.salidaConfigurable11 =
-                            (byte)valorContactosCombo(comboBox_c695.SelectedIndex);
-                        ParamConfiguracionOEMData.salidaConfigurable12 =
-                            (byte)valorContactosCombo(comboBox_c696.SelectedIndex);
+                        datos.salidaConfigurable7 =
+                            (byte)valorContacto(comboBox_c691.SelectedIndex);
+                        datos.salidaConfigurable8 =
+                            (byte)valorContacto(comboBox_c692.SelectedIndex);
+                        datos.salidaConfigurable9 =
+                            (byte)valorContacto(comboBox_c693.SelectedIndex);
+                        datos.salidaConfigurable10 =
+                            (byte)valorContacto(comboBox_c694.SelectedIndex);
+                        datos.salidaConfigurable11 =
+                            (byte)valorContacto(comboBox_c695.SelectedIndex);
+                        datos.salidaConfigurable12 =
+                            (byte)valorContacto(comboBox_c696.SelectedIndex);
                     }
                 }
                 if (idEquipoConfi == 12 || idEquipoConfi == 13 || idEquipoConfi == 22)
                 {
                     if (idEquipoConfi == 22)
                     {
-                        float num7 = (float)(float)numericUpDown_c631.Value * 10f;
-                        ParamConfiguracionOEMData.corrienteNominalJockey = (ushort)num7;
-                        ParamConfiguracionOEMData.tipoArranqueJockey = Convert.ToBoolean(comboBox_c632.SelectedIndex);
-                        ParamConfiguracionOEMData.demoraEST_TRIjockey = (float)(float)numericUpDown_c633.Value / 2f;
-                        ParamConfiguracionOEMData.RatioTC = Convert.ToUInt16(numericUpDown_c634.Value);
+                        datos.corrienteNominalJockey = (ushort)((float)numericUpDown_c631.Value * 10f);
+                        datos.tipoArranqueJockey = Convert.ToBoolean(comboBox_c632.SelectedIndex);
+                        datos.demoraEST_TRIjockey = (float)numericUpDown_c633.Value / 2f;
+                        datos.RatioTC = Convert.ToUInt16(numericUpDown_c634.Value);
                     }
                     if (idEquipoConfi == 13 && versionDatosConfi >= 6)
                     {
-                        ParamConfiguracionOEMData.salidaConfigurable5 = (byte)comboBox_c641_8M.SelectedIndex;
+                        datos.salidaConfigurable5 = (byte)comboBox_c641_8M.SelectedIndex;
                     }
                     if (versionDatosConfi < 8)
                     {
-                        ParamConfiguracionOEMData.entradaConfigurable3 = (byte)comboBox_8M_c653.SelectedIndex;
+                        datos.entradaConfigurable3 = (byte)comboBox_8M_c653.SelectedIndex;
                     }
                     else
                     {
-                        ParamConfiguracionOEMData.entradaConfigurable3 = (byte)comboBox_8Mv8_c653.SelectedIndex;
-                        ParamConfiguracionOEMData.entradaConfigurable1 = (byte)comboBox_c654.SelectedIndex;
-                        ParamConfiguracionOEMData.entradaConfigurable5 = (byte)comboBox_c655.SelectedIndex;
-                        ParamConfiguracionOEMData.entradaConfigurable4 = (byte)comboBox_c656.SelectedIndex;
-                        ParamConfiguracionOEMData.entradaConfigurable2 = (byte)comboBox_c657.SelectedIndex;
-                        ParamConfiguracionOEMData.entradaConfigurable6 = (byte)comboBox_c658.SelectedIndex;
+                        datos.entradaConfigurable3 = (byte)comboBox_8Mv8_c653.SelectedIndex;
+                        datos.entradaConfigurable1 = (byte)comboBox_c654.SelectedIndex;
+                        datos.entradaConfigurable5 = (byte)comboBox_c655.SelectedIndex;
+                        datos.entradaConfigurable4 = (byte)comboBox_c656.SelectedIndex;
+                        datos.entradaConfigurable2 = (byte)comboBox_c657.SelectedIndex;
+                        datos.entradaConfigurable6 = (byte)comboBox_c658.SelectedIndex;
                     }
                     if (idEquipoConfi == 13)
                     {
-                        ParamConfiguracionOEMData.bombaRedundante = (byte)comboBox_c681.SelectedIndex;
-                        if (versionDatosConfi >= 9 && modoConexionConfi == 1)
+                        datos.bombaRedundante = (byte)comboBox_c681.SelectedIndex;
+                        if (versionDatosConfi >= 9 && modoConexionConfi == (int)Panel_ModoConexion.modoConexion.USB)
                         {
-                            ParamConfiguracionOEMData.acabadoEquipo = (byte)comboBox_c682.SelectedIndex;
+                            datos.acabadoEquipo = (byte)comboBox_c682.SelectedIndex;
                         }
                     }
                 }
-                ParamConfiguracionOEMData.bateriaInstalada = Convert.ToBoolean(comboBox_c661.SelectedIndex);
-                return ParamConfiguracionOEMData;
+                datos.bateriaInstalada = Convert.ToBoolean(comboBox_c661.SelectedIndex);
+                return datos;
             }
             set
             {
@@ -282,8 +281,7 @@ namespace IXTANIX.SCF830E.UI
                 numericUpDown_c624.Value = (decimal)value.demoraEST_TRIprincipal * 2m;
                 if (idEquipoConfi == 7 || idEquipoConfi == 8)
                 {
-                    decimal value3 = (decimal)value.VMinControl / 10m;
-                    numericUpDown_c616.Value = value3;
+                    numericUpDown_c616.Value = (decimal)value.VMinControl / 10m;
                     if (versionDatosConfi >= 11)
                     {
                         if (comboBox_c625.SelectedIndex != value.dispositivoArranqueBomba)
@@ -298,8 +296,7 @@ namespace IXTANIX.SCF830E.UI
                     }
                     if (idEquipoConfi == 7)
                     {
-                        decimal value4 = (decimal)value.corrienteNominalJockey / 10m;
-                        numericUpDown_c631.Value = value4;
+                        numericUpDown_c631.Value = (decimal)value.corrienteNominalJockey / 10m;
                         if (comboBox_c632.SelectedIndex != Convert.ToInt32(value.tipoArranqueJockey))
                         {
                             comboBox_c632.SelectedIndex = Convert.ToInt32(value.tipoArranqueJockey);
@@ -468,27 +465,26 @@ namespace IXTANIX.SCF830E.UI
                     if (idEquipoConfi == 8)
                     {
                         comboBox_c681.SelectedIndex = value.bombaRedundante;
-                        if (versionDatosConfi >= 13 && modoConexionConfi == 1)
+                        if (versionDatosConfi >= 13 && modoConexionConfi == (int)Panel_ModoConexion.modoConexion.USB)
                         {
                             comboBox_c682.SelectedIndex = value.acabadoEquipo;
                         }
                     }
                     if (versionDatosConfi >= 14)
                     {
-                        comboBox_c691.SelectedIndex = valorContactosInfo(value.salidaConfigurable7);
-                        comboBox_c692.SelectedIndex = valorContactosInfo(value.salidaConfigurable8);
-                        comboBox_c693.SelectedIndex = valorContactosInfo(value.salidaConfigurable9);
-                        comboBox_c694.SelectedIndex = valorContactosInfo(value.salidaConfigurable10);
-                        comboBox_c695.SelectedIndex = valorContactosInfo(value.salidaConfigurable11);
-                        comboBox_c696.SelectedIndex = valorContactosInfo(value.salidaConfigurable12);
+                        comboBox_c691.SelectedIndex = indiceContacto(value.salidaConfigurable7);
+                        comboBox_c692.SelectedIndex = indiceContacto(value.salidaConfigurable8);
+                        comboBox_c693.SelectedIndex = indiceContacto(value.salidaConfigurable9);
+                        comboBox_c694.SelectedIndex = indiceContacto(value.salidaConfigurable10);
+                        comboBox_c695.SelectedIndex = indiceContacto(value.salidaConfigurable11);
+                        comboBox_c696.SelectedIndex = indiceContacto(value.salidaConfigurable12);
                     }
                 }
                 if (idEquipoConfi == 12 || idEquipoConfi == 13 || idEquipoConfi == 22)
                 {
                     if (idEquipoConfi == 22)
                     {
-                        decimal value5 = (decimal)value.corrienteNominalJockey / 10m;
-                        numericUpDown_c631.Value = value5;
+                        numericUpDown_c631.Value = (decimal)value.corrienteNominalJockey / 10m;
                         comboBox_c632.SelectedIndex = Convert.ToInt32(value.tipoArranqueJockey);
                         numericUpDown_c633.Value = (decimal)value.demoraEST_TRIjockey * 2m;
                         numericUpDown_c634.Value = value.RatioTC;
@@ -513,7 +509,7 @@ namespace IXTANIX.SCF830E.UI
                     if (idEquipoConfi == 13)
                     {
                         comboBox_c681.SelectedIndex = value.bombaRedundante;
-                        if (versionDatosConfi >= 9 && modoConexionConfi == 1)
+                        if (versionDatosConfi >= 9 && modoConexionConfi == (int)Panel_ModoConexion.modoConexion.USB)
                         {
                             comboBox_c682.SelectedIndex = value.acabadoEquipo;
                         }

@@ -1589,7 +1589,7 @@ namespace IXTANIX.SCF830E.UI
             this.comboBox_c657.Name = "comboBox_c657";
             this.comboBox_c657.Size = new System.Drawing.Size(559, 28);
             this.comboBox_c657.TabIndex = 67;
-            this.comboBox_c657.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c658_SelectionChangeCommitted);
+            this.comboBox_c657.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c657_SelectionChangeCommitted);
             // 
             // panel_c656
             // 
@@ -1633,7 +1633,7 @@ namespace IXTANIX.SCF830E.UI
             this.comboBox_c656.Name = "comboBox_c656";
             this.comboBox_c656.Size = new System.Drawing.Size(559, 28);
             this.comboBox_c656.TabIndex = 61;
-            this.comboBox_c656.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c657_SelectionChangeCommitted);
+            this.comboBox_c656.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c656_SelectionChangeCommitted);
             // 
             // panel_c655
             // 
@@ -1677,7 +1677,7 @@ namespace IXTANIX.SCF830E.UI
             this.comboBox_c655.Name = "comboBox_c655";
             this.comboBox_c655.Size = new System.Drawing.Size(559, 28);
             this.comboBox_c655.TabIndex = 63;
-            this.comboBox_c655.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c656_SelectionChangeCommitted);
+            this.comboBox_c655.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c655_SelectionChangeCommitted);
             // 
             // panel_c654
             // 
@@ -1721,7 +1721,7 @@ namespace IXTANIX.SCF830E.UI
             this.comboBox_c654.Name = "comboBox_c654";
             this.comboBox_c654.Size = new System.Drawing.Size(559, 28);
             this.comboBox_c654.TabIndex = 60;
-            this.comboBox_c654.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c655_SelectionChangeCommitted);
+            this.comboBox_c654.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c654_SelectionChangeCommitted);
             // 
             // panel_c653
             // 
@@ -1815,7 +1815,7 @@ namespace IXTANIX.SCF830E.UI
             this.comboBox_c653.Name = "comboBox_c653";
             this.comboBox_c653.Size = new System.Drawing.Size(559, 28);
             this.comboBox_c653.TabIndex = 65;
-            this.comboBox_c653.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c654_SelectionChangeCommitted);
+            this.comboBox_c653.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c653_SelectionChangeCommitted);
             // 
             // panel_c652
             // 

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using IXTANIX.SCF830D.UI;
 using IXTANIX.Communication;
 using IXTANIX.Files;
 
@@ -115,7 +116,7 @@ namespace IXTANIX.SCF830E.UI
                 comboBox_c634.Visible = true;
                 comboBox_c634.Enabled = false;
 
-                if (modoConexion == 0) //Conectados por USB
+                if (modoConexion == (int)Panel_ModoConexion.modoConexion.SINCONEXION) //Sin conexión
                 {
                     panel_Fondo_ConfigOEM.Enabled = true;
                     tableLayoutPanel_OEM.Enabled = true;
@@ -339,7 +340,7 @@ namespace IXTANIX.SCF830E.UI
                 }
                 if (versionDatosConfi >= 13 || versionDatosConfi == 0)
                 {
-                    if (modoConexion <= 1)
+                    if (modoConexion <= (int)Panel_ModoConexion.modoConexion.USB)
                     {
                         lbl_Nota_C682.Visible = true;
                     }
@@ -349,7 +350,7 @@ namespace IXTANIX.SCF830E.UI
                 if (versionDatosConfi >= 14 || versionDatosConfi == 0)
                 {
                     label_Contactos.Enabled = true;
-                    if (modoConexionConfi <= 1)
+                    if (modoConexionConfi <= (int)Panel_ModoConexion.modoConexion.USB)
                     {
                         label_c_6_9_1.Enabled = true;
                         comboBox_c691.Enabled = true;
@@ -376,7 +377,7 @@ namespace IXTANIX.SCF830E.UI
                     label_c_6_8_2.Enabled = false;
                     comboBox_c682.Enabled = false;
 
-                    if (modoConexion == 0)
+                    if (modoConexion == (int)Panel_ModoConexion.modoConexion.SINCONEXION)
                     {
                     comboBox_c658.Items.Remove("F-20 Solo monitorización");
                     comboBox_c657.Items.Remove("F-20 Solo monitorización");
@@ -578,7 +579,7 @@ namespace IXTANIX.SCF830E.UI
                     label_nota_8MJ.Visible = true;
                 }
 
-                if (modoConexion == 2 || modoConexion == 3) //8M o 8MJ con smartenable (2) USB (3)
+                if (modoConexion == (int)Panel_ModoConexion.modoConexion.RS485 || modoConexion == (int)Panel_ModoConexion.modoConexion.TCP) //8M o 8MJ con smartenable (2) USB (3)
                 {
                     if (versionDatosConfi >= 8 || versionDatosConfi == 0)
                     {
@@ -671,7 +672,7 @@ namespace IXTANIX.SCF830E.UI
                 Button_PcHwOEM.Enabled = false;
                 label_acceso.Visible = false;
                 label_titulo.Enabled = false;
-                if (modoConexionConfi != 0)
+                if (modoConexionConfi != (int)Panel_ModoConexion.modoConexion.SINCONEXION)
                 {
                     tableLayoutPanel_OEM.Enabled = false;
                 }

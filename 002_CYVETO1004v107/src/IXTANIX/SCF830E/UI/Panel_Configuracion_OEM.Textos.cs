@@ -9,7 +9,7 @@ namespace IXTANIX.SCF830E.UI
     public partial class Panel_Configuracion_OEM : UserControl
     {
         #region  tipos de sensores Contactos
-        public int valorContactosInfo(int i)
+        public int indiceContacto(int i)
         {
             int auxValor = 50;
             if (i == 50)
@@ -35,7 +35,7 @@ namespace IXTANIX.SCF830E.UI
 
             return auxValor;
         }
-        public int valorContactosCombo(int i)
+        public int valorContacto(int i)
         {
             int auxValor = 0;
             if (i == 0)

@@ -19,7 +19,7 @@ namespace IXTANIX.SCF830E.UI
         #region DATA
 
         private Form_Main fMain;
-        private int Idioma = 1;
+        private int Idioma = (int)Constantes_Idiomas.IDIOMAS.INGLES;
         private ConnectionStatus conStatus = ConnectionStatus.DISCONNECTED;
 
         private int idEquipoConfi;
