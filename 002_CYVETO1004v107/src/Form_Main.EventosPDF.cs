@@ -190,109 +190,109 @@ namespace RENLEVIA
                     tablaTituloMonitorizacion.AddCell(tituloMonitorizacion);
 
                     #region titulos
-                    PdfPCell emptyR_1C = new PdfPCell(new Phrase(panel_monitorizacion.label_demandaBP_text));
+                    PdfPCell etiquetaDemanda = new PdfPCell(new Phrase(panel_monitorizacion.label_demandaBP_text));
 			
-			        emptyR_1C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaDemanda.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 		
-			        PdfPCell emptyR_2C = new PdfPCell(new Phrase(panel_monitorizacion.label_modoPrincipal_text));
+			        PdfPCell etiquetaModo = new PdfPCell(new Phrase(panel_monitorizacion.label_modoPrincipal_text));
 			
-			        emptyR_2C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaModo.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 	
-			        PdfPCell emptyR_3C = new PdfPCell(new Phrase(panel_monitorizacion.label_estado_text));
+			        PdfPCell etiquetaEstado = new PdfPCell(new Phrase(panel_monitorizacion.label_estado_text));
 			
-			        emptyR_3C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaEstado.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_4C = new PdfPCell(new Phrase(panel_monitorizacion.label_PresionSistema_text));
+			        PdfPCell etiquetaPresionSistema = new PdfPCell(new Phrase(panel_monitorizacion.label_PresionSistema_text));
 			
-			        emptyR_4C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaPresionSistema.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_5C = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteBP_text));
+			        PdfPCell etiquetaCorriente = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteBP_text));
 			
-			        emptyR_5C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaCorriente.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 	
-			        PdfPCell emptyR_6C = new PdfPCell(new Phrase(panel_monitorizacion.label_PotenciaBP_text));
+			        PdfPCell etiquetaPotencia = new PdfPCell(new Phrase(panel_monitorizacion.label_PotenciaBP_text));
 			
-			        emptyR_6C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaPotencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_7C = new PdfPCell(new Phrase(panel_monitorizacion.label_PFbp_text));
+			        PdfPCell etiquetaFactorPotencia = new PdfPCell(new Phrase(panel_monitorizacion.label_PFbp_text));
 			
-			        emptyR_7C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaFactorPotencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_8C = new PdfPCell(new Phrase(panel_monitorizacion.label_HorasFuncionamiento_text));
+			        PdfPCell etiquetaHorasFuncionamiento = new PdfPCell(new Phrase(panel_monitorizacion.label_HorasFuncionamiento_text));
 			
-			        emptyR_8C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaHorasFuncionamiento.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_9C = new PdfPCell(new Phrase(panel_monitorizacion.label_numArranques_text));
+			        PdfPCell etiquetaNumArranques = new PdfPCell(new Phrase(panel_monitorizacion.label_numArranques_text));
 			
-			        emptyR_9C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaNumArranques.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_10C = new PdfPCell(new Phrase(panel_monitorizacion.label_VR_S_text));
+			        PdfPCell etiquetaVR_S = new PdfPCell(new Phrase(panel_monitorizacion.label_VR_S_text));
 			
-			        emptyR_10C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaVR_S.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_11C = new PdfPCell(new Phrase(panel_monitorizacion.label_VS_T_text));
+			        PdfPCell etiquetaVS_T = new PdfPCell(new Phrase(panel_monitorizacion.label_VS_T_text));
 			
-			        emptyR_11C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaVS_T.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_12C = new PdfPCell(new Phrase(panel_monitorizacion.label_VT_R_text));
+			        PdfPCell etiquetaVT_R = new PdfPCell(new Phrase(panel_monitorizacion.label_VT_R_text));
 			
-			        emptyR_12C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaVT_R.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_13C = new PdfPCell(new Phrase(panel_monitorizacion.label_SecuenciaFase_text));
+			        PdfPCell etiquetaSecuenciaFase = new PdfPCell(new Phrase(panel_monitorizacion.label_SecuenciaFase_text));
 			
-			        emptyR_13C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaSecuenciaFase.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_14C = new PdfPCell(new Phrase(panel_monitorizacion.label_frecuencia_text));
+			        PdfPCell etiquetaFrecuencia = new PdfPCell(new Phrase(panel_monitorizacion.label_frecuencia_text));
 			
-			        emptyR_14C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaFrecuencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 	
-			        PdfPCell emptyR_15C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionControl_text));
+			        PdfPCell etiquetaTensionControl = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionControl_text));
 			
-			        emptyR_15C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaTensionControl.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_16C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionBateria_text));
+			        PdfPCell etiquetaTensionBateria = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionBateria_text));
 			
-			        emptyR_16C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaTensionBateria.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_17C = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteCargaBateria_text));
+			        PdfPCell etiquetaCorrienteCargaBateria = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteCargaBateria_text));
 			
-			        emptyR_17C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaCorrienteCargaBateria.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_18C = new PdfPCell(new Phrase(panel_monitorizacion.label_EstadoCarga_text));
+			        PdfPCell etiquetaEstadoCarga = new PdfPCell(new Phrase(panel_monitorizacion.label_EstadoCarga_text));
 			
-			        emptyR_18C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        etiquetaEstadoCarga.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 	
-			        PdfPCell emptyR_19C = new PdfPCell(new Phrase(" "));
+			        PdfPCell celdaVacia = new PdfPCell(new Phrase(" "));
 			
-			        emptyR_19C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        celdaVacia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 	
-			        PdfPCell emptyR_20C = new PdfPCell(new Phrase(panel_monitorizacion.label_unidad10.Text));
+			        PdfPCell unidadPresion = new PdfPCell(new Phrase(panel_monitorizacion.label_unidad10.Text));
         	
-			        emptyR_20C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        unidadPresion.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 	
-			        PdfPCell emptyR_30C = new PdfPCell(new Phrase("A"));
+			        PdfPCell unidadA = new PdfPCell(new Phrase("A"));
 			
-			        emptyR_30C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        unidadA.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 	
-			        PdfPCell emptyR_40C = new PdfPCell(new Phrase("KW"));
+			        PdfPCell unidadKW = new PdfPCell(new Phrase("KW"));
 
-                    emptyR_40C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+                    unidadKW.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 
-			        PdfPCell emptyR_50C = new PdfPCell(new Phrase("h"));
+			        PdfPCell unidadHoras = new PdfPCell(new Phrase("h"));
 			
-			        emptyR_50C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        unidadHoras.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 	
-			        PdfPCell emptyR_60C = new PdfPCell(new Phrase("V"));
+			        PdfPCell unidadV = new PdfPCell(new Phrase("V"));
 			
-			        emptyR_60C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        unidadV.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 	
-			        PdfPCell emptyR_70C = new PdfPCell(new Phrase("Hz"));
+			        PdfPCell unidadHz = new PdfPCell(new Phrase("Hz"));
 			
-			        emptyR_70C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        unidadHz.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 	
-			        PdfPCell emptyR_80C = new PdfPCell(new Phrase("mA"));
+			        PdfPCell unidadmA = new PdfPCell(new Phrase("mA"));
 			
-			        emptyR_80C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        unidadmA.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			        #endregion
 
                     PdfPCell DatosPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.group_BombaPrincipal_text));
@@ -327,18 +327,18 @@ namespace RENLEVIA
 			        PdfPCell HorasFunPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_HorasFunPrincipal.Text));					
 			        HorasFunPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        tablaDatosPrincipal.AddCell(emptyR_19C);
-			        tablaDatosPrincipal.AddCell(emptyR_1C); tablaDatosPrincipal.AddCell(demandaPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C);
-			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_2C); tablaDatosPrincipal.AddCell(modoPrincipal);
-			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_3C);
-			        tablaDatosPrincipal.AddCell(enmarchaPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_19C);
-			        tablaDatosPrincipal.AddCell(emptyR_4C); tablaDatosPrincipal.AddCell(PresionPrincipal); tablaDatosPrincipal.AddCell(emptyR_20C);
-			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_5C); tablaDatosPrincipal.AddCell(CorrientePrincipal);
-			        tablaDatosPrincipal.AddCell(emptyR_30C); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_6C);
-			        tablaDatosPrincipal.AddCell(PotenciaPrincipal); tablaDatosPrincipal.AddCell(emptyR_40C); tablaDatosPrincipal.AddCell(emptyR_19C);
-			        tablaDatosPrincipal.AddCell(emptyR_7C); tablaDatosPrincipal.AddCell(PFPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C);
-			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_8C); tablaDatosPrincipal.AddCell(HorasFunPrincipal);
-			        tablaDatosPrincipal.AddCell(emptyR_50C);
+			        tablaDatosPrincipal.AddCell(celdaVacia);
+			        tablaDatosPrincipal.AddCell(etiquetaDemanda); tablaDatosPrincipal.AddCell(demandaPrincipal); tablaDatosPrincipal.AddCell(celdaVacia);
+			        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaModo); tablaDatosPrincipal.AddCell(modoPrincipal);
+			        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaEstado);
+			        tablaDatosPrincipal.AddCell(enmarchaPrincipal); tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(celdaVacia);
+			        tablaDatosPrincipal.AddCell(etiquetaPresionSistema); tablaDatosPrincipal.AddCell(PresionPrincipal); tablaDatosPrincipal.AddCell(unidadPresion);
+			        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaCorriente); tablaDatosPrincipal.AddCell(CorrientePrincipal);
+			        tablaDatosPrincipal.AddCell(unidadA); tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaPotencia);
+			        tablaDatosPrincipal.AddCell(PotenciaPrincipal); tablaDatosPrincipal.AddCell(unidadKW); tablaDatosPrincipal.AddCell(celdaVacia);
+			        tablaDatosPrincipal.AddCell(etiquetaFactorPotencia); tablaDatosPrincipal.AddCell(PFPrincipal); tablaDatosPrincipal.AddCell(celdaVacia);
+			        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaHorasFuncionamiento); tablaDatosPrincipal.AddCell(HorasFunPrincipal);
+			        tablaDatosPrincipal.AddCell(unidadHoras);
 
                     tablaTituloMonitorizacion.AddCell(tablaDatosPrincipal);
 
@@ -376,19 +376,19 @@ namespace RENLEVIA
 			        PdfPCell HorasFunJockey = new PdfPCell(new Phrase(panel_monitorizacion.tB_HorasFuncJockey.Text));		
 			        HorasFunJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        tablaDatosJockey.AddCell(emptyR_19C);
-			        tablaDatosJockey.AddCell(emptyR_1C); tablaDatosJockey.AddCell(demandaJockey); tablaDatosJockey.AddCell(emptyR_19C);
-			        tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_2C); tablaDatosJockey.AddCell(modoJockey);
-			        tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_3C);
-			        tablaDatosJockey.AddCell(enmarchaJockey); tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_19C);
-			        tablaDatosJockey.AddCell(emptyR_4C); tablaDatosJockey.AddCell(PresionJockey); tablaDatosJockey.AddCell(emptyR_20C);
-			        tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_5C); tablaDatosJockey.AddCell(CorrienteJockey);
-			        tablaDatosJockey.AddCell(emptyR_30C); tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_6C);
-			        tablaDatosJockey.AddCell(PotenciaJockey); tablaDatosJockey.AddCell(emptyR_40C); tablaDatosJockey.AddCell(emptyR_19C);
-			        tablaDatosJockey.AddCell(emptyR_7C); tablaDatosJockey.AddCell(PFJockey); tablaDatosJockey.AddCell(emptyR_19C);
-			        tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_9C); tablaDatosJockey.AddCell(PArranquesJockey);
-			        tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_19C); tablaDatosJockey.AddCell(emptyR_8C);
-			        tablaDatosJockey.AddCell(HorasFunJockey); tablaDatosJockey.AddCell(emptyR_19C);
+			        tablaDatosJockey.AddCell(celdaVacia);
+			        tablaDatosJockey.AddCell(etiquetaDemanda); tablaDatosJockey.AddCell(demandaJockey); tablaDatosJockey.AddCell(celdaVacia);
+			        tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(etiquetaModo); tablaDatosJockey.AddCell(modoJockey);
+			        tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(etiquetaEstado);
+			        tablaDatosJockey.AddCell(enmarchaJockey); tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(celdaVacia);
+			        tablaDatosJockey.AddCell(etiquetaPresionSistema); tablaDatosJockey.AddCell(PresionJockey); tablaDatosJockey.AddCell(unidadPresion);
+			        tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(etiquetaCorriente); tablaDatosJockey.AddCell(CorrienteJockey);
+			        tablaDatosJockey.AddCell(unidadA); tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(etiquetaPotencia);
+			        tablaDatosJockey.AddCell(PotenciaJockey); tablaDatosJockey.AddCell(unidadKW); tablaDatosJockey.AddCell(celdaVacia);
+			        tablaDatosJockey.AddCell(etiquetaFactorPotencia); tablaDatosJockey.AddCell(PFJockey); tablaDatosJockey.AddCell(celdaVacia);
+			        tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(etiquetaNumArranques); tablaDatosJockey.AddCell(PArranquesJockey);
+			        tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(etiquetaHorasFuncionamiento);
+			        tablaDatosJockey.AddCell(HorasFunJockey); tablaDatosJockey.AddCell(celdaVacia);
 
                     tablaTituloMonitorizacion.AddCell(tablaDatosJockey);
 
@@ -414,14 +414,14 @@ namespace RENLEVIA
 			        PdfPCell secFases = new PdfPCell(new Phrase(panel_monitorizacion.tB_secuenciaFase.Text));					
 			        secFases.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        tablaTensionRed.AddCell(emptyR_19C);
-			        tablaTensionRed.AddCell(emptyR_10C); tablaTensionRed.AddCell(TensRed_RS); tablaTensionRed.AddCell(emptyR_60C);
-			        tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_11C); tablaTensionRed.AddCell(TensRed_ST);
-			        tablaTensionRed.AddCell(emptyR_60C); tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_12C);
-			        tablaTensionRed.AddCell(TensRed_TR); tablaTensionRed.AddCell(emptyR_60C); tablaTensionRed.AddCell(emptyR_19C);
-			        tablaTensionRed.AddCell(emptyR_14C); tablaTensionRed.AddCell(frecuencia); tablaTensionRed.AddCell(emptyR_70C);
-			        tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_13C); tablaTensionRed.AddCell(secFases);
-			        tablaTensionRed.AddCell(emptyR_19C);
+			        tablaTensionRed.AddCell(celdaVacia);
+			        tablaTensionRed.AddCell(etiquetaVR_S); tablaTensionRed.AddCell(TensRed_RS); tablaTensionRed.AddCell(unidadV);
+			        tablaTensionRed.AddCell(celdaVacia); tablaTensionRed.AddCell(etiquetaVS_T); tablaTensionRed.AddCell(TensRed_ST);
+			        tablaTensionRed.AddCell(unidadV); tablaTensionRed.AddCell(celdaVacia); tablaTensionRed.AddCell(etiquetaVT_R);
+			        tablaTensionRed.AddCell(TensRed_TR); tablaTensionRed.AddCell(unidadV); tablaTensionRed.AddCell(celdaVacia);
+			        tablaTensionRed.AddCell(etiquetaFrecuencia); tablaTensionRed.AddCell(frecuencia); tablaTensionRed.AddCell(unidadHz);
+			        tablaTensionRed.AddCell(celdaVacia); tablaTensionRed.AddCell(etiquetaSecuenciaFase); tablaTensionRed.AddCell(secFases);
+			        tablaTensionRed.AddCell(celdaVacia);
 
                     tablaTituloMonitorizacion.AddCell(tablaTensionRed);
 
@@ -444,12 +444,12 @@ namespace RENLEVIA
 			        PdfPCell estadoCargaBat = new PdfPCell(new Phrase(panel_monitorizacion.tB_estadoCarga.Text));					
 			        estadoCargaBat.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        tablaControlBateria.AddCell(emptyR_19C);
-			        tablaControlBateria.AddCell(emptyR_15C); tablaControlBateria.AddCell(tensionControl); tablaControlBateria.AddCell(emptyR_60C);
-			        tablaControlBateria.AddCell(emptyR_19C); tablaControlBateria.AddCell(emptyR_16C); tablaControlBateria.AddCell(tensionBateria);
-			        tablaControlBateria.AddCell(emptyR_60C); tablaControlBateria.AddCell(emptyR_19C); tablaControlBateria.AddCell(emptyR_17C);
-			        tablaControlBateria.AddCell(CorrienteCargaBat); tablaControlBateria.AddCell(emptyR_80C); tablaControlBateria.AddCell(emptyR_19C);
-			        tablaControlBateria.AddCell(emptyR_18C); tablaControlBateria.AddCell(estadoCargaBat); tablaControlBateria.AddCell(emptyR_19C);
+			        tablaControlBateria.AddCell(celdaVacia);
+			        tablaControlBateria.AddCell(etiquetaTensionControl); tablaControlBateria.AddCell(tensionControl); tablaControlBateria.AddCell(unidadV);
+			        tablaControlBateria.AddCell(celdaVacia); tablaControlBateria.AddCell(etiquetaTensionBateria); tablaControlBateria.AddCell(tensionBateria);
+			        tablaControlBateria.AddCell(unidadV); tablaControlBateria.AddCell(celdaVacia); tablaControlBateria.AddCell(etiquetaCorrienteCargaBateria);
+			        tablaControlBateria.AddCell(CorrienteCargaBat); tablaControlBateria.AddCell(unidadmA); tablaControlBateria.AddCell(celdaVacia);
+			        tablaControlBateria.AddCell(etiquetaEstadoCarga); tablaControlBateria.AddCell(estadoCargaBat); tablaControlBateria.AddCell(celdaVacia);
 
                     tablaTituloMonitorizacion.AddCell(tablaControlBateria);
                     document.Add(tablaTituloMonitorizacion);
@@ -473,80 +473,80 @@ namespace RENLEVIA
 			        tablaTituloMonitorizacion.AddCell(tituloMonitorizacion);
 			
 			        #region titulos
-			        PdfPCell emptyR_1C = new PdfPCell(new Phrase(panel_monitorizacion.label_demandaBP_text));			
-			        emptyR_1C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaDemanda = new PdfPCell(new Phrase(panel_monitorizacion.label_demandaBP_text));			
+			        etiquetaDemanda.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_2C = new PdfPCell(new Phrase(panel_monitorizacion.label_modoPrincipal_text));			
-			        emptyR_2C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaModo = new PdfPCell(new Phrase(panel_monitorizacion.label_modoPrincipal_text));			
+			        etiquetaModo.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_3C = new PdfPCell(new Phrase(panel_monitorizacion.label_estado_text));			
-			        emptyR_3C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaEstado = new PdfPCell(new Phrase(panel_monitorizacion.label_estado_text));			
+			        etiquetaEstado.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_4C = new PdfPCell(new Phrase(panel_monitorizacion.label_PresionSistema_text));			
-			        emptyR_4C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaPresionSistema = new PdfPCell(new Phrase(panel_monitorizacion.label_PresionSistema_text));			
+			        etiquetaPresionSistema.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_5C = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteBP_text));			
-			        emptyR_5C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaCorriente = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteBP_text));			
+			        etiquetaCorriente.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_6C = new PdfPCell(new Phrase(panel_monitorizacion.label_PotenciaBP_text));			
-			        emptyR_6C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaPotencia = new PdfPCell(new Phrase(panel_monitorizacion.label_PotenciaBP_text));			
+			        etiquetaPotencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_7C = new PdfPCell(new Phrase(panel_monitorizacion.label_PFbp_text));			
-			        emptyR_7C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaFactorPotencia = new PdfPCell(new Phrase(panel_monitorizacion.label_PFbp_text));			
+			        etiquetaFactorPotencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_8C = new PdfPCell(new Phrase(panel_monitorizacion.label_HorasFuncionamiento_text));			
-			        emptyR_8C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaHorasFuncionamiento = new PdfPCell(new Phrase(panel_monitorizacion.label_HorasFuncionamiento_text));			
+			        etiquetaHorasFuncionamiento.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_10C = new PdfPCell(new Phrase(panel_monitorizacion.label_VR_S_text));			
-			        emptyR_10C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaVR_S = new PdfPCell(new Phrase(panel_monitorizacion.label_VR_S_text));			
+			        etiquetaVR_S.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_11C = new PdfPCell(new Phrase(panel_monitorizacion.label_VS_T_text));			
-			        emptyR_11C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaVS_T = new PdfPCell(new Phrase(panel_monitorizacion.label_VS_T_text));			
+			        etiquetaVS_T.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_12C = new PdfPCell(new Phrase(panel_monitorizacion.label_VT_R_text));			
-			        emptyR_12C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaVT_R = new PdfPCell(new Phrase(panel_monitorizacion.label_VT_R_text));			
+			        etiquetaVT_R.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_13C = new PdfPCell(new Phrase(panel_monitorizacion.label_SecuenciaFase_text));			
-			        emptyR_13C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaSecuenciaFase = new PdfPCell(new Phrase(panel_monitorizacion.label_SecuenciaFase_text));			
+			        etiquetaSecuenciaFase.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_14C = new PdfPCell(new Phrase(panel_monitorizacion.label_frecuencia_text));			
-			        emptyR_14C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaFrecuencia = new PdfPCell(new Phrase(panel_monitorizacion.label_frecuencia_text));			
+			        etiquetaFrecuencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_15C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionControl_text));			
-			        emptyR_15C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaTensionControl = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionControl_text));			
+			        etiquetaTensionControl.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_16C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionBateria_text));			
-			        emptyR_16C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaTensionBateria = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionBateria_text));			
+			        etiquetaTensionBateria.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_17C = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteCargaBateria_text));			
-			        emptyR_17C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaCorrienteCargaBateria = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteCargaBateria_text));			
+			        etiquetaCorrienteCargaBateria.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_18C = new PdfPCell(new Phrase(panel_monitorizacion.label_EstadoCarga_text));			
-			        emptyR_18C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaEstadoCarga = new PdfPCell(new Phrase(panel_monitorizacion.label_EstadoCarga_text));			
+			        etiquetaEstadoCarga.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_19C = new PdfPCell(new Phrase(" "));			
-			        emptyR_19C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell celdaVacia = new PdfPCell(new Phrase(" "));			
+			        celdaVacia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_20C = new PdfPCell(new Phrase(panel_monitorizacion.label_unidad10.Text));			
-			        emptyR_20C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadPresion = new PdfPCell(new Phrase(panel_monitorizacion.label_unidad10.Text));			
+			        unidadPresion.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_30C = new PdfPCell(new Phrase("A"));			
-			        emptyR_30C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadA = new PdfPCell(new Phrase("A"));			
+			        unidadA.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_40C = new PdfPCell(new Phrase("KW"));  
-			        emptyR_40C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadKW = new PdfPCell(new Phrase("KW"));  
+			        unidadKW.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_50C = new PdfPCell(new Phrase("h"));			
-			        emptyR_50C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadHoras = new PdfPCell(new Phrase("h"));			
+			        unidadHoras.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_60C = new PdfPCell(new Phrase("V"));			
-			        emptyR_60C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadV = new PdfPCell(new Phrase("V"));			
+			        unidadV.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_70C = new PdfPCell(new Phrase("Hz"));			
-			        emptyR_70C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadHz = new PdfPCell(new Phrase("Hz"));			
+			        unidadHz.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_80C = new PdfPCell(new Phrase("mA"));			
-			        emptyR_80C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadmA = new PdfPCell(new Phrase("mA"));			
+			        unidadmA.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			        #endregion
 			
 			        PdfPCell DatosPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.group_BombaPrincipal_text));			
@@ -582,18 +582,18 @@ namespace RENLEVIA
 			        PdfPCell HorasFunPrincipal = new PdfPCell(new Phrase(panel_monitorizacion.tB_HorasFunPrincipal.Text));					
 			        HorasFunPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        tablaDatosPrincipal.AddCell(emptyR_19C);
-			        tablaDatosPrincipal.AddCell(emptyR_1C); tablaDatosPrincipal.AddCell(demandaPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C);
-			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_2C); tablaDatosPrincipal.AddCell(modoPrincipal);
-			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_3C);
-			        tablaDatosPrincipal.AddCell(enmarchaPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_19C);
-			        tablaDatosPrincipal.AddCell(emptyR_4C); tablaDatosPrincipal.AddCell(PresionPrincipal); tablaDatosPrincipal.AddCell(emptyR_20C);
-			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_5C); tablaDatosPrincipal.AddCell(CorrientePrincipal);
-			        tablaDatosPrincipal.AddCell(emptyR_30C); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_6C);
-			        tablaDatosPrincipal.AddCell(PotenciaPrincipal); tablaDatosPrincipal.AddCell(emptyR_40C); tablaDatosPrincipal.AddCell(emptyR_19C);
-			        tablaDatosPrincipal.AddCell(emptyR_7C); tablaDatosPrincipal.AddCell(PFPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C);
-			        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_8C); tablaDatosPrincipal.AddCell(HorasFunPrincipal);
-			        tablaDatosPrincipal.AddCell(emptyR_50C);
+			        tablaDatosPrincipal.AddCell(celdaVacia);
+			        tablaDatosPrincipal.AddCell(etiquetaDemanda); tablaDatosPrincipal.AddCell(demandaPrincipal); tablaDatosPrincipal.AddCell(celdaVacia);
+			        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaModo); tablaDatosPrincipal.AddCell(modoPrincipal);
+			        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaEstado);
+			        tablaDatosPrincipal.AddCell(enmarchaPrincipal); tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(celdaVacia);
+			        tablaDatosPrincipal.AddCell(etiquetaPresionSistema); tablaDatosPrincipal.AddCell(PresionPrincipal); tablaDatosPrincipal.AddCell(unidadPresion);
+			        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaCorriente); tablaDatosPrincipal.AddCell(CorrientePrincipal);
+			        tablaDatosPrincipal.AddCell(unidadA); tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaPotencia);
+			        tablaDatosPrincipal.AddCell(PotenciaPrincipal); tablaDatosPrincipal.AddCell(unidadKW); tablaDatosPrincipal.AddCell(celdaVacia);
+			        tablaDatosPrincipal.AddCell(etiquetaFactorPotencia); tablaDatosPrincipal.AddCell(PFPrincipal); tablaDatosPrincipal.AddCell(celdaVacia);
+			        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaHorasFuncionamiento); tablaDatosPrincipal.AddCell(HorasFunPrincipal);
+			        tablaDatosPrincipal.AddCell(unidadHoras);
                     #endregion
 
 			        tablaTituloMonitorizacion.AddCell(tablaDatosPrincipal);
@@ -621,14 +621,14 @@ namespace RENLEVIA
 			        PdfPCell secFases = new PdfPCell(new Phrase(panel_monitorizacion.tB_secuenciaFase.Text));					
 			        secFases.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        tablaTensionRed.AddCell(emptyR_19C);
-		            tablaTensionRed.AddCell(emptyR_10C); tablaTensionRed.AddCell(TensRed_RS); tablaTensionRed.AddCell(emptyR_60C);
-		            tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_11C); tablaTensionRed.AddCell(TensRed_ST);
-		            tablaTensionRed.AddCell(emptyR_60C); tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_12C);
-		            tablaTensionRed.AddCell(TensRed_TR); tablaTensionRed.AddCell(emptyR_60C); tablaTensionRed.AddCell(emptyR_19C);
-		            tablaTensionRed.AddCell(emptyR_14C); tablaTensionRed.AddCell(frecuencia); tablaTensionRed.AddCell(emptyR_70C);
-		            tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_13C); tablaTensionRed.AddCell(secFases);
-		            tablaTensionRed.AddCell(emptyR_19C);
+			        tablaTensionRed.AddCell(celdaVacia);
+		            tablaTensionRed.AddCell(etiquetaVR_S); tablaTensionRed.AddCell(TensRed_RS); tablaTensionRed.AddCell(unidadV);
+		            tablaTensionRed.AddCell(celdaVacia); tablaTensionRed.AddCell(etiquetaVS_T); tablaTensionRed.AddCell(TensRed_ST);
+		            tablaTensionRed.AddCell(unidadV); tablaTensionRed.AddCell(celdaVacia); tablaTensionRed.AddCell(etiquetaVT_R);
+		            tablaTensionRed.AddCell(TensRed_TR); tablaTensionRed.AddCell(unidadV); tablaTensionRed.AddCell(celdaVacia);
+		            tablaTensionRed.AddCell(etiquetaFrecuencia); tablaTensionRed.AddCell(frecuencia); tablaTensionRed.AddCell(unidadHz);
+		            tablaTensionRed.AddCell(celdaVacia); tablaTensionRed.AddCell(etiquetaSecuenciaFase); tablaTensionRed.AddCell(secFases);
+		            tablaTensionRed.AddCell(celdaVacia);
 			
 			        tablaTituloMonitorizacion.AddCell(tablaTensionRed);
 			
@@ -651,12 +651,12 @@ namespace RENLEVIA
 			        PdfPCell estadoCargaBat = new PdfPCell(new Phrase(panel_monitorizacion.tB_estadoCarga.Text));					
 			        estadoCargaBat.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        tablaControlBateria.AddCell(emptyR_19C);
-                    tablaControlBateria.AddCell(emptyR_15C); tablaControlBateria.AddCell(tensionControl); tablaControlBateria.AddCell(emptyR_60C);
-                    tablaControlBateria.AddCell(emptyR_19C); tablaControlBateria.AddCell(emptyR_16C); tablaControlBateria.AddCell(tensionBateria);
-                    tablaControlBateria.AddCell(emptyR_60C); tablaControlBateria.AddCell(emptyR_19C); tablaControlBateria.AddCell(emptyR_17C);
-                    tablaControlBateria.AddCell(CorrienteCargaBat); tablaControlBateria.AddCell(emptyR_80C); tablaControlBateria.AddCell(emptyR_19C);
-                    tablaControlBateria.AddCell(emptyR_18C); tablaControlBateria.AddCell(estadoCargaBat); tablaControlBateria.AddCell(emptyR_19C);
+			        tablaControlBateria.AddCell(celdaVacia);
+                    tablaControlBateria.AddCell(etiquetaTensionControl); tablaControlBateria.AddCell(tensionControl); tablaControlBateria.AddCell(unidadV);
+                    tablaControlBateria.AddCell(celdaVacia); tablaControlBateria.AddCell(etiquetaTensionBateria); tablaControlBateria.AddCell(tensionBateria);
+                    tablaControlBateria.AddCell(unidadV); tablaControlBateria.AddCell(celdaVacia); tablaControlBateria.AddCell(etiquetaCorrienteCargaBateria);
+                    tablaControlBateria.AddCell(CorrienteCargaBat); tablaControlBateria.AddCell(unidadmA); tablaControlBateria.AddCell(celdaVacia);
+                    tablaControlBateria.AddCell(etiquetaEstadoCarga); tablaControlBateria.AddCell(estadoCargaBat); tablaControlBateria.AddCell(celdaVacia);
 
 			        tablaTituloMonitorizacion.AddCell(tablaControlBateria);
 			        document.Add(tablaTituloMonitorizacion);
@@ -680,81 +680,81 @@ namespace RENLEVIA
 			        tablaTituloMonitorizacion.AddCell(tituloMonitorizacion);
 			
 			        #region titulos
-			        PdfPCell emptyR_1C = new PdfPCell(new Phrase(panel_monitorizacion.label_demandaBP_text));			
-			        emptyR_1C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaDemanda = new PdfPCell(new Phrase(panel_monitorizacion.label_demandaBP_text));			
+			        etiquetaDemanda.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_2C = new PdfPCell(new Phrase(panel_monitorizacion.label_modoPrincipal_text));			
-			        emptyR_2C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaModo = new PdfPCell(new Phrase(panel_monitorizacion.label_modoPrincipal_text));			
+			        etiquetaModo.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_3C = new PdfPCell(new Phrase(panel_monitorizacion.label_estado_text));			
-			        emptyR_3C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaEstado = new PdfPCell(new Phrase(panel_monitorizacion.label_estado_text));			
+			        etiquetaEstado.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_4C = new PdfPCell(new Phrase(panel_monitorizacion.label_PresionSistema_text));			
-			        emptyR_4C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaPresionSistema = new PdfPCell(new Phrase(panel_monitorizacion.label_PresionSistema_text));			
+			        etiquetaPresionSistema.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_5C = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteBP_text));			
-			        emptyR_5C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaCorriente = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteBP_text));			
+			        etiquetaCorriente.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_6C = new PdfPCell(new Phrase(panel_monitorizacion.label_PotenciaBP_text));			
-			        emptyR_6C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaPotencia = new PdfPCell(new Phrase(panel_monitorizacion.label_PotenciaBP_text));			
+			        etiquetaPotencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_7C = new PdfPCell(new Phrase(panel_monitorizacion.label_PFbp_text));			
-			        emptyR_7C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaFactorPotencia = new PdfPCell(new Phrase(panel_monitorizacion.label_PFbp_text));			
+			        etiquetaFactorPotencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_8C = new PdfPCell(new Phrase(panel_monitorizacion.label_HorasFuncionamiento_text));			
-			        emptyR_8C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaHorasFuncionamiento = new PdfPCell(new Phrase(panel_monitorizacion.label_HorasFuncionamiento_text));			
+			        etiquetaHorasFuncionamiento.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_9C = new PdfPCell(new Phrase(panel_monitorizacion.label_numArranques_text));			
-			        emptyR_9C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaNumArranques = new PdfPCell(new Phrase(panel_monitorizacion.label_numArranques_text));			
+			        etiquetaNumArranques.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_10C = new PdfPCell(new Phrase(panel_monitorizacion.label_VR_S_text));			
-			        emptyR_10C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaVR_S = new PdfPCell(new Phrase(panel_monitorizacion.label_VR_S_text));			
+			        etiquetaVR_S.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_11C = new PdfPCell(new Phrase(panel_monitorizacion.label_VS_T_text));			
-			        emptyR_11C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaVS_T = new PdfPCell(new Phrase(panel_monitorizacion.label_VS_T_text));			
+			        etiquetaVS_T.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_12C = new PdfPCell(new Phrase(panel_monitorizacion.label_VT_R_text));			
-			        emptyR_12C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaVT_R = new PdfPCell(new Phrase(panel_monitorizacion.label_VT_R_text));			
+			        etiquetaVT_R.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_13C = new PdfPCell(new Phrase(panel_monitorizacion.label_SecuenciaFase_text));			
-			        emptyR_13C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaSecuenciaFase = new PdfPCell(new Phrase(panel_monitorizacion.label_SecuenciaFase_text));			
+			        etiquetaSecuenciaFase.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_14C = new PdfPCell(new Phrase(panel_monitorizacion.label_frecuencia_text));			
-			        emptyR_14C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaFrecuencia = new PdfPCell(new Phrase(panel_monitorizacion.label_frecuencia_text));			
+			        etiquetaFrecuencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_15C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionControl_text));			
-			        emptyR_15C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaTensionControl = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionControl_text));			
+			        etiquetaTensionControl.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_16C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionBateria_text));			
-			        emptyR_16C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaTensionBateria = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionBateria_text));			
+			        etiquetaTensionBateria.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_17C = new PdfPCell(new Phrase(panel_monitorizacion.label_EstadoCarga_text));			
-			        emptyR_17C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaEstadoCarga = new PdfPCell(new Phrase(panel_monitorizacion.label_EstadoCarga_text));			
+			        etiquetaEstadoCarga.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_18C = new PdfPCell(new Phrase(" "));			
-			        emptyR_18C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell celdaVacia = new PdfPCell(new Phrase(" "));			
+			        celdaVacia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_19C = new PdfPCell(new Phrase(panel_monitorizacion.label_unidad10.Text));			
-			        emptyR_19C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadPresion = new PdfPCell(new Phrase(panel_monitorizacion.label_unidad10.Text));			
+			        unidadPresion.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_20C = new PdfPCell(new Phrase("A"));			
-			        emptyR_20C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadA = new PdfPCell(new Phrase("A"));			
+			        unidadA.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_30C = new PdfPCell(new Phrase("KW"));			
-			        emptyR_30C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadKW = new PdfPCell(new Phrase("KW"));			
+			        unidadKW.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_40C = new PdfPCell(new Phrase("h"));			
-			        emptyR_40C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadHoras = new PdfPCell(new Phrase("h"));			
+			        unidadHoras.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_50C = new PdfPCell(new Phrase("V"));			
-			        emptyR_50C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadV = new PdfPCell(new Phrase("V"));			
+			        unidadV.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_60C = new PdfPCell(new Phrase("Hz"));			
-			        emptyR_60C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadHz = new PdfPCell(new Phrase("Hz"));			
+			        unidadHz.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_70C = new PdfPCell(new Phrase("mA"));
+			        PdfPCell unidadmA = new PdfPCell(new Phrase("mA"));
 
-                    emptyR_70C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+                    unidadmA.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			        #endregion
 			
 			        if (this.idEquipo == 12)
@@ -792,18 +792,18 @@ namespace RENLEVIA
 				        HorasFunPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 				        #endregion
 				
-				        tablaDatosPrincipal.AddCell(emptyR_18C);
-				        tablaDatosPrincipal.AddCell(emptyR_1C); tablaDatosPrincipal.AddCell(demandaPrincipal); tablaDatosPrincipal.AddCell(emptyR_18C);
-				        tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(emptyR_2C); tablaDatosPrincipal.AddCell(modoPrincipal);
-				        tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(emptyR_3C);
-				        tablaDatosPrincipal.AddCell(enmarchaPrincipal); tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(emptyR_18C);
-				        tablaDatosPrincipal.AddCell(emptyR_4C); tablaDatosPrincipal.AddCell(PresionPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C);
-				        tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(emptyR_5C); tablaDatosPrincipal.AddCell(CorrientePrincipal);
-				        tablaDatosPrincipal.AddCell(emptyR_20C); tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(emptyR_6C);
-				        tablaDatosPrincipal.AddCell(PotenciaPrincipal); tablaDatosPrincipal.AddCell(emptyR_30C); tablaDatosPrincipal.AddCell(emptyR_18C);
-				        tablaDatosPrincipal.AddCell(emptyR_7C); tablaDatosPrincipal.AddCell(PFPrincipal); tablaDatosPrincipal.AddCell(emptyR_18C);
-				        tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(emptyR_8C); tablaDatosPrincipal.AddCell(HorasFunPrincipal);
-				        tablaDatosPrincipal.AddCell(emptyR_40C);
+				        tablaDatosPrincipal.AddCell(celdaVacia);
+				        tablaDatosPrincipal.AddCell(etiquetaDemanda); tablaDatosPrincipal.AddCell(demandaPrincipal); tablaDatosPrincipal.AddCell(celdaVacia);
+				        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaModo); tablaDatosPrincipal.AddCell(modoPrincipal);
+				        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaEstado);
+				        tablaDatosPrincipal.AddCell(enmarchaPrincipal); tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(celdaVacia);
+				        tablaDatosPrincipal.AddCell(etiquetaPresionSistema); tablaDatosPrincipal.AddCell(PresionPrincipal); tablaDatosPrincipal.AddCell(unidadPresion);
+				        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaCorriente); tablaDatosPrincipal.AddCell(CorrientePrincipal);
+				        tablaDatosPrincipal.AddCell(unidadA); tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaPotencia);
+				        tablaDatosPrincipal.AddCell(PotenciaPrincipal); tablaDatosPrincipal.AddCell(unidadKW); tablaDatosPrincipal.AddCell(celdaVacia);
+				        tablaDatosPrincipal.AddCell(etiquetaFactorPotencia); tablaDatosPrincipal.AddCell(PFPrincipal); tablaDatosPrincipal.AddCell(celdaVacia);
+				        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaHorasFuncionamiento); tablaDatosPrincipal.AddCell(HorasFunPrincipal);
+				        tablaDatosPrincipal.AddCell(unidadHoras);
 
 				        tablaTituloMonitorizacion.AddCell(tablaDatosPrincipal);
 				        #endregion
@@ -842,18 +842,18 @@ namespace RENLEVIA
 			        PArranquesJockey.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			        #endregion
 			
-			        tablaDatosJockey.AddCell(emptyR_18C);
-			        tablaDatosJockey.AddCell(emptyR_1C); tablaDatosJockey.AddCell(demandaJockey); tablaDatosJockey.AddCell(emptyR_18C);
-			        tablaDatosJockey.AddCell(emptyR_18C); tablaDatosJockey.AddCell(emptyR_2C); tablaDatosJockey.AddCell(modoJockey);
-			        tablaDatosJockey.AddCell(emptyR_18C); tablaDatosJockey.AddCell(emptyR_18C); tablaDatosJockey.AddCell(emptyR_3C);
-			        tablaDatosJockey.AddCell(enmarchaJockey); tablaDatosJockey.AddCell(emptyR_18C); tablaDatosJockey.AddCell(emptyR_18C);
-			        tablaDatosJockey.AddCell(emptyR_4C); tablaDatosJockey.AddCell(PresionJockey); tablaDatosJockey.AddCell(emptyR_19C);
-			        tablaDatosJockey.AddCell(emptyR_18C); tablaDatosJockey.AddCell(emptyR_5C); tablaDatosJockey.AddCell(CorrienteJockey);
-			        tablaDatosJockey.AddCell(emptyR_20C); tablaDatosJockey.AddCell(emptyR_18C); tablaDatosJockey.AddCell(emptyR_6C);
-			        tablaDatosJockey.AddCell(PotenciaJockey); tablaDatosJockey.AddCell(emptyR_30C); tablaDatosJockey.AddCell(emptyR_18C);
-			        tablaDatosJockey.AddCell(emptyR_7C); tablaDatosJockey.AddCell(PFJockey); tablaDatosJockey.AddCell(emptyR_18C);
-			        tablaDatosJockey.AddCell(emptyR_18C); tablaDatosJockey.AddCell(emptyR_9C); tablaDatosJockey.AddCell(PArranquesJockey);
-			        tablaDatosJockey.AddCell(emptyR_18C);
+			        tablaDatosJockey.AddCell(celdaVacia);
+			        tablaDatosJockey.AddCell(etiquetaDemanda); tablaDatosJockey.AddCell(demandaJockey); tablaDatosJockey.AddCell(celdaVacia);
+			        tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(etiquetaModo); tablaDatosJockey.AddCell(modoJockey);
+			        tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(etiquetaEstado);
+			        tablaDatosJockey.AddCell(enmarchaJockey); tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(celdaVacia);
+			        tablaDatosJockey.AddCell(etiquetaPresionSistema); tablaDatosJockey.AddCell(PresionJockey); tablaDatosJockey.AddCell(unidadPresion);
+			        tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(etiquetaCorriente); tablaDatosJockey.AddCell(CorrienteJockey);
+			        tablaDatosJockey.AddCell(unidadA); tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(etiquetaPotencia);
+			        tablaDatosJockey.AddCell(PotenciaJockey); tablaDatosJockey.AddCell(unidadKW); tablaDatosJockey.AddCell(celdaVacia);
+			        tablaDatosJockey.AddCell(etiquetaFactorPotencia); tablaDatosJockey.AddCell(PFJockey); tablaDatosJockey.AddCell(celdaVacia);
+			        tablaDatosJockey.AddCell(celdaVacia); tablaDatosJockey.AddCell(etiquetaNumArranques); tablaDatosJockey.AddCell(PArranquesJockey);
+			        tablaDatosJockey.AddCell(celdaVacia);
 
                     tablaTituloMonitorizacion.AddCell(tablaDatosJockey);
 			
@@ -883,14 +883,14 @@ namespace RENLEVIA
 			
 			
 			
-			        tablaTensionRed.AddCell(emptyR_18C);
-			        tablaTensionRed.AddCell(emptyR_10C); tablaTensionRed.AddCell(TensRed_RS); tablaTensionRed.AddCell(emptyR_50C);
-			        tablaTensionRed.AddCell(emptyR_18C); tablaTensionRed.AddCell(emptyR_11C); tablaTensionRed.AddCell(TensRed_ST);
-			        tablaTensionRed.AddCell(emptyR_50C); tablaTensionRed.AddCell(emptyR_18C); tablaTensionRed.AddCell(emptyR_12C);
-			        tablaTensionRed.AddCell(TensRed_TR); tablaTensionRed.AddCell(emptyR_50C); tablaTensionRed.AddCell(emptyR_18C);
-			        tablaTensionRed.AddCell(emptyR_14C); tablaTensionRed.AddCell(frecuencia); tablaTensionRed.AddCell(emptyR_60C);
-			        tablaTensionRed.AddCell(emptyR_18C); tablaTensionRed.AddCell(emptyR_13C); tablaTensionRed.AddCell(secFases);
-			        tablaTensionRed.AddCell(emptyR_18C);
+			        tablaTensionRed.AddCell(celdaVacia);
+			        tablaTensionRed.AddCell(etiquetaVR_S); tablaTensionRed.AddCell(TensRed_RS); tablaTensionRed.AddCell(unidadV);
+			        tablaTensionRed.AddCell(celdaVacia); tablaTensionRed.AddCell(etiquetaVS_T); tablaTensionRed.AddCell(TensRed_ST);
+			        tablaTensionRed.AddCell(unidadV); tablaTensionRed.AddCell(celdaVacia); tablaTensionRed.AddCell(etiquetaVT_R);
+			        tablaTensionRed.AddCell(TensRed_TR); tablaTensionRed.AddCell(unidadV); tablaTensionRed.AddCell(celdaVacia);
+			        tablaTensionRed.AddCell(etiquetaFrecuencia); tablaTensionRed.AddCell(frecuencia); tablaTensionRed.AddCell(unidadHz);
+			        tablaTensionRed.AddCell(celdaVacia); tablaTensionRed.AddCell(etiquetaSecuenciaFase); tablaTensionRed.AddCell(secFases);
+			        tablaTensionRed.AddCell(celdaVacia);
 
                     tablaTituloMonitorizacion.AddCell(tablaTensionRed);
 			
@@ -912,11 +912,11 @@ namespace RENLEVIA
 			        estadoCargaBat.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			        #endregion
 			
-			        tablaControlBateria.AddCell(emptyR_18C);
-                    tablaControlBateria.AddCell(emptyR_15C); tablaControlBateria.AddCell(tensionControl); tablaControlBateria.AddCell(emptyR_50C);
-                    tablaControlBateria.AddCell(emptyR_18C); tablaControlBateria.AddCell(emptyR_16C); tablaControlBateria.AddCell(tensionBateria);
-                    tablaControlBateria.AddCell(emptyR_50C); tablaControlBateria.AddCell(emptyR_18C); tablaControlBateria.AddCell(emptyR_17C);
-                    tablaControlBateria.AddCell(estadoCargaBat); tablaControlBateria.AddCell(emptyR_18C);
+			        tablaControlBateria.AddCell(celdaVacia);
+                    tablaControlBateria.AddCell(etiquetaTensionControl); tablaControlBateria.AddCell(tensionControl); tablaControlBateria.AddCell(unidadV);
+                    tablaControlBateria.AddCell(celdaVacia); tablaControlBateria.AddCell(etiquetaTensionBateria); tablaControlBateria.AddCell(tensionBateria);
+                    tablaControlBateria.AddCell(unidadV); tablaControlBateria.AddCell(celdaVacia); tablaControlBateria.AddCell(etiquetaEstadoCarga);
+                    tablaControlBateria.AddCell(estadoCargaBat); tablaControlBateria.AddCell(celdaVacia);
 
 			        tablaTituloMonitorizacion.AddCell(tablaControlBateria);
 			        document.Add(tablaTituloMonitorizacion);
@@ -939,78 +939,78 @@ namespace RENLEVIA
 			        tablaTituloMonitorizacion.AddCell(tituloMonitorizacion);
 			
 			        #region titulos
-			        PdfPCell emptyR_1C = new PdfPCell(new Phrase(panel_monitorizacion.label_demandaBP_text));			
-			        emptyR_1C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaDemanda = new PdfPCell(new Phrase(panel_monitorizacion.label_demandaBP_text));			
+			        etiquetaDemanda.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_2C = new PdfPCell(new Phrase(panel_monitorizacion.label_modoPrincipal_text));			
-			        emptyR_2C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaModo = new PdfPCell(new Phrase(panel_monitorizacion.label_modoPrincipal_text));			
+			        etiquetaModo.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_3C = new PdfPCell(new Phrase(panel_monitorizacion.label_estado_text));			
-			        emptyR_3C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaEstado = new PdfPCell(new Phrase(panel_monitorizacion.label_estado_text));			
+			        etiquetaEstado.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_5C = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteBP_text));			
-			        emptyR_5C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaCorriente = new PdfPCell(new Phrase(panel_monitorizacion.label_CorrienteBP_text));			
+			        etiquetaCorriente.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_6C = new PdfPCell(new Phrase(panel_monitorizacion.label_PotenciaBP_text));			
-			        emptyR_6C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaPotencia = new PdfPCell(new Phrase(panel_monitorizacion.label_PotenciaBP_text));			
+			        etiquetaPotencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_7C = new PdfPCell(new Phrase(panel_monitorizacion.label_PFbp_text));			
-			        emptyR_7C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaFactorPotencia = new PdfPCell(new Phrase(panel_monitorizacion.label_PFbp_text));			
+			        etiquetaFactorPotencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_8C = new PdfPCell(new Phrase(panel_monitorizacion.label_HorasFuncionamiento_text));			
-			        emptyR_8C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaHorasFuncionamiento = new PdfPCell(new Phrase(panel_monitorizacion.label_HorasFuncionamiento_text));			
+			        etiquetaHorasFuncionamiento.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 
-			        PdfPCell emptyR_10C = new PdfPCell(new Phrase(panel_monitorizacion.label_VR_S_text));			
-			        emptyR_10C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaVR_S = new PdfPCell(new Phrase(panel_monitorizacion.label_VR_S_text));			
+			        etiquetaVR_S.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_11C = new PdfPCell(new Phrase(panel_monitorizacion.label_VS_T_text));			
-			        emptyR_11C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaVS_T = new PdfPCell(new Phrase(panel_monitorizacion.label_VS_T_text));			
+			        etiquetaVS_T.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_12C = new PdfPCell(new Phrase(panel_monitorizacion.label_VT_R_text));			
-			        emptyR_12C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaVT_R = new PdfPCell(new Phrase(panel_monitorizacion.label_VT_R_text));			
+			        etiquetaVT_R.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_13C = new PdfPCell(new Phrase(panel_monitorizacion.label_SecuenciaFase_text));			
-			        emptyR_13C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaSecuenciaFase = new PdfPCell(new Phrase(panel_monitorizacion.label_SecuenciaFase_text));			
+			        etiquetaSecuenciaFase.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_14C = new PdfPCell(new Phrase(panel_monitorizacion.label_frecuencia_text));			
-			        emptyR_14C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaFrecuencia = new PdfPCell(new Phrase(panel_monitorizacion.label_frecuencia_text));			
+			        etiquetaFrecuencia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_15C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionControl_text));			
-			        emptyR_15C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaTensionControl = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionControl_text));			
+			        etiquetaTensionControl.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_16C = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionBateria_text));			
-			        emptyR_16C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaTensionBateria = new PdfPCell(new Phrase(panel_monitorizacion.label_TensionBateria_text));			
+			        etiquetaTensionBateria.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_17C = new PdfPCell(new Phrase(panel_monitorizacion.label_EstadoCarga_text));			
-			        emptyR_17C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell etiquetaEstadoCarga = new PdfPCell(new Phrase(panel_monitorizacion.label_EstadoCarga_text));			
+			        etiquetaEstadoCarga.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
 			
-		             PdfPCell emptyR_18C = new PdfPCell(new Phrase(panel_monitorizacion.label_PresionSistema_text));			
-		             emptyR_18C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+		             PdfPCell etiquetaPresionSistema = new PdfPCell(new Phrase(panel_monitorizacion.label_PresionSistema_text));			
+		             etiquetaPresionSistema.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_19C = new PdfPCell(new Phrase(" "));			
-			        emptyR_19C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell celdaVacia = new PdfPCell(new Phrase(" "));			
+			        celdaVacia.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_20C = new PdfPCell(new Phrase(panel_monitorizacion.label_unidad10.Text));			
-			        emptyR_20C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadPresion = new PdfPCell(new Phrase(panel_monitorizacion.label_unidad10.Text));			
+			        unidadPresion.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_30C = new PdfPCell(new Phrase("A"));			
-			        emptyR_30C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadA = new PdfPCell(new Phrase("A"));			
+			        unidadA.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_40C = new PdfPCell(new Phrase("KW"));			
-			        emptyR_40C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadKW = new PdfPCell(new Phrase("KW"));			
+			        unidadKW.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_50C = new PdfPCell(new Phrase("h"));			
-			        emptyR_50C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadHoras = new PdfPCell(new Phrase("h"));			
+			        unidadHoras.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_60C = new PdfPCell(new Phrase("V"));			
-			        emptyR_60C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadV = new PdfPCell(new Phrase("V"));			
+			        unidadV.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_70C = new PdfPCell(new Phrase("Hz"));			
-			        emptyR_70C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadHz = new PdfPCell(new Phrase("Hz"));			
+			        unidadHz.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			
-			        PdfPCell emptyR_80C = new PdfPCell(new Phrase("mA"));			
-			        emptyR_80C.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
+			        PdfPCell unidadmA = new PdfPCell(new Phrase("mA"));			
+			        unidadmA.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			        #endregion
 			
 			
@@ -1047,18 +1047,18 @@ namespace RENLEVIA
 				        HorasFunPrincipal.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 				        #endregion
 				
-				        tablaDatosPrincipal.AddCell(emptyR_19C);
-				        tablaDatosPrincipal.AddCell(emptyR_1C); tablaDatosPrincipal.AddCell(demandaPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C);
-				        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_2C); tablaDatosPrincipal.AddCell(modoPrincipal);
-				        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_3C);
-				        tablaDatosPrincipal.AddCell(enmarchaPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_19C);
-				        tablaDatosPrincipal.AddCell(emptyR_18C); tablaDatosPrincipal.AddCell(PresionPrincipal); tablaDatosPrincipal.AddCell(emptyR_20C);
-				        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_5C); tablaDatosPrincipal.AddCell(CorrientePrincipal);
-				        tablaDatosPrincipal.AddCell(emptyR_30C); tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_6C);
-				        tablaDatosPrincipal.AddCell(PotenciaPrincipal); tablaDatosPrincipal.AddCell(emptyR_40C); tablaDatosPrincipal.AddCell(emptyR_19C);
-				        tablaDatosPrincipal.AddCell(emptyR_7C); tablaDatosPrincipal.AddCell(PFPrincipal); tablaDatosPrincipal.AddCell(emptyR_19C);
-				        tablaDatosPrincipal.AddCell(emptyR_19C); tablaDatosPrincipal.AddCell(emptyR_8C); tablaDatosPrincipal.AddCell(HorasFunPrincipal);
-				        tablaDatosPrincipal.AddCell(emptyR_50C);
+				        tablaDatosPrincipal.AddCell(celdaVacia);
+				        tablaDatosPrincipal.AddCell(etiquetaDemanda); tablaDatosPrincipal.AddCell(demandaPrincipal); tablaDatosPrincipal.AddCell(celdaVacia);
+				        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaModo); tablaDatosPrincipal.AddCell(modoPrincipal);
+				        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaEstado);
+				        tablaDatosPrincipal.AddCell(enmarchaPrincipal); tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(celdaVacia);
+				        tablaDatosPrincipal.AddCell(etiquetaPresionSistema); tablaDatosPrincipal.AddCell(PresionPrincipal); tablaDatosPrincipal.AddCell(unidadPresion);
+				        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaCorriente); tablaDatosPrincipal.AddCell(CorrientePrincipal);
+				        tablaDatosPrincipal.AddCell(unidadA); tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaPotencia);
+				        tablaDatosPrincipal.AddCell(PotenciaPrincipal); tablaDatosPrincipal.AddCell(unidadKW); tablaDatosPrincipal.AddCell(celdaVacia);
+				        tablaDatosPrincipal.AddCell(etiquetaFactorPotencia); tablaDatosPrincipal.AddCell(PFPrincipal); tablaDatosPrincipal.AddCell(celdaVacia);
+				        tablaDatosPrincipal.AddCell(celdaVacia); tablaDatosPrincipal.AddCell(etiquetaHorasFuncionamiento); tablaDatosPrincipal.AddCell(HorasFunPrincipal);
+				        tablaDatosPrincipal.AddCell(unidadHoras);
 
 				        tablaTituloMonitorizacion.AddCell(tablaDatosPrincipal);
 				        #endregion
@@ -1089,14 +1089,14 @@ namespace RENLEVIA
 			
 			
 			
-			        tablaTensionRed.AddCell(emptyR_19C);
-			        tablaTensionRed.AddCell(emptyR_10C); tablaTensionRed.AddCell(TensRed_RS); tablaTensionRed.AddCell(emptyR_60C);
-			        tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_11C); tablaTensionRed.AddCell(TensRed_ST);
-			        tablaTensionRed.AddCell(emptyR_60C); tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_12C);
-			        tablaTensionRed.AddCell(TensRed_TR); tablaTensionRed.AddCell(emptyR_60C); tablaTensionRed.AddCell(emptyR_19C);
-			        tablaTensionRed.AddCell(emptyR_14C); tablaTensionRed.AddCell(frecuencia); tablaTensionRed.AddCell(emptyR_70C);
-			        tablaTensionRed.AddCell(emptyR_19C); tablaTensionRed.AddCell(emptyR_13C); tablaTensionRed.AddCell(secFases);
-			        tablaTensionRed.AddCell(emptyR_19C);
+			        tablaTensionRed.AddCell(celdaVacia);
+			        tablaTensionRed.AddCell(etiquetaVR_S); tablaTensionRed.AddCell(TensRed_RS); tablaTensionRed.AddCell(unidadV);
+			        tablaTensionRed.AddCell(celdaVacia); tablaTensionRed.AddCell(etiquetaVS_T); tablaTensionRed.AddCell(TensRed_ST);
+			        tablaTensionRed.AddCell(unidadV); tablaTensionRed.AddCell(celdaVacia); tablaTensionRed.AddCell(etiquetaVT_R);
+			        tablaTensionRed.AddCell(TensRed_TR); tablaTensionRed.AddCell(unidadV); tablaTensionRed.AddCell(celdaVacia);
+			        tablaTensionRed.AddCell(etiquetaFrecuencia); tablaTensionRed.AddCell(frecuencia); tablaTensionRed.AddCell(unidadHz);
+			        tablaTensionRed.AddCell(celdaVacia); tablaTensionRed.AddCell(etiquetaSecuenciaFase); tablaTensionRed.AddCell(secFases);
+			        tablaTensionRed.AddCell(celdaVacia);
 
                     tablaTituloMonitorizacion.AddCell(tablaTensionRed);
 			
@@ -1118,11 +1118,11 @@ namespace RENLEVIA
 			        estadoCargaBat.BorderColor = new iTextSharp.text.BaseColor(255, 255, 255, 255);
 			        #endregion
 			
-			        tablaControlBateria.AddCell(emptyR_19C);
-                    tablaControlBateria.AddCell(emptyR_15C); tablaControlBateria.AddCell(tensionControl); tablaControlBateria.AddCell(emptyR_60C);
-                    tablaControlBateria.AddCell(emptyR_19C); tablaControlBateria.AddCell(emptyR_16C); tablaControlBateria.AddCell(tensionBateria);
-                    tablaControlBateria.AddCell(emptyR_60C); tablaControlBateria.AddCell(emptyR_19C); tablaControlBateria.AddCell(emptyR_17C);
-                    tablaControlBateria.AddCell(estadoCargaBat); tablaControlBateria.AddCell(emptyR_19C);
+			        tablaControlBateria.AddCell(celdaVacia);
+                    tablaControlBateria.AddCell(etiquetaTensionControl); tablaControlBateria.AddCell(tensionControl); tablaControlBateria.AddCell(unidadV);
+                    tablaControlBateria.AddCell(celdaVacia); tablaControlBateria.AddCell(etiquetaTensionBateria); tablaControlBateria.AddCell(tensionBateria);
+                    tablaControlBateria.AddCell(unidadV); tablaControlBateria.AddCell(celdaVacia); tablaControlBateria.AddCell(etiquetaEstadoCarga);
+                    tablaControlBateria.AddCell(estadoCargaBat); tablaControlBateria.AddCell(celdaVacia);
 
 			        tablaTituloMonitorizacion.AddCell(tablaControlBateria);
 			        document.Add(tablaTituloMonitorizacion);
@@ -1148,14 +1148,14 @@ namespace RENLEVIA
                 tablaEventos.AddCell(eventos);
 
 
-                int print_a_line = panel_eventos.textBox_Eventos.Lines.Length;
+                int numLineas = panel_eventos.textBox_Eventos.Lines.Length;
 
-                for (int AddLine = 0; AddLine < panel_eventos.textBox_Eventos.Lines.Length; AddLine++)
+                for (int linea = 0; linea < panel_eventos.textBox_Eventos.Lines.Length; linea++)
                 {
 
-                    PdfPCell eventosOcurridosCell = new PdfPCell(new Phrase(panel_eventos.textBox_Eventos.Lines[AddLine]));
+                    PdfPCell eventosOcurridosCell = new PdfPCell(new Phrase(panel_eventos.textBox_Eventos.Lines[linea]));
 
-                    if (AddLine == print_a_line - 1)
+                    if (linea == numLineas - 1)
                     {
                         eventosOcurridosCell.UseVariableBorders = true;
                         eventosOcurridosCell.BorderColorLeft = iTextSharp.text.BaseColor.BLACK;
@@ -1165,7 +1165,7 @@ namespace RENLEVIA
                         tablaEventos.AddCell(eventosOcurridosCell);
 
                     }
-                    else if (AddLine == 0)
+                    else if (linea == 0)
                     {
                         eventosOcurridosCell.UseVariableBorders = true;
                         eventosOcurridosCell.BorderColorLeft = iTextSharp.text.BaseColor.BLACK;

@@ -74,52 +74,38 @@ namespace RENLEVIA
                
                 // Datos de fecha del equipo
                 PdfPTable tabla = new PdfPTable(3);
-                PdfPCell c1 = new PdfPCell();
-                PdfPCell c2 = new PdfPCell();
-                PdfPCell c3 = new PdfPCell();
-                PdfPCell c4 = new PdfPCell();
-                PdfPCell c5 = new PdfPCell();
-                PdfPCell c6 = new PdfPCell();
-
-                c1.HorizontalAlignment = 1;//0=Left, 1=Center, 2=Right
-                c2.HorizontalAlignment = 1;
-                c3.HorizontalAlignment = 1;
-                c4.HorizontalAlignment = 1;
-                c5.HorizontalAlignment = 1;
-                c6.HorizontalAlignment = 1;
-
                 tabla.HorizontalAlignment = 0;
                 tabla.SetWidthPercentage(new float[] { 90f, 70f, 200f }, PageSize.A4);
 
-                Paragraph center00 = new Paragraph();
-                center00.Alignment = Element.ALIGN_CENTER;
-                center00.Add(panel_histPresiones.fechaDocumento_text);
-                tabla.AddCell(center00);
+                Paragraph fechaTexto = new Paragraph();
+                fechaTexto.Alignment = Element.ALIGN_CENTER;
+                fechaTexto.Add(panel_histPresiones.fechaDocumento_text);
+                tabla.AddCell(fechaTexto);
 
-                Paragraph center10 = new Paragraph();
-                center10.Alignment = Element.ALIGN_CENTER;
-                center10.Add(panel_histPresiones.horaDocumento_text);
-                tabla.AddCell(center10);
+                Paragraph horaTexto = new Paragraph();
+                horaTexto.Alignment = Element.ALIGN_CENTER;
+                horaTexto.Add(panel_histPresiones.horaDocumento_text);
+                tabla.AddCell(horaTexto);
 
-                Paragraph center21 = new Paragraph();
-                center21.Alignment = Element.ALIGN_CENTER;
-                center21.Add(panel_histPresiones.identificador_text);
-                tabla.AddCell(center21);
+                Paragraph identificadorTexto = new Paragraph();
+                identificadorTexto.Alignment = Element.ALIGN_CENTER;
+                identificadorTexto.Add(panel_histPresiones.identificador_text);
+                tabla.AddCell(identificadorTexto);
 
-                Paragraph center20 = new Paragraph();
-                center20.Alignment = Element.ALIGN_CENTER;
-                center20.Add(fecha);
-                tabla.AddCell(center20);
+                Paragraph fechaValor = new Paragraph();
+                fechaValor.Alignment = Element.ALIGN_CENTER;
+                fechaValor.Add(fecha);
+                tabla.AddCell(fechaValor);
 
-                Paragraph center30 = new Paragraph();
-                center30.Alignment = Element.ALIGN_CENTER;
-                center30.Add(hora);
-                tabla.AddCell(center30);
+                Paragraph horaValor = new Paragraph();
+                horaValor.Alignment = Element.ALIGN_CENTER;
+                horaValor.Add(hora);
+                tabla.AddCell(horaValor);
 
-                Paragraph center31 = new Paragraph();
-                center31.Alignment = Element.ALIGN_CENTER;
-                center31.Add(panel_histPresiones.tB_identificador.Text);
-                tabla.AddCell(center31);
+                Paragraph identificadorValor = new Paragraph();
+                identificadorValor.Alignment = Element.ALIGN_CENTER;
+                identificadorValor.Add(panel_histPresiones.tB_identificador.Text);
+                tabla.AddCell(identificadorValor);
 
                 doc.Add(tabla);
 
@@ -185,21 +171,21 @@ namespace RENLEVIA
                 PdfPTable tablaHistorico = new PdfPTable(Panel_HistPresiones.COLUMNAS);
 
                 tablaHistorico.HorizontalAlignment = 1;
-                PdfPCell tabla1 = new PdfPCell();
-                PdfPCell tabla2 = new PdfPCell();
-                PdfPCell tabla3 = new PdfPCell();
-                PdfPCell tabla4 = new PdfPCell();
-                PdfPCell tabla5 = new PdfPCell();
-                PdfPCell tabla6 = new PdfPCell();
-                PdfPCell tabla7 = new PdfPCell();
+                PdfPCell celdaHora = new PdfPCell();
+                PdfPCell celdaFecha = new PdfPCell();
+                PdfPCell celdaPresion = new PdfPCell();
+                PdfPCell celdaActivar = new PdfPCell();
+                PdfPCell celdaDesactivar = new PdfPCell();
+                PdfPCell celdaMarcha = new PdfPCell();
+                PdfPCell celdaDemanda = new PdfPCell();
 
-                tabla1.HorizontalAlignment = 1;//0=Left, 1=Center, 2=Right
-                tabla2.HorizontalAlignment = 1;
-                tabla3.HorizontalAlignment = 1;
-                tabla4.HorizontalAlignment = 1;
-                tabla5.HorizontalAlignment = 1;
-                tabla6.HorizontalAlignment = 1;
-                tabla7.HorizontalAlignment = 1;
+                celdaHora.HorizontalAlignment = 1;//0=Left, 1=Center, 2=Right
+                celdaFecha.HorizontalAlignment = 1;
+                celdaPresion.HorizontalAlignment = 1;
+                celdaActivar.HorizontalAlignment = 1;
+                celdaDesactivar.HorizontalAlignment = 1;
+                celdaMarcha.HorizontalAlignment = 1;
+                celdaDemanda.HorizontalAlignment = 1;
 
 
 
@@ -215,38 +201,38 @@ namespace RENLEVIA
 
                 dphora.Alignment = Element.ALIGN_CENTER;
                 dphora.Add(panel_histPresiones.label_historicoHora_text);
-                tabla1.AddElement(dphora);
-                tablaHistorico.AddCell(tabla1);
+                celdaHora.AddElement(dphora);
+                tablaHistorico.AddCell(celdaHora);
 
                 dpfecha.Alignment = Element.ALIGN_CENTER;
                 dpfecha.Add(panel_histPresiones.label_historicoFecha_text);
-                tabla2.AddElement(dpfecha);
-                tablaHistorico.AddCell(tabla2);
+                celdaFecha.AddElement(dpfecha);
+                tablaHistorico.AddCell(celdaFecha);
 
                 presion.Alignment = Element.ALIGN_CENTER;
                 presion.Add(panel_histPresiones.label_presionSensor_text);
-                tabla3.AddElement(presion);
-                tablaHistorico.AddCell(tabla3);
+                celdaPresion.AddElement(presion);
+                tablaHistorico.AddCell(celdaPresion);
 
                 dactivar.Alignment = Element.ALIGN_CENTER;
                 dactivar.Add(panel_histPresiones.label_activarDemanda_text);
-                tabla4.AddElement(dactivar);
-                tablaHistorico.AddCell(tabla4);
+                celdaActivar.AddElement(dactivar);
+                tablaHistorico.AddCell(celdaActivar);
 
                 ddesactivar.Alignment = Element.ALIGN_CENTER;
                 ddesactivar.Add(panel_histPresiones.label_desactivarDemanda_text);
-                tabla5.AddElement(ddesactivar);
-                tablaHistorico.AddCell(tabla5);
+                celdaDesactivar.AddElement(ddesactivar);
+                tablaHistorico.AddCell(celdaDesactivar);
 
                 marcha.Alignment = Element.ALIGN_CENTER;
                 marcha.Add(panel_histPresiones.label_enMarcha_text);
-                tabla6.AddElement(marcha);
-                tablaHistorico.AddCell(tabla6);
+                celdaMarcha.AddElement(marcha);
+                tablaHistorico.AddCell(celdaMarcha);
 
                 demanda.Alignment = Element.ALIGN_CENTER;
                 demanda.Add(panel_histPresiones.label_demanda_text);
-                tabla7.AddElement(demanda);
-                tablaHistorico.AddCell(tabla7);
+                celdaDemanda.AddElement(demanda);
+                tablaHistorico.AddCell(celdaDemanda);
 
                 tablaHistorico.AddCell(" ");
                 tablaHistorico.AddCell(" ");

@@ -21,7 +21,7 @@ namespace RENLEVIA
 	public partial class Form_Main : Form
     {
 
-		#region Variables globales
+		#region Eventos
 		public void lecturaEventos()
         {
 			if(idEquipo != 0)
