@@ -636,7 +636,7 @@ namespace IXTANIX.SCF830E.UI
 				if (value.accesoMonitorizacionModBus != 2)
 					tB_secuenciaFase.Text = secuenciaFase(value.secuenciaFase);
 				if (value.accesoMonitorizacionModBus != 1)
-					tB_presionSistema.Text = sistema(value.presionRedPrincipal16b,value.magnitudPresion);
+					tB_presionSistema.Text = mostrarPresionSistema(value.presionRedPrincipal16b,value.magnitudPresion);
 				if (value.accesoMonitorizacionModBus != 1)
 					tB_TensionControl.Text = Convert.ToString((decimal)value.tensionControl / 10);
 				if (value.accesoMonitorizacionModBus != 2)
@@ -846,7 +846,7 @@ namespace IXTANIX.SCF830E.UI
 			else
 				return parado_text;
 		}
-		public string sistema(ushort presionRedPrincipal16b, byte magnitudPresion)
+		public string mostrarPresionSistema(ushort presionRedPrincipal16b, byte magnitudPresion)
 		{
 			if (presionRedPrincipal16b == 65535)
 			{
