@@ -579,7 +579,7 @@ namespace IXTANIX.SCF830E.UI
                     label_nota_8MJ.Visible = true;
                 }
 
-                if (modoConexion == (int)Panel_ModoConexion.modoConexion.RS485 || modoConexion == (int)Panel_ModoConexion.modoConexion.TCP) //8M o 8MJ con smartenable (2) USB (3)
+                if (modoConexion == (int)Panel_ModoConexion.modoConexion.RS485 || modoConexion == (int)Panel_ModoConexion.modoConexion.TCP) //8M o 8MJ con smartenable (RS485 o TCP)
                 {
                     if (versionDatosConfi >= 8 || versionDatosConfi == 0)
                     {
